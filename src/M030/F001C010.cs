@@ -1,0 +1,227 @@
+namespace P005.M030
+{
+    using HX.PublicModule;
+    using DevExpress.XtraGrid.Columns;
+    using ClientSys;
+    using ClientUtility;
+    using DevExpress.XtraGrid;
+    using DevExpress.XtraGrid.Views.Base;
+    using DevExpress.XtraGrid.Views.Grid;
+    using RemotingUtility;
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Grid screen for the FOD_PosType3 table, laid out like the FOD_PosType2 screen.
+    /// </summary>
+    public class F001C010 : ModuleControl
+    {
+        private DevExpress.XtraGrid.GridControl gc_PosType;
+        private GridView gv_PosType;
+        private GridColumn colCode;
+        private GridColumn colName;
+        private GridColumn colIsDisc;
+        private Container components = null;
+        private IRDataAccess da = null;
+        private System.Windows.Forms.BindingSource bsPosType = new System.Windows.Forms.BindingSource();
+        /// <summary>
+        /// Set just before the handler writes Code back, so the nested ColumnChanged skips
+        /// upper-casing and clears it again.
+        /// </summary>
+        private bool flag = false;
+
+        public F001C010()
+        {
+            this.InitializeComponent();
+        }
+
+        public F001C010(IRDataAccess da, DataSet ds) : base(ds)
+        {
+            this.InitializeComponent();
+            this.da = da;
+        }
+
+        /// <summary>
+        /// Binds the grid to FOD_PosType3 and registers view and binding source with the base;
+        /// repeated calls stack handlers.
+        /// </summary>
+        public override void LoadControl()
+        {
+            this.bsPosType.DataSource = this.ds;
+            this.bsPosType.DataMember = "FOD_PosType3";
+            this.gc_PosType.DataSource = this.bsPosType;
+            this.gv_PosType.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormKeyDown);
+            this.GridViewObjs = new object[] { this.gv_PosType };
+            this.BindingSourceObjs = new object[] { this.bsPosType };
+            this.ds.Tables["FOD_PosType3"].ColumnChanged += new System.Data.DataColumnChangeEventHandler(this.F001C001_ColumnChanged);
+        }
+
+        private void F001C001_ColumnChanged(object sender, DataColumnChangeEventArgs e)
+        {
+            // The nested event caused by the upper-case write arrives with flag true and only
+            // resets it.
+            if (!this.flag)
+            {
+                if (e.Column.ColumnName == "Code")
+                {
+                    // Empty codes are skipped, so Add's blank Code causes no write-back.
+                    if (e.Row["Code"].ToString() != "")
+                    {
+                        this.flag = true;
+                        e.Row["Code"] = e.Row["Code"].ToString().ToUpper();
+                    }
+                }
+                this.gv_PosType.CloseEditor();
+            }
+            this.flag = false;
+        }
+
+        private void FormKeyDown(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (e.KeyCode == Keys.Return)
+                {
+                    // Enter on Name in the last row appends a row and focuses its Code cell.
+                    if ((this.gv_PosType.FocusedColumn.FieldName == "Name") && this.gv_PosType.IsLastRow)
+                    {
+                        this.Add();
+                        this.gv_PosType.MoveLast();
+                        this.gv_PosType.FocusedColumn = this.gv_PosType.Columns["Code"];
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        public override void ShowControl()
+        {
+            try
+            {
+                // Loads only into an empty table, keeping unsaved edits when shown again; rows
+                // with IsDeleted are excluded.
+                if (this.ds.Tables["FOD_PosType3"].Rows.Count == 0)
+                {
+                    this.ds.Merge(this.da.DataSetLoad(User.HostName, "FOD_PosType3", "select * from FOD_PosType3 where IsDeleted = 0"));
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Local maximum ID plus one, for example 3 gives 4; an empty table yields DBNull, which
+        /// prints as "", so the first ID is 1.
+        /// </summary>
+        private int GetMaxID()
+        {
+            int num = 0;
+            object obj2 = this.ds.Tables["FOD_PosType3"].Compute("max(ID)", "");
+            if (obj2.ToString() != "")
+            {
+                num = Convert.ToInt32(obj2);
+            }
+            return (num + 1);
+        }
+
+        public override void Add()
+        {
+            DataRow row = this.ds.Tables["FOD_PosType3"].NewRow();
+            row["ID"] = this.GetMaxID();
+            row["Code"] = "";
+            row["Name"] = "";
+            row["IsDeleted"] = false;
+            row["IsDisc"] = false;
+            this.ds.Tables["FOD_PosType3"].Rows.Add(row);
+            this.gv_PosType.MoveLast();
+        }
+
+        /// <summary>
+        /// Deletes the current binding-source row only after OK is chosen; with no current row it
+        /// does nothing.
+        /// </summary>
+        public override void Delete()
+        {
+            try
+            {
+                DialogResult result = MessageBox.Show("您确定删除吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
+                if (result == DialogResult.OK)
+                {
+                    if (this.bsPosType.Current != null)
+                    {
+                        this.bsPosType.RemoveCurrent();
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.gc_PosType = new GridControl();
+            this.gv_PosType = new GridView();
+            this.colCode = new GridColumn();
+            this.colName = new GridColumn();
+            this.colIsDisc = new GridColumn();
+            ((ISupportInitialize) this.gc_PosType).BeginInit();
+            ((ISupportInitialize) this.gv_PosType).BeginInit();
+            base.SuspendLayout();
+            this.gc_PosType.Dock = DockStyle.Fill;
+            this.gc_PosType.EmbeddedNavigator.Name = "";
+            this.gc_PosType.Location = new Point(0, 0);
+            this.gc_PosType.MainView = this.gv_PosType;
+            this.gc_PosType.Name = "gc_PosType";
+            this.gc_PosType.Size = new Size(0x39c, 0x2c9);
+            this.gc_PosType.TabIndex = 2;
+            this.gc_PosType.ViewCollection.AddRange(new BaseView[] { this.gv_PosType });
+            this.gv_PosType.Appearance.HeaderPanel.Options.UseTextOptions = true;
+            this.gv_PosType.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gv_PosType.Columns.AddRange(new GridColumn[] { this.colCode, this.colName, this.colIsDisc });
+            this.gv_PosType.GridControl = this.gc_PosType;
+            this.gv_PosType.Name = "gv_PosType";
+            this.gv_PosType.OptionsNavigation.EnterMoveNextColumn = true;
+            this.gv_PosType.OptionsView.ShowDetailButtons = false;
+            this.gv_PosType.OptionsView.ShowGroupPanel = false;
+            this.colCode.Caption = "类型代码";
+            this.colCode.FieldName = "Code";
+            this.colCode.Name = "colCode";
+            this.colCode.Visible = true;
+            this.colCode.VisibleIndex = 0;
+            this.colCode.Width = 0xd8;
+            this.colName.Caption = "类型名称";
+            this.colName.FieldName = "Name";
+            this.colName.Name = "colName";
+            this.colName.Visible = true;
+            this.colName.VisibleIndex = 1;
+            this.colName.Width = 0x302;
+            this.colIsDisc.Caption = "执行扣点";
+            this.colIsDisc.FieldName = "IsDisc";
+            this.colIsDisc.Name = "colIsDisc";
+            base.AutoScaleDimensions = new SizeF(6f, 12f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            base.Controls.Add(this.gc_PosType);
+            base.Name = "F001C010";
+            base.Size = new Size(0x39c, 0x2c9);
+            ((ISupportInitialize) this.gc_PosType).EndInit();
+            ((ISupportInitialize) this.gv_PosType).EndInit();
+            base.ResumeLayout(false);
+        }
+    }
+}
