@@ -1,5 +1,8 @@
 using System;
 using System.Configuration;
+using System.Linq;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Tcp;
 using System.Windows.Forms;
 using RemotingUtility;
 
@@ -31,6 +34,9 @@ namespace ClientSys
 
             public static IRDataAccess CreatePDataAccess()
             {
+                lock (typeof(RemotingFactory))
+                    if (!ChannelServices.RegisteredChannels.Any(c => c is TcpChannel || c is TcpClientChannel))
+                        ChannelServices.RegisterChannel(new TcpClientChannel(), false);
                 return (IRDataAccess)Activator.GetObject(typeof(IRDataAccess), Url);
             }
         }

@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using P001.M010;
 using P001.M080;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 using System.Data.SqlClient;
 using ClientSys;
 using ClientUtility;

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using RemotingUtility;
 using DevExpress.XtraGrid.Columns;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 using P001.M010;
 
 namespace P005.M020

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using ClientSys;
 using RemotingUtility;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 using ClientUtility;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;

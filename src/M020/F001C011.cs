@@ -9,7 +9,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 using RemotingUtility;
 using Model;
 

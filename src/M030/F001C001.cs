@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using RemotingUtility;
 using ClientSys;
 using DevExpress.XtraGrid.Views.Grid;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 using P001.M080;
 using P001.M010;
 using DevExpress.XtraGrid.Columns;

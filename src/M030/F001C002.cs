@@ -9,7 +9,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 using ClientSys;
 using ClientUtility;
 using RemotingUtility;

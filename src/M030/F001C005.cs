@@ -8,7 +8,7 @@ using ClientSys;
 using RemotingUtility;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 
 namespace P005.M030
 {

@@ -3,7 +3,7 @@ namespace P005.M050
     using ClientSys.User;
     using ClientUtility;
     using DevExpress.XtraTab;
-    using MIVETRO.PublicModule;
+    using HX.PublicModule;
     using System;
     using System.ComponentModel;
     using System.Data;

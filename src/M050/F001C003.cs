@@ -6,7 +6,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using RemotingUtility;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 
 namespace P005.M050
 {

@@ -9,7 +9,7 @@ namespace P005.M060
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
-    using MIVETRO.PublicModule;
+    using HX.PublicModule;
     using P001.M010;
     using P001.M080;
     using RemotingUtility;

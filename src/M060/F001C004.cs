@@ -1,6 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 using ClientSys;
 using RemotingUtility;
 using DevExpress.XtraGrid.Columns;

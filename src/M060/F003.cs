@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 using ClientSys;
 using ClientUtility;
 using RemotingUtility;

@@ -9,7 +9,7 @@ namespace P005.M060
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Controls;
 
-	using MIVETRO.PublicModule;
+	using HX.PublicModule;
 	using P005.M060.Properties;
 	using ClientSys;
 	using ClientUtility;

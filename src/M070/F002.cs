@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 using P001.M010;
 
 namespace P005.M070

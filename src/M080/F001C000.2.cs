@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using P001.M080;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 using DevExpress.XtraGrid.Columns;
 using P001.M010;
 namespace P005.M080

@@ -7,7 +7,7 @@ namespace P005.M080
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
-    using MIVETRO.PublicModule;
+    using HX.PublicModule;
     using System;
     using System.Collections;
     using System.Collections.Generic;

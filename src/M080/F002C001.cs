@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using RemotingUtility;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 using P001.M010;
 using P001.M080;
 

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 using System.Collections;
 
 namespace P005.M080

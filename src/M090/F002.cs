@@ -187,7 +187,7 @@ namespace P005.M090
                     dr["AccMCode"] = "";
                     dr["AccMName"] = "";
                     dr["StartDate"] = ClientSys.User.DDate;
-                    dr["EndDate"] = ClientSys.User.DDate.Month + 1;
+                    dr["EndDate"] = ClientSys.User.DDate.AddMonths(1);
                     // Half-year and quarter are derived from the working date's month, for example
                     // month 7 gives half-year 2 and quarter 3.
                     dr["SemiYear"] = Convert.ToInt32((ClientSys.User.DDate.Month - 1) / 6) + 1;

@@ -1,4 +1,4 @@
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 namespace P005.M090
 {
     partial class F007C001

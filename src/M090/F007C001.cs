@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using ClientUtility;
 using RemotingUtility;
-using MIVETRO.PublicModule;
+using HX.PublicModule;
 using ClientSys;
 
 namespace P005.M090

@@ -1,0 +1,25 @@
+namespace Client
+{
+    /// <summary>A menu entry: the screen's SheetName, its form's type name and the form's constructor arguments.</summary>
+    public class Screen
+    {
+        public readonly string Title, TypeName;
+        public readonly object[] Args;
+        public Screen(string title, string typeName, params object[] args) { Title = title; TypeName = typeName; Args = args; }
+
+        /// <summary>Every P005 screen; entries whose form is not in the build are left out of the menu.</summary>
+        public static readonly Screen[] All =
+        {
+            new Screen("5010、组织、地点", "P005.M010.F001"),
+            new Screen("5020、仓库", "P005.M020.F001"),
+            new Screen("5090、会计科目", "P005.M090.F001"),
+            new Screen("5091、会计期间", "P005.M090.F002"),
+            new Screen("5092、地区、公司", "P005.M090.F003"),
+            new Screen("5093、公司", "P005.M090.F004"),
+            new Screen("5094、期货期间", "P005.M090.F005"),
+            new Screen("5095、销售类型", "P005.M090.F006"),
+            new Screen("5093、历史单据查询", "P005.M090.F007"),
+            new Screen("5097、单据性质", "P005.M090.F008"),
+        };
+    }
+}

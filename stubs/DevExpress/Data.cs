@@ -1,0 +1,13 @@
+// Stand-in for DevExpress (namespaces DevExpress.Data and DevExpress.Data.Filtering): the enums the grid columns use.
+namespace DevExpress.Data
+{
+    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+}
+
+namespace DevExpress.Data.Filtering
+{
+    /// <summary>Filter criteria; the files only import the namespace.</summary>
+    public abstract class CriteriaOperator { }
+}

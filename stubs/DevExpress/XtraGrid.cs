@@ -1,0 +1,518 @@
+// Stand-in for DevExpress (namespaces DevExpress.XtraGrid and DevExpress.XtraGrid.Columns): the grid control and its
+// columns, built on System.Windows.Forms.DataGridView. The control binds DataSource/DataMember through the BindingContext
+// of its parent, so its focused row is the CurrencyManager's Position, shared with other controls bound to the same list.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControl : Control, ISupportInitialize
+    {
+        public const int InvalidRowHandle = -2147483648, NewItemRowHandle = -2147483647, AutoFilterRowHandle = -2147483646;
+        internal readonly GridGrid Grid;
+        readonly Control footer = new Control { Dock = DockStyle.Bottom, Height = 22, Visible = false };
+        object dataSource; string dataMember = ""; BaseView mainView; int init;
+        BindingContext ownContext; CurrencyManager hooked;
+
+        public GridControl()
+        {
+            Grid = new GridGrid(this) { Dock = DockStyle.Fill };
+            Controls.Add(Grid); Controls.Add(footer);
+            footer.Paint += PaintFooter;
+            Grid.Scroll += (s, e) => footer.Invalidate(); Grid.ColumnWidthChanged += (s, e) => footer.Invalidate();
+            Size = new Size(400, 200);
+        }
+        public object DataSource { get => dataSource; set { dataSource = value; Rebind(); } }
+        public string DataMember { get => dataMember; set { dataMember = value ?? ""; Rebind(); } }
+        public BaseView MainView
+        {
+            get => mainView;
+            set { mainView = value; if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); } Rebind(); }
+        }
+        public BaseView DefaultView => mainView;
+        public BaseView FocusedView { get => mainView; set { } }
+        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
+        public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
+        public bool UseEmbeddedNavigator { get; set; }
+        public bool ShowOnlyPredefinedDetails { get; set; }
+        public object LookAndFeel { get; } = new object();
+
+        public void BeginInit() => init++;
+        public void EndInit() { if (--init <= 0) { init = 0; Rebind(); } }
+        public void BeginUpdate() => init++;
+        public void EndUpdate() => EndInit();
+        public void ForceInitialize() => Rebind();
+        public void RefreshDataSource() { CM?.Refresh(); Grid.Invalidate(); (mainView as ColumnView)?.CheckFocus(); }
+
+        /// <summary>The CurrencyManager of the bound list (the parent's BindingContext once the grid sits on a form).</summary>
+        internal CurrencyManager CM
+        {
+            get
+            {
+                if (dataSource == null) return null;
+                try { return (CurrencyManager)(BindingContext ?? (ownContext = ownContext ?? new BindingContext()))[dataSource, Member]; }
+                catch (ArgumentException) { return null; }
+            }
+        }
+
+        /// <summary>DataMember, or the first table's name when a DataSet is bound without one.</summary>
+        internal string Member => dataMember.Length == 0 && dataSource is System.Data.DataSet d && d.Tables.Count > 0 ? d.Tables[0].TableName : dataMember;
+
+        internal void Rebind()
+        {
+            if (init > 0) return;
+            var v = mainView as ColumnView;
+            if (v != null && v.Columns.Count == 0 && v.OptionsBehavior.AutoPopulateColumns && dataSource != null) v.PopulateColumns();
+            Grid.Setup(v, dataSource, Member);
+            footer.Visible = (v as Views.Grid.GridView)?.OptionsView.ShowFooter ?? false;
+            Hook();
+        }
+
+        void Hook()
+        {
+            var cm = CM;
+            if (cm == hooked) { (mainView as ColumnView)?.CheckFocus(); return; }
+            if (hooked != null) { hooked.PositionChanged -= OnPosition; hooked.ListChanged -= OnList; }
+            hooked = cm;
+            if (cm != null) { cm.PositionChanged += OnPosition; cm.ListChanged += OnList; }
+            (mainView as ColumnView)?.CheckFocus();
+        }
+        void OnPosition(object s, EventArgs e) => (mainView as ColumnView)?.CheckFocus();
+        void OnList(object s, ListChangedEventArgs e) { (mainView as ColumnView)?.CheckFocus(); if (footer.Visible) footer.Invalidate(); }
+
+        /// <summary>The footer (OptionsView.ShowFooter): each column's SummaryItem over all rows, under its column.</summary>
+        void PaintFooter(object sender, PaintEventArgs e)
+        {
+            var v = mainView as ColumnView; if (v == null) return;
+            for (int i = 0; i < Grid.Columns.Count; i++)
+            {
+                var c = Grid.ColumnAt(i); var si = c?.SummaryItem;
+                if (si == null || si.SummaryType == SummaryItemType.None) continue;
+                var r = Grid.GetColumnDisplayRectangle(i, false); if (r.Width <= 0) continue;
+                string f = string.IsNullOrEmpty(si.FieldName) ? c.FieldName : si.FieldName;
+                var vals = Enumerable.Range(0, v.RowCount).Select(h => v.GetRowCellValue(h, f)).Where(x => x != null && !(x is DBNull)).ToList();
+                object val = null;
+                try
+                {
+                    var nums = si.SummaryType == SummaryItemType.Count || si.SummaryType == SummaryItemType.Custom ? null : vals.Select(x => Convert.ToDecimal(x)).ToList();
+                    switch (si.SummaryType)
+                    {
+                        case SummaryItemType.Sum: val = nums.Sum(); break;
+                        case SummaryItemType.Min: val = nums.Count > 0 ? nums.Min() : (object)null; break;
+                        case SummaryItemType.Max: val = nums.Count > 0 ? nums.Max() : (object)null; break;
+                        case SummaryItemType.Average: val = nums.Count > 0 ? nums.Average() : (object)null; break;
+                        case SummaryItemType.Count: val = vals.Count; break;
+                    }
+                }
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException) { }
+                string text;
+                try { text = string.IsNullOrEmpty(si.DisplayFormat) ? Convert.ToString(val) : string.Format(si.DisplayFormat, val); }
+                catch (FormatException) { text = Convert.ToString(val); }
+                TextRenderer.DrawText(e.Graphics, text, Font, new Rectangle(r.X + 2, 0, r.Width - 4, footer.Height), ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            if (init == 0) Hook();
+        }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Grid.Focus(); }
+        public bool IsFocused => ContainsFocus;
+        internal void InnerPaint(PaintEventArgs e) => OnPaint(e);
+        internal void InnerClick(EventArgs e) => OnClick(e);
+        internal void InnerDoubleClick(EventArgs e) => OnDoubleClick(e);
+        internal void InnerKeyDown(KeyEventArgs e) => OnKeyDown(e);
+        public override ContextMenuStrip ContextMenuStrip { get => base.ContextMenuStrip; set { base.ContextMenuStrip = value; Grid.ContextMenuStrip = value; } }
+    }
+
+    /// <summary>The item properties of a DataSource/DataMember pair (Mono lacks ListBindingHelper.GetListItemProperties).</summary>
+    internal static class ListProps
+    {
+        public static PropertyDescriptorCollection Of(object ds, string dm)
+        {
+            if (ds is System.Data.DataSet set && !string.IsNullOrEmpty(dm))
+            {
+                var parts = dm.Split('.'); var t = set.Tables[parts[0]];
+                for (int i = 1; t != null && i < parts.Length; i++) t = set.Relations[parts[i]]?.ChildTable;
+                return t == null ? PropertyDescriptorCollection.Empty : ((ITypedList)t.DefaultView).GetItemProperties(null);
+            }
+            if (!string.IsNullOrEmpty(dm) && !(ds is ITypedList)) { var p = TypeDescriptor.GetProperties(ds).Find(dm, true); if (p != null) return Of(p.GetValue(ds), ""); }
+            if (ds is ITypedList tl) return tl.GetItemProperties(null);
+            if (ds is IListSource ls) return Of(ls.GetList(), dm);
+            if (ds is System.Collections.IList l && l.Count > 0) return TypeDescriptor.GetProperties(l[0]);
+            return PropertyDescriptorCollection.Empty;
+        }
+    }
+
+    public class GridControlNavigator
+    {
+        public string Name { get; set; } = "";
+        public object Buttons { get; } = new object();
+        public string TextStringFormat { get; set; }
+    }
+
+    /// <summary>A DataGridView that edits cells the DevExpress way: a column with a ColumnEdit (other than a check box) is
+    /// edited by that repository item's own editor (RepositoryItem.CreateEditor) laid over the cell, and the value is posted
+    /// when the editor closes (Enter, another cell, CloseEditor, leaving); other cells use the grid's own text box / check
+    /// box. Enter closes the editor, raises the owner's key event and, with "Enter moves next column", moves right.</summary>
+    internal abstract class HostGrid : DataGridView
+    {
+        BaseEdit hosted; int hostRow, hostCol; bool closing, entering; Control textEditor;
+        readonly Dictionary<RepositoryItem, BaseEdit> editors = new Dictionary<RepositoryItem, BaseEdit>();
+        protected HostGrid()
+        {
+            AutoGenerateColumns = false; AllowUserToAddRows = false; AllowUserToDeleteRows = false;
+            AllowUserToResizeRows = false; RowHeadersWidth = 24; SelectionMode = DataGridViewSelectionMode.CellSelect;
+            MultiSelect = false; BackgroundColor = SystemColors.Window; EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+        }
+        internal abstract RepositoryItem EditOf(int col);
+        internal abstract bool CanEditCell(int row, int col);
+        internal abstract object CellValue(int row, int col);
+        internal abstract void PostValue(int row, int col, object value);
+        internal abstract void EditorKey(KeyEventArgs e);
+        internal abstract void EnterKey(KeyEventArgs e);
+        internal abstract void GridKey(KeyEventArgs e);
+        internal abstract bool EnterMovesNext { get; }
+        internal virtual void EditorShown() { }
+        internal virtual void EditorHidden() { }
+
+        internal BaseEdit Hosted => hosted;
+        internal bool Editing => hosted != null || IsCurrentCellInEditMode;
+        internal object EditingValue
+        {
+            get => hosted != null ? hosted.EditValue : IsCurrentCellInEditMode ? CurrentCell.EditedFormattedValue : null;
+            set { if (hosted != null) hosted.EditValue = value; else if (EditingControl != null) EditingControl.Text = value?.ToString() ?? ""; }
+        }
+        internal bool CloseEditor() { CloseHosted(true); return !IsCurrentCellInEditMode || EndEdit(); }
+        internal void HideEditor() { CloseHosted(false); if (IsCurrentCellInEditMode) { CancelEdit(); EndEdit(); } }
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            var ri = EditOf(e.ColumnIndex);
+            if (!CanEditCell(e.RowIndex, e.ColumnIndex)) e.Cancel = true;
+            else if (ri != null && !(ri is RepositoryItemCheckEdit)) { e.Cancel = true; Host(ri, e.RowIndex, e.ColumnIndex); }
+            else base.OnCellBeginEdit(e);
+        }
+        void Host(RepositoryItem ri, int row, int col)
+        {
+            CloseHosted(true);
+            if (!editors.TryGetValue(ri, out var ed))
+            {
+                editors[ri] = ed = ri.CreateEditor();
+                ed.Visible = false; Controls.Add(ed);
+                ed.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) { HideEditor(); Focus(); e.Handled = true; } else if (e.KeyCode != Keys.Enter) EditorKey(e); };
+                ed.Leave += (s, e) => { if (hosted == ed && !ed.EditorContainsFocus && !((ed as PopupBaseEdit)?.IsPopupOpen ?? false)) CloseHosted(true); };
+            }
+            hostRow = row; hostCol = col;
+            ed.Bounds = GetCellDisplayRectangle(col, row, false);
+            ed.EditValue = CellValue(row, col);
+            hosted = ed;
+            ed.Visible = true; ed.BringToFront(); ed.Focus();
+            EditorShown();
+        }
+        internal void CloseHosted(bool post)
+        {
+            if (hosted == null || closing) return;
+            closing = true;
+            var ed = hosted;
+            try
+            {
+                if (post && hostRow < Rows.Count && !Equals(ed.EditValue, CellValue(hostRow, hostCol))) PostValue(hostRow, hostCol, ed.EditValue);
+            }
+            finally { hosted = null; closing = false; ed.Visible = false; }
+            if (ed.ContainsFocus) Focus();
+            EditorHidden();
+        }
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            base.OnEditingControlShowing(e);
+            if (textEditor != null) textEditor.KeyDown -= TextKey;
+            textEditor = e.Control; textEditor.KeyDown += TextKey;
+            EditorShown();
+        }
+        void TextKey(object s, KeyEventArgs e) { if (e.KeyCode != Keys.Enter) EditorKey(e); }
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e) { base.OnCellEndEdit(e); EditorHidden(); }
+        protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+        {
+            base.OnCurrentCellDirtyStateChanged(e);
+            if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell) CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+        protected override void OnCurrentCellChanged(EventArgs e) { CloseHosted(true); base.OnCurrentCellChanged(e); }
+        protected override void OnScroll(ScrollEventArgs e) { CloseHosted(true); base.OnScroll(e); }
+        protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnCellMouseClick(e);
+            if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0 && CurrentCell != null && CurrentCell.RowIndex == e.RowIndex && CurrentCell.ColumnIndex == e.ColumnIndex && !Editing && !(CurrentCell is DataGridViewCheckBoxCell))
+                BeginEdit(true);
+        }
+        protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellDoubleClick(e);
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (hosted == null && CurrentCell != null && CurrentCell.RowIndex == e.RowIndex && CurrentCell.ColumnIndex == e.ColumnIndex) BeginEdit(true);
+            if (hosted is PopupBaseEdit p && p.Properties.ShowDropDown == DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick && !p.IsPopupOpen) p.ShowPopup();
+        }
+        protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
+        {
+            e.ThrowException = false;
+            if (e.Context.HasFlag(DataGridViewDataErrorContexts.Commit) || e.Context.HasFlag(DataGridViewDataErrorContexts.Parsing)) MessageBox.Show(e.Exception?.Message, "错误");
+        }
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && !e.Alt && !e.Control && Enter()) { e.Handled = true; return; }
+            if (e.KeyCode != Keys.Enter) GridKey(e);
+            if (!e.Handled) base.OnKeyDown(e);
+        }
+        protected override bool ProcessDialogKey(Keys keyData) => keyData == Keys.Enter && Enter() || base.ProcessDialogKey(keyData);
+        bool Enter()
+        {
+            if (entering) return false;
+            entering = true;
+            try
+            {
+                if (!CloseEditor()) return true;
+                var k = new KeyEventArgs(Keys.Enter); var before = CurrentCellAddress;
+                EnterKey(k);
+                if (k.Handled || CurrentCellAddress != before) return true;   // the handler moved the focus itself
+                if (!EnterMovesNext || CurrentCell == null) return false;
+                int col = CurrentCell.ColumnIndex, row = CurrentCell.RowIndex;
+                if (col < Columns.Count - 1) CurrentCell = this[col + 1, row];
+                else if (row < Rows.Count - 1) CurrentCell = this[0, row + 1];
+                return true;
+            }
+            finally { entering = false; }
+        }
+    }
+
+    /// <summary>The DataGridView inside a GridControl: shows the view's visible columns and routes its events to the view.</summary>
+    internal class GridGrid : HostGrid
+    {
+        readonly GridControl owner;
+        internal ColumnView View;
+        internal bool Building;
+
+        public GridGrid(GridControl owner) { this.owner = owner; }
+
+        internal void Setup(ColumnView v, object ds, string dm)
+        {
+            View = v;
+            Building = true;
+            try
+            {
+                CloseEditor();
+                var props = ds == null ? null : ListProps.Of(ds, dm);
+                var cols = v?.VisibleColumns ?? new List<GridColumn>();
+                bool rebound = !Equals(DataSource, ds) || DataMember != dm;
+                if (!rebound && cols.Count == Columns.Count && cols.Select((c, i) => Columns[i].Tag == c && Columns[i].DataPropertyName == c.FieldName).All(b => b))
+                    for (int i = 0; i < cols.Count; i++) { Columns[i].HeaderText = cols[i].GetCaption(); if (cols[i].Width > 0 && Columns[i].Width != cols[i].Width) Columns[i].Width = cols[i].Width; }
+                else Columns.Clear();
+                if (v != null)
+                {
+                    RowHeadersVisible = v.ShowIndicator;
+                    if (v.IndicatorWidthPx > 0) RowHeadersWidth = v.IndicatorWidthPx;
+                    ColumnHeadersVisible = v.ShowColumnHeaders;
+                    MultiSelect = v.MultiSelectOn;
+                    SelectionMode = v.MultiSelectOn ? DataGridViewSelectionMode.RowHeaderSelect : DataGridViewSelectionMode.CellSelect;
+                    AutoSizeColumnsMode = v.AutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                    if (Columns.Count == 0) foreach (var c in cols) Columns.Add(MakeColumn(c, props?.Find(c.FieldName ?? "", true)));
+                }
+                if (rebound) { DataSource = null; DataMember = dm; DataSource = ds; }
+            }
+            finally { Building = false; }
+        }
+
+        DataGridViewColumn MakeColumn(GridColumn c, PropertyDescriptor pd)
+        {
+            Type t = pd == null ? null : Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType;
+            var ce = c.ColumnEdit as RepositoryItemCheckEdit;
+            bool check = ce != null || c.ColumnEdit == null && t == typeof(bool);
+            DataGridViewColumn dc;
+            if (check)
+            {
+                var cc = new DataGridViewCheckBoxColumn();
+                if (ce != null && t != null && t != typeof(bool)) { cc.TrueValue = Convert.ChangeType(ce.ValueChecked is bool ? 1 : ce.ValueChecked, t); cc.FalseValue = Convert.ChangeType(ce.ValueUnchecked is bool ? 0 : ce.ValueUnchecked, t); }
+                else if (t != null && t != typeof(bool) && t.IsPrimitive) { cc.TrueValue = Convert.ChangeType(1, t); cc.FalseValue = Convert.ChangeType(0, t); }
+                dc = cc;
+            }
+            else dc = new DataGridViewTextBoxColumn();
+            dc.Tag = c; dc.Name = c.Name ?? c.FieldName; dc.DataPropertyName = c.FieldName;
+            dc.HeaderText = c.GetCaption();
+            dc.SortMode = check ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
+            if (c.Width > 0) { dc.Width = c.Width; dc.FillWeight = c.Width; }
+            if (c.MinWidth > 2) dc.MinimumWidth = c.MinWidth;
+            if (c.Fixed != FixedStyle.None) dc.Frozen = true;
+            if (!check && c.DisplayFormat.FormatType != FormatType.None && !(c.DisplayFormat.FormatString ?? "").Contains("{"))
+                dc.DefaultCellStyle.Format = c.DisplayFormat.FormatString;
+            var al = c.AppearanceCell.Options.UseTextOptions ? c.AppearanceCell.TextOptions.HAlignment : HorzAlignment.Default;
+            if (al == HorzAlignment.Center) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            else if (al == HorzAlignment.Far) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            if (!string.IsNullOrEmpty(c.ToolTip)) dc.ToolTipText = c.ToolTip;
+            return dc;
+        }
+
+        internal GridColumn ColumnAt(int index) => index >= 0 && index < Columns.Count ? Columns[index].Tag as GridColumn : null;
+        internal int IndexOf(GridColumn c) { for (int i = 0; i < Columns.Count; i++) if (Columns[i].Tag == c) return i; return -1; }
+
+        internal override RepositoryItem EditOf(int col) => ColumnAt(col)?.ColumnEdit;
+        internal override bool CanEditCell(int row, int col) => View != null && View.CanEdit(ColumnAt(col));
+        internal override object CellValue(int row, int col) => View?.GetRowCellValue(row, ColumnAt(col));
+        internal override void PostValue(int row, int col, object value) => View?.SetRowCellValue(row, ColumnAt(col), value);
+        internal override void EditorKey(KeyEventArgs e) => View?.RaiseEditorKeyDown(e);
+        internal override void EnterKey(KeyEventArgs e) => View?.RaiseKeyDown(e);
+        internal override void GridKey(KeyEventArgs e) { View?.RaiseKeyDown(e); if (!e.Handled) owner.InnerKeyDown(e); }
+        internal override bool EnterMovesNext => View?.EnterMovesNext ?? false;
+        internal override void EditorShown() => View?.RaiseShownEditor();
+        internal override void EditorHidden() => View?.RaiseHiddenEditor();
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            if (!Building && e.RowIndex >= 0) View?.RaiseCellValueChanged(e.RowIndex, ColumnAt(e.ColumnIndex), this[e.ColumnIndex, e.RowIndex].Value);
+        }
+        protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); if (!Building) View?.CheckFocusedColumn(); }
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            if (View == null || e.RowIndex < 0) return;
+            var c = ColumnAt(e.ColumnIndex);
+            if (c != null && !(Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            {
+                string text = c.DisplayText(e.Value);
+                if (text != null) { e.Value = text; e.FormattingApplied = true; }
+            }
+            View.FormatCell(e, c);
+        }
+        protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+        {
+            base.OnRowPostPaint(e);
+            string t = RowHeadersVisible ? View?.IndicatorText(e.RowIndex) : null;
+            if (!string.IsNullOrEmpty(t))
+                TextRenderer.DrawText(e.Graphics, t, Font, new Rectangle(e.RowBounds.Left, e.RowBounds.Top, RowHeadersWidth - 2, e.RowBounds.Height), ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+        }
+        protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); owner.InnerPaint(e); }
+        protected override void OnClick(EventArgs e) { base.OnClick(e); owner.InnerClick(e); }
+        protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); owner.InnerDoubleClick(e); }
+        protected override void OnCellClick(DataGridViewCellEventArgs e) { base.OnCellClick(e); View?.RaiseClick(e.RowIndex, ColumnAt(e.ColumnIndex)); }
+        protected override void OnCellDoubleClick(DataGridViewCellEventArgs e) { base.OnCellDoubleClick(e); View?.RaiseDoubleClick(); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public enum FixedStyle { None, Left, Right }
+
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AllowFocus { get; set; } = true;
+        public bool AllowSize { get; set; } = true;
+        public bool FixedWidth { get; set; }
+        public bool AllowMove { get; set; } = true;
+        public bool AllowSort { get; set; } = true;
+        public bool AllowGroup { get; set; } = true;
+        public bool ShowInCustomizationForm { get; set; } = true;
+    }
+
+    public class GridColumnSummaryItem
+    {
+        public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
+        public string DisplayFormat { get; set; } = "";
+        public string FieldName { get; set; } = "";
+        public object Tag { get; set; }
+    }
+
+    public class GridColumn : Component
+    {
+        string caption = "", fieldName = "", name = ""; bool visible; int visibleIndex = -1, width = 75;
+        public ColumnView View { get; internal set; }
+        public string Name { get => name; set => name = value ?? ""; }
+        public string FieldName { get => fieldName; set { fieldName = value ?? ""; Changed(); } }
+        public string Caption { get => caption; set { caption = value ?? ""; Changed(); } }
+        public string CustomizationCaption { get; set; }
+        public bool Visible
+        {
+            get => visible;
+            set { if (visible == value) return; visible = value; visibleIndex = value ? (View?.VisibleColumns.Count ?? 0) : -1; Changed(); }
+        }
+        /// <summary>Position among the visible columns, -1 when hidden; setting it shows or hides the column.</summary>
+        public int VisibleIndex
+        {
+            get => !visible ? -1 : View == null ? visibleIndex : View.VisibleColumns.IndexOf(this);
+            set { visible = value >= 0; visibleIndex = value; placed = true; if (View != null && visible && !View.Initializing) View.MoveColumn(this, value); Changed(); }
+        }
+        internal int OrderKey => visibleIndex;
+        internal bool placed;
+        internal void SetOrder(int i) => visibleIndex = i;
+        public int Width { get => width; set { width = value; Changed(); } }
+        public int MinWidth { get; set; } = 20;
+        public RepositoryItem ColumnEdit { get; set; }
+        public RepositoryItem RealColumnEdit => ColumnEdit;
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
+        public int ImageIndex { get; set; } = -1;
+        public string ToolTip { get; set; }
+        public FixedStyle Fixed { get; set; }
+        public ColumnSortOrder SortOrder { get; set; }
+        public int SortIndex { get; set; } = -1;
+        public int GroupIndex { get; set; } = -1;
+        public object Tag { get; set; }
+        public UnboundColumnType UnboundType { get; set; }
+        public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
+        public Type ColumnType => View?.FieldType(fieldName) ?? typeof(object);
+        public string GetCaption() => caption.Length > 0 ? caption : fieldName;
+        public string GetTextCaption() => GetCaption();
+        public void BestFit() { }
+        public override string ToString() => GetCaption();
+        void Changed() => View?.ColumnChanged();
+
+        /// <summary>Text shown for a value: a lookup editor's display member, else DisplayFormat; null when the grid formats it itself.</summary>
+        internal string DisplayText(object value)
+        {
+            if (value == null || value is DBNull) return null;
+            if (ColumnEdit != null) { string t = ColumnEdit.GetDisplayText(value); if (t != null && t != value.ToString()) return t; }
+            if (DisplayFormat.FormatType != FormatType.None && (DisplayFormat.FormatString ?? "").Contains("{")) return DisplayFormat.GetDisplayText(value);
+            return null;
+        }
+    }
+
+    public class GridColumnCollection : Collection<GridColumn>
+    {
+        readonly ColumnView view;
+        public GridColumnCollection(ColumnView view) { this.view = view; }
+        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName);
+        public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
+        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
+        public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
+        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName, Name = "col" + fieldName }; Add(c); return c; }
+        public GridColumn AddVisible(string fieldName, string caption = null) { var c = AddField(fieldName); c.Caption = caption ?? fieldName; c.Visible = true; return c; }
+        protected override void InsertItem(int index, GridColumn item)
+        {
+            if (item.Visible && !item.placed && !view.Initializing) item.SetOrder(this.Where(c => c.Visible).Select(c => c.OrderKey + 1).DefaultIfEmpty(0).Max());
+            item.View = view; base.InsertItem(index, item); view.ColumnChanged();
+        }
+        protected override void RemoveItem(int index) { this[index].View = null; base.RemoveItem(index); view.ColumnChanged(); }
+        protected override void ClearItems() { foreach (var c in this) c.View = null; base.ClearItems(); view.ColumnChanged(); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Repository { /* the files only import this namespace */ public static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Blending { /* the files only import this namespace */ public static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Layout { /* the files only import this namespace */ public static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.BandedGrid { /* the files only import this namespace */ public static class NamespaceMarker { } }
