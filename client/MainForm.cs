@@ -36,6 +36,7 @@ namespace Client
         {
             Form f = (Form)Activator.CreateInstance(FormType(s), s.Args);
             f.MdiParent = this;
+            f.WindowState = FormWindowState.Maximized;
             f.Show();
             return f;
         }

@@ -12,6 +12,9 @@ namespace Client
         {
             new Screen("5010、组织、地点", "P005.M010.F001"),
             new Screen("5020、仓库", "P005.M020.F001"),
+            new Screen("5030、门店", "P005.M030.F001"),
+            new Screen("5040、角色", "P005.M040.F001"),
+            new Screen("5080、商品档案", "P005.M080.F001"),
             new Screen("5090、会计科目", "P005.M090.F001"),
             new Screen("5091、会计期间", "P005.M090.F002"),
             new Screen("5092、地区、公司", "P005.M090.F003"),

@@ -1174,3 +1174,8 @@ CREATE TABLE BIT_AdjustSheet (
 ALTER TABLE BRT_PosSheet ADD AccDate datetime;
 ALTER TABLE BRT_PosSheet ADD AuditorID int;
 ALTER TABLE BRT_PosSheet ADD IsAcc bit DEFAULT 0;
+-- M030 门店信息收集设置 (F001C012): the project's code, name and whether it is in use.
+ALTER TABLE FOT_PosGatherProject ADD Code varchar(50) COLLATE NOCASE;
+ALTER TABLE FOT_PosGatherProject ADD Name varchar(50) COLLATE NOCASE;
+ALTER TABLE FOT_PosGatherProject ADD IsUse bit DEFAULT 1;
+ALTER TABLE FOT_PosGatherProject ADD IsDeleted bit DEFAULT 0;

@@ -9,28 +9,16 @@ namespace ClientUtility
     public static class SheetManage
     {
         /// <summary>
-        /// 打开单据类型 sheetTypeId 的单据窗体（args 为其构造参数，如 {单据ID}）。
-        /// 单据窗体的类型名称取自 BD_SheetType 的 FormType 列（有此列时）；窗体不在本程序中时提示其名称。
+        /// 打开单据类型 sheetTypeId 的单据（args 为其构造参数，如 {单据ID}）。各单据窗体属于其他模块，不在本程序中：
+        /// 提示单据类型的名称（取自 BD_SheetType）。
         /// </summary>
         public static void Open(string sheetTypeId, object[] args, Form mdiParent)
         {
-            string name = sheetTypeId, typeName = null;
-            DataSet d = ClientSys.User.RemotingFactory.CreatePDataAccess().DataSetLoad(ClientSys.User.HostName, "BD_SheetType", "select * from BD_SheetType");
+            string name = sheetTypeId;
+            DataSet d = ClientSys.User.RemotingFactory.CreatePDataAccess().DataSetLoad(ClientSys.User.HostName, "BD_SheetType", "select ID, Name from BD_SheetType");
             foreach (DataRow r in d.Tables["BD_SheetType"].Rows)
-            {
-                if (r["ID"].ToString() != sheetTypeId) continue;
-                name = sheetTypeId + "、" + r["Name"];
-                if (r.Table.Columns.Contains("FormType") && r["FormType"] != DBNull.Value) typeName = r["FormType"].ToString();
-            }
-            Type t = string.IsNullOrEmpty(typeName) ? null : FindType(typeName);
-            if (t == null)
-            {
-                MessageBox.Show("单据“" + name + "”的窗体不在本程序中，无法打开。", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-            Form f = (Form)Activator.CreateInstance(t, args);
-            f.MdiParent = mdiParent;
-            f.Show();
+                if (r["ID"].ToString() == sheetTypeId) name = sheetTypeId + "、" + r["Name"];
+            MessageBox.Show("单据“" + name + "”的窗体不在本程序中，无法打开。", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         /// <summary>创建类型 typeName（在 dllName 中）的实例；类型不在本程序中时提示并返回 null。</summary>

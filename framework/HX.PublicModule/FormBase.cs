@@ -95,8 +95,7 @@ namespace HX.PublicModule
             switch (name)
             {
                 case "Save":
-                    EndEditGridView();
-                    EndEditBindingSource();
+                    EndEditQuietly();
                     Save();
                     break;
                 case "Add": Add(); break;

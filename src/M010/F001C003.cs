@@ -174,7 +174,7 @@ namespace P005.M010
             else this.ce_IsExamine.Enabled = ce_Main.Checked; 
             // Remembers which row the bookkeeping check-box currently refers to, for use in
             // ce_Main_CheckedChanged.
-            MainLocID = drv.Row["LocID"].ToString();
+            if (drv != null) MainLocID = drv.Row["LocID"].ToString();
         }
         /// <summary>
         /// 记录当前选中行的地点信息

@@ -330,7 +330,6 @@ namespace P005.M080
             }
         }
 
-        private bool flag = false;
         /// <summary>
         /// Reentrancy guard: assigning a column inside this handler raises ColumnChanged again. The
         /// flag is set before each write so that nested call skips all logic, and the unconditional

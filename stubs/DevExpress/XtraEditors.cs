@@ -471,7 +471,7 @@ namespace DevExpress.XtraEditors
         {
             const int Cell = 26, Head = 24;
             DateTime month;
-            public DateTime Selected;
+            public DateTime Selected { get; set; }
             public event EventHandler Picked;
             public MonthGrid(DateTime selected)
             {

@@ -73,6 +73,7 @@ namespace DevExpress.XtraEditors.Controls
     public class ImageComboBoxItem
     {
         public ImageComboBoxItem(string description, object value, int imageIndex) { Description = description; Value = value; ImageIndex = imageIndex; }
+        public ImageComboBoxItem() : this(null, null, -1) { }
         public string Description { get; set; }
         public object Value { get; set; }
         public int ImageIndex { get; set; }

@@ -106,7 +106,7 @@ namespace P005.Tests
         int Loc(string code, int org)
         {
             int id = Id("FOT_Location");
-            da.ExecuteSQL(H, $"insert into FOT_Location (LocID,LocCode,LocName,SAPCode,OrgID,AreaID,RegionID,LocTypeID,DefaultStoID,SheetRule,TaxRate,MainLoc,IsExamine,IsDeleted) values ({id},'{code}','地点{code}','{code}',{org},-1,-1,1,-1,3,17,0,0,0)");
+            da.ExecuteSQL(H, $"insert into FOT_Location (LocID,LocCode,LocName,SAPCode,OrgID,AreaID,RegionID,LocTypeID,DefaultStoID,SheetRule,TaxRate,MainLoc,IsExamine,IsDeleted) values ({id},'{code}','地点{code}','{code}',{org},0,0,1,-1,3,17,0,0,0)");
             return id;
         }
 
@@ -247,7 +247,7 @@ namespace P005.Tests
                 Assert.Equal(2, t.Rows.Count);
                 var pager = Find<P001.M080.MyDataNavigator>(c3, "mydn");
                 Assert.Equal(3, pager.TotalRows);
-                pager.Buttons.DoClick(pager.Buttons.CustomButtons.Cast<NavigatorCustomButton>().Single(b => b.ImageIndex == 4));
+                pager.Buttons.DoClick(pager.CustomButtons.Cast<NavigatorCustomButton>().Single(b => b.ImageIndex == 4));
                 Assert.Equal(3, t.Rows.Count);
                 Close(f);
             }

@@ -113,8 +113,11 @@ namespace P005.Tests
                 Assert.Equal(new[] { "仓库名称为必选项，不能为空！" }, Answer(DialogResult.OK, () => Assert.False(s.Form.Save())));
                 r["StoName"] = "总仓"; r["StoTypeID"] = 1; r["StoTypeName"] = "门店仓";
                 r["AreaID"] = 1; r["RegionID"] = 1; r["CompanyID"] = 1;
-                r["LockDate"] = new DateTime(2026, 1, 31);
-                r["IsLocked"] = true;
+                var lockDate = Get<DevExpress.XtraEditors.DateEdit>(s.Tab<Control>("c1"), "de_LockDate");
+                lockDate.EditValue = new DateTime(2026, 1, 31);
+                lockDate.ShowPopup();
+                lockDate.ClosePopup(); // picking a lock date locks the warehouse
+                Assert.True(Get<DevExpress.XtraEditors.CheckEdit>(s.Tab<Control>("c1"), "ce_IsLocked").Checked);
                 Assert.True(s.Form.Save());
                 DataRow db = Read("FOT_Storage", "select * from FOT_Storage where StoID=" + r["StoID"]).Rows[0];
                 Assert.Equal(code.ToUpper(), db["StoCode"]);
@@ -239,19 +242,21 @@ namespace P005.Tests
                 string tc = "r" + Code();
                 type["Code"] = tc; type["Name"] = "退货仓";
                 Assert.True(s.Form.Save());
+                string typeId = type["ID"].ToString();
 
                 s.Show("PF001C005");
                 s.Form.Add();
                 DataRow r = s.Table("BMD_MoveReason").Rows.Cast<DataRow>().Last();
                 string code = "m" + Code();
-                r["Code"] = code; r["Name"] = "退货"; r["FromStoType"] = type["ID"].ToString(); r["ToStoType"] = type["ID"].ToString();
+                r["Code"] = code; r["Name"] = "退货"; r["FromStoType"] = typeId; r["ToStoType"] = typeId;
                 Assert.True(s.Form.Save());
-                DataRow db = Read("BMD_MoveReason", "select * from BMD_MoveReason where ID=" + r["ID"]).Rows[0];
+                object id = r["ID"];
+                DataRow db = Read("BMD_MoveReason", "select * from BMD_MoveReason where ID=" + id).Rows[0];
                 Assert.Equal(code.ToUpper(), db["Code"]);
-                Assert.Equal(type["ID"].ToString(), db["FromStoType"]);
+                Assert.Equal(typeId, db["FromStoType"]);
 
                 s.Tab<M020.F001C005>("c5").ShowControl();
-                Assert.Equal(tc.ToUpper() + "-退货仓", s.Table("BMD_MoveReason").Select("ID=" + r["ID"]).Single()["FromStoTypeList"]);
+                Assert.Equal(tc.ToUpper() + "-退货仓", s.Table("BMD_MoveReason").Select("ID=" + id).Single()["FromStoTypeList"]);
             }
         }
 
