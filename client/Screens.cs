@@ -14,6 +14,7 @@ namespace Client
             new Screen("5020、仓库", "P005.M020.F001"),
             new Screen("5030、门店", "P005.M030.F001"),
             new Screen("5040、角色", "P005.M040.F001"),
+            new Screen("5050、职员", "P005.M050.F001"),
             new Screen("5080、商品档案", "P005.M080.F001"),
             new Screen("5090、会计科目", "P005.M090.F001"),
             new Screen("5091、会计期间", "P005.M090.F002"),

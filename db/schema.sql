@@ -149,7 +149,10 @@ CREATE TABLE FOT_Depart (
 );
 CREATE TABLE FOT_UserPosition (
   ID int,
-  UserID int,
+  Code varchar(50) COLLATE NOCASE,
+  Name varchar(50) COLLATE NOCASE,
+  Remark varchar(200) COLLATE NOCASE,
+  IsDeleted bit DEFAULT 0,
   PRIMARY KEY(ID)
 );
 CREATE TABLE FOD_StorageType (

@@ -1,13 +1,9 @@
-// Stand-in for the report printing/designer library (DevReport). A report engine is not rebuilt here:
-// "preview" shows the report's data rows in a window, "print" prints them as a plain text list, and the
-// template designer shows which tables and columns a template can use.
 using System;
 using System.Data;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
+using ReportEngine;
 
 namespace DevReport
 {
@@ -21,81 +17,29 @@ namespace DevReport
 
     public static class DevPrint
     {
-        /// <summary>打印或预览报表 reportName（单据 sheetCode），数据为 dataSources 中的 DataSet/DataTable。</summary>
+        /// <summary>
+        /// 打印、预览或设计单据 sheetCode 的报表 reportName（如 "R005.M080.R5080"），数据为 dataSources 中的 DataSet/DataTable。
+        /// 报表的明细行取自与报表名最后一段同名的表（R5080），没有时取最后一个表。
+        /// </summary>
         public static void PrintDevReport_Tempalte(PrintOperateType op, string sheetCode, string reportName, object[] dataSources)
         {
             DataTable[] tables = (dataSources ?? new object[0])
                 .SelectMany(o => o is DataSet ? ((DataSet)o).Tables.Cast<DataTable>() : o is DataTable ? new[] { (DataTable)o } : new DataTable[0])
                 .ToArray();
-            if (op == PrintOperateType.Preview || op == PrintOperateType.Design)
+            string name = reportName.Substring(reportName.LastIndexOf('.') + 1);
+            DataTable rows = tables.FirstOrDefault(t => t.TableName == name) ?? tables.LastOrDefault();
+            if (op == PrintOperateType.Design)
             {
-                using (Form f = new Form { Text = reportName + " (" + sheetCode + ")", Size = new Size(720, 480), StartPosition = FormStartPosition.CenterScreen })
-                {
-                    TabControl tabs = new TabControl { Dock = DockStyle.Fill };
-                    foreach (DataTable t in tables)
-                    {
-                        TabPage p = new TabPage(t.TableName);
-                        p.Controls.Add(new DataGridView { Dock = DockStyle.Fill, DataSource = t, ReadOnly = true });
-                        tabs.TabPages.Add(p);
-                    }
-                    f.Controls.Add(tabs);
-                    f.ShowDialog();
-                }
+                using (TemplateForm f = new TemplateForm(sheetCode, reportName, (dataSources ?? new object[0]).OfType<DataSet>().FirstOrDefault())) f.ShowDialog();
                 return;
             }
-            if (Utility.Printers() == 0)
-            {
-                MessageBox.Show("本机没有打印机。", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-            string[] lines = Utility.Text(tables).Split('\n');
-            int next = 0;
-            using (PrintDocument doc = new PrintDocument { DocumentName = reportName })
-            {
-                doc.PrintPage += (s, e) =>
-                {
-                    using (Font font = new Font(FontFamily.GenericMonospace, 9))
-                    {
-                        float y = e.MarginBounds.Top, h = font.GetHeight(e.Graphics);
-                        while (next < lines.Length && y + h <= e.MarginBounds.Bottom)
-                        {
-                            e.Graphics.DrawString(lines[next++], font, Brushes.Black, e.MarginBounds.Left, y);
-                            y += h;
-                        }
-                        e.HasMorePages = next < lines.Length;
-                    }
-                };
-                if (op == PrintOperateType.PrintDialog)
-                    using (PrintDialog dlg = new PrintDialog { Document = doc })
-                        if (dlg.ShowDialog() != DialogResult.OK) return;
-                doc.Print();
-            }
+            SimpleReport report = new SimpleReport(reportName + " (" + sheetCode + ")", rows);
+            if (op == PrintOperateType.Preview) report.ShowPreview();
+            else report.Print(op == PrintOperateType.PrintDialog);
         }
     }
 
-    internal static class Utility
-    {
-        public static int Printers()
-        {
-            try { return PrinterSettings.InstalledPrinters.Count; }
-            catch (Exception) { return 0; }
-        }
-
-        public static string Text(DataTable[] tables)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (DataTable t in tables)
-            {
-                sb.Append(t.TableName).Append('\n');
-                sb.Append(string.Join("\t", t.Columns.Cast<DataColumn>().Select(c => c.ColumnName))).Append('\n');
-                foreach (DataRow r in t.Rows)
-                    sb.Append(string.Join("\t", r.ItemArray.Select(v => Convert.ToString(v)))).Append('\n');
-            }
-            return sb.ToString();
-        }
-    }
-
-    /// <summary>报表模板设计窗口的替身：列出模板可用的表和列。</summary>
+    /// <summary>报表模板管理：列出单据 sheetCode 的报表 reportName 可用的数据表和列。</summary>
     public class TemplateForm : Form
     {
         public TemplateForm(string sheetCode, string reportName, DataSet ds)

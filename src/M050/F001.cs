@@ -1,6 +1,6 @@
 namespace P005.M050
 {
-    using ClientSys.User;
+    using ClientSys;
     using ClientUtility;
     using DevExpress.XtraTab;
     using HX.PublicModule;

@@ -210,7 +210,7 @@ namespace P005.M050
                 // Users of this department are merged into the shared FOT_User table, and any row
                 // found blocks the delete.
                 ds.Merge(da.DataSetLoad(User.HostName, new string[] {"FOT_User"}, new string[] {Sql}));
-                if (ds.Tables["FOT_User"].Rows.Count > 0)
+                if (ds.Tables["FOT_User"].Select("DepartID = " + Convert.ToInt32(DRV["DepartID"].ToString())).Length > 0)
                 {
                     MessageBox.Show("已经使用不可删除");
                     // The loaded users are cleared on refusal so they do not count against the

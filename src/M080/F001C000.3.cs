@@ -411,7 +411,7 @@ namespace P005.M080
 
                         drv["ColorGroupID"] = colorid;
 
-                        foreach (DataRow dr in f008.dsCopy.Tables["FGD_GoodsColorGroupMap"].Rows)
+                        foreach (DataRow dr in f008.dsCopy.Tables["FGD_GoodsColorGroupMap"].Select("ColorGroupID=" + drv.Row["ColorGroupID", DataRowVersion.Original]))
                         {
                             DataRow drcolorMap = this.ds.Tables["FGD_GoodsColorGroupMap"].NewRow();
                             drcolorMap["ID"] = this.da.GetTableID(ClientSys.User.HostName, "FGD_GoodsColorGroupMap");

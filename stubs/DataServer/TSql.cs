@@ -1,5 +1,5 @@
 // Stand-in for SQL Server's dialect: rewrites the T-SQL the client sends into SQL that SQLite runs with SQL Server's answer
-// (gaps/dialect.md A and B): dbo., STUFF(... FOR XML PATH('')), TOP n, CONVERT, isnull, getdate(), string +, date +/- n,
+// (gaps/dialect.md A and B): dbo., STUFF(... FOR XML PATH('')), (SELECT ..) UNION (SELECT ..), TOP n, CONVERT, isnull, getdate(), string +, date +/- n,
 // bit = 'true'/'false', int column = '', and the leading-zero number compared with TypeCode.
 using System;
 using System.Collections.Generic;
@@ -18,6 +18,7 @@ namespace DataServer
             if (string.IsNullOrEmpty(sql)) return sql;
             string s = Regex.Replace(sql, @"\bdbo\.", "", I);
             s = Stuff(s);
+            s = Union(s);
             s = Top(s);
             s = Convert(s);
             s = Regex.Replace(s, @"\bisnull\s*\(", "ifnull(", I);
@@ -130,6 +131,19 @@ namespace DataServer
                 if (k >= 2 && t[k - 1].T == "=" && t[k - 2].K == 'i') { b = k - 2; expr += " AS " + t[k - 2].T; }
                 s = s.Substring(0, t[b].S) + expr + s.Substring(t[end].E);
             }
+        }
+
+        // ---- (SELECT ...) UNION [ALL] (SELECT ...): SQLite takes no parenthesized operand, so each becomes SELECT * FROM (SELECT ...) ----
+        static string Union(string s)
+        {
+            var t = Lex(s);
+            Func<int, bool> isUnion = j => j >= 0 && j < t.Count && (t[j].T.Equals("union", StringComparison.OrdinalIgnoreCase)
+                || (t[j].T.Equals("all", StringComparison.OrdinalIgnoreCase) && j > 0 && t[j - 1].T.Equals("union", StringComparison.OrdinalIgnoreCase)));
+            for (int o = t.Count - 2; o >= 0; o--)
+                if (t[o].T == "(" && t[o + 1].T.Equals("select", StringComparison.OrdinalIgnoreCase)
+                    && (o == 0 || t[o - 1].T == "(" || isUnion(o - 1)) && (isUnion(o - 1) || isUnion(Match(t, o) + 1)))
+                    s = s.Substring(0, t[o].S) + "SELECT * FROM " + s.Substring(t[o].S);
+            return s;
         }
 
         // ---- SELECT TOP n ... -> SELECT ... LIMIT n, at the end of that select's own scope ----

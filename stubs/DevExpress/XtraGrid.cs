@@ -349,7 +349,7 @@ namespace DevExpress.XtraGrid
             }
             else dc = new DataGridViewTextBoxColumn();
             dc.Tag = c; dc.Name = c.Name ?? c.FieldName; dc.DataPropertyName = c.FieldName;
-            dc.HeaderText = c.GetCaption();
+            dc.HeaderText = c.Caption.Length == 0 && HeaderImage(c) != null ? "" : c.GetCaption();
             dc.SortMode = check ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
             if (c.Width > 0) { dc.Width = c.Width; dc.FillWeight = c.Width; }
             if (c.MinWidth > 2) dc.MinimumWidth = c.MinWidth;
@@ -403,6 +403,17 @@ namespace DevExpress.XtraGrid
                 TextRenderer.DrawText(e.Graphics, t, Font, new Rectangle(e.RowBounds.Left, e.RowBounds.Top, RowHeadersWidth - 2, e.RowBounds.Height), ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
         }
         protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); owner.InnerPaint(e); }
+        Image HeaderImage(GridColumn c) => c != null && c.ImageIndex >= 0 && View?.Images is ImageList il && c.ImageIndex < il.Images.Count ? il.Images[c.ImageIndex] : null;
+        /// <summary>A column's ImageIndex picks a picture from the view's Images for its header.</summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            var img = e.RowIndex == -1 ? HeaderImage(ColumnAt(e.ColumnIndex)) : null;
+            if (img == null) return;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+            e.Graphics.DrawImage(img, e.CellBounds.X + 3, e.CellBounds.Y + (e.CellBounds.Height - img.Height) / 2, img.Width, img.Height);
+            e.Handled = true;
+        }
         protected override void OnClick(EventArgs e) { base.OnClick(e); owner.InnerClick(e); }
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); owner.InnerDoubleClick(e); }
         protected override void OnCellClick(DataGridViewCellEventArgs e) { base.OnCellClick(e); View?.RaiseClick(e.RowIndex, ColumnAt(e.ColumnIndex)); }

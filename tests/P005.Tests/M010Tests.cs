@@ -106,7 +106,7 @@ namespace P005.Tests
         int Loc(string code, int org)
         {
             int id = Id("FOT_Location");
-            da.ExecuteSQL(H, $"insert into FOT_Location (LocID,LocCode,LocName,SAPCode,OrgID,AreaID,RegionID,LocTypeID,DefaultStoID,SheetRule,TaxRate,MainLoc,IsExamine,IsDeleted) values ({id},'{code}','地点{code}','{code}',{org},0,0,1,-1,3,17,0,0,0)");
+            da.ExecuteSQL(H, $"insert into FOT_Location (LocID,LocCode,LocName,SAPCode,OrgID,AreaID,RegionID,LocTypeID,DefaultStoID,OpenDate,SheetRule,TaxRate,MainLoc,IsExamine,IsDeleted) values ({id},'{code}','地点{code}','{code}',{org},0,0,1,-1,'2025-01-01 00:00:00',3,17,0,0,0)");
             return id;
         }
 
@@ -242,12 +242,13 @@ namespace P005.Tests
                 Assert.Equal(area, row["AreaID"]);
                 Assert.True(f.Save());
 
-                // The first page shows two of the organisation's three locations; the pager's next page brings the third.
+                // The first page shows two of the organisation's three locations; the pager's next page brings the third
+                // (saying yes if it asks to save the page first).
                 c3.Search();
                 Assert.Equal(2, t.Rows.Count);
                 var pager = Find<P001.M080.MyDataNavigator>(c3, "mydn");
                 Assert.Equal(3, pager.TotalRows);
-                pager.Buttons.DoClick(pager.CustomButtons.Cast<NavigatorCustomButton>().Single(b => b.ImageIndex == 4));
+                Answer(DialogResult.Yes, () => pager.Buttons.DoClick(pager.CustomButtons.Cast<NavigatorCustomButton>().Single(b => b.ImageIndex == 4)));
                 Assert.Equal(3, t.Rows.Count);
                 Close(f);
             }

@@ -213,7 +213,7 @@ namespace P005.Tests
                     Click(Get<Control>(f, "btn_Ok"));
                 });
                 Assert.Equal(new[] { "复制成功！" }, messages);
-                Assert.Equal(new[] { 50, 5020, 5020001, 5040, 5040001, 5040002 }, Funcs(target));
+                Assert.Equal(new[] { 50, 5020, 5040, 5020001, 5040001, 5040002 }, Funcs(target));
                 Assert.Equal(new[] { 50, 5040, 5040001, 5040002 }, Funcs(source));
             }
         }

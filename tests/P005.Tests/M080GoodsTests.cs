@@ -297,6 +297,40 @@ namespace P005.Tests
         }
 
         [Fact]
+        public void ColoursOfAStyleSharingItsColourGroupGoToAGroupOfItsOwn()
+        {
+            string a = Code(), b = Code();
+            int[] sa = StyleWithGoods(a), sb = StyleWithGoods(b);
+            int group = Id("FGD_GoodsColorGroup");
+            string h = ClientSys.User.HostName;
+            da.ExecuteSQL(h, string.Format("insert into FGD_GoodsColorGroup (ColorGroupID,ColorGroupCode,ColorGroupName,IsDeleted) values ({0},'{0}','共用',0)", group));
+            da.ExecuteSQL(h, string.Format("insert into FGD_GoodsColorGroupMap (ID,ColorGroupID,ColorID,ShowOrder) values ({0},{1},{2},1)", Id("FGD_GoodsColorGroupMap"), group, color1));
+            da.ExecuteSQL(h, "update FGT_GoodsGroup set ColorGroupID=" + group + " where GoodsGroupID in (" + sa[0] + "," + sb[0] + ")");
+            var f = Open();
+            object c0 = Get<object>(f, "c0");
+            Get<DevExpress.XtraEditors.TextEdit>(c0, "txtgoodsname").Text = "款" + a;
+            f.Search();
+            // the colours of another style's group are in the data set too (the colour tab loads them when it shows that style)
+            int other = Id("FGD_GoodsColorGroup"), color3 = Id("FGD_GoodsColor");
+            da.ExecuteSQL(h, string.Format("insert into FGD_GoodsColor (ID,Code,Name,HelpCode,IsDeleted) values ({0},'G{1}','绿{1}','G{1}',0)", color3, a));
+            da.ExecuteSQL(h, string.Format("insert into FGD_GoodsColorGroupMap (ID,ColorGroupID,ColorID,ShowOrder) values ({0},{1},{2},1)", Id("FGD_GoodsColorGroupMap"), other, color3));
+            f.ds.Merge(da.DataSetLoad(h, "FGD_GoodsColorGroupMap", "select * from FGD_GoodsColorGroupMap where ColorGroupID=" + other));
+            Modal<P005.M080.F008>(() => Call(c0, "txt_Colors_DoubleClick", c0, EventArgs.Empty), d =>
+            {
+                Get<DevExpress.XtraEditors.TextEdit>(d, "txt_Search").Text = colorCode2;
+                Click(d, "btn_Add");
+                Click(d, "btn_OK");
+            });
+            Assert.True(f.Save());
+            Close(f);
+            object own = Load("select ColorGroupID from FGT_GoodsGroup where GoodsGroupID=" + sa[0]).Rows[0][0];
+            Assert.NotEqual(group, own);
+            Assert.Equal(new object[] { color1, color2 }, Load("select ColorID from FGD_GoodsColorGroupMap where ColorGroupID=" + own + " order by ColorID").Rows.Cast<DataRow>().Select(r => r[0]));
+            Assert.Equal(group, Load("select ColorGroupID from FGT_GoodsGroup where GoodsGroupID=" + sb[0]).Rows[0][0]);
+            Assert.Single(Load("select ID from FGD_GoodsColorGroupMap where ColorGroupID=" + group).Rows);
+        }
+
+        [Fact]
         public void F008_StyleInUseKeepsItsColours()
         {
             var ds = new P005.M080.DSF001();
@@ -356,18 +390,25 @@ namespace P005.Tests
             Assert.True(f.Save());
             object c2 = Get<object>(f, "c2");
             DataTable labels = null;
+            string[] page = null;
             Modal<P005.M080.F006>(() => Call(c2, "btn_Print_Click", c2, EventArgs.Empty), p =>
             {
                 Get<SelectEdit>(p, "selSto").ValueList = new Hashtable { { "StoID", 9091 }, { "StoName", "总部仓" } };
                 DataSet pds = Get<DataSet>(p, "ds");
                 pds.Tables["FGT_GoodsCodePrint"].Rows[0]["PrintSum"] = 3;
-                Modal<Form>(() => Click(p, "btn_preview"), preview => { if (preview.Text.StartsWith("R005.M080.R5080")) preview.Close(); });
+                Modal<Form>(() => Click(p, "btn_preview"), preview =>
+                {
+                    if (!preview.Text.StartsWith("R005.M080.R5080")) return;
+                    page = preview.Controls.OfType<TextBox>().Single().Lines;
+                    preview.Close();
+                });
                 labels = pds.Tables["R5080"];
             });
             Close(f);
             Assert.Equal(3, labels.Rows.Count);
             Assert.Equal(new object[] { 1, 2, 3 }, labels.Rows.Cast<DataRow>().Select(r => r["Index"]));
             Assert.All(labels.Rows.Cast<DataRow>(), r => Assert.Equal("68" + fc, r["BarCode"]));
+            Assert.Equal(3, page.Count(l => l.Contains("68" + fc)));
             Assert.Equal(true, Load("select IsUse from FGT_GoodsGroup where GoodsGroupID=" + ids[0]).Rows[0][0]);
         }
     }
