@@ -245,3 +245,14 @@ INSERT INTO FOT_Function (FuncID, FuncCode, FuncName, FuncGrade, ParentID, IsDel
 (5094, '5094', '期货期间', 2, 50, 0),
 (5095, '5095', '销售类型', 2, 50, 0),
 (5097, '5097', '单据性质', 2, 50, 0);
+
+-- M060 往来单位: the unit categories (FOD_UnitType) the partner-type selector of 5064 lists; each is a (UnitTypeID, CSTypeID)
+-- pair as 5060 分销客户 (1,1), 5061 团购客户 (2,1) and 5062 供应商 (1,2) fix them. 5064 opens on ID 1.
+INSERT INTO FOD_UnitType (ID, Code, Name, UnitTypeID, CSTypeID, IsDeleted) VALUES (1, '01', '分销客户', 1, 1, 0);
+INSERT INTO FOD_UnitType (ID, Code, Name, UnitTypeID, CSTypeID, IsDeleted) VALUES (2, '02', '团购客户', 2, 1, 0);
+INSERT INTO FOD_UnitType (ID, Code, Name, UnitTypeID, CSTypeID, IsDeleted) VALUES (3, '03', '供应商', 1, 2, 0);
+-- M010 组织、地点: the seeded location 总部 gets what 5010 requires of a location (SAP customer code, opening date, tax rate,
+-- region and area), so its 地点 tab can be left without a refusal.
+INSERT INTO FOD_Region (ID, Code, Name, IsDeleted) VALUES (5010, '5010', '总部区域', 0);
+INSERT INTO FOD_Area (ID, Code, Name, CompanyID, IsDeleted) VALUES (5010, '5010', '总部地区', 5030, 0);
+UPDATE FOT_Location SET SAPCode = '0001', OpenDate = '2025-01-01 00:00:00', TaxRate = 13, RegionID = 5010, AreaID = 5010 WHERE LocID = 1;

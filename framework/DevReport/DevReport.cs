@@ -1,4 +1,7 @@
-using System;
+// Stand-in for the report library DevReport. A report engine is not rebuilt here: the report's data rows (the table named
+// like the report's last name part, e.g. R5080 for "R005.M080.R5080", else the first table) are handed to the report
+// engine stand-in (stubs/ReportEngine), which shows or prints them as a plain page; the template designer only lists
+// the tables and columns a template could use.
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -11,35 +14,26 @@ namespace DevReport
     {
         Preview,
         PrintNoDialog,
-        PrintDialog,
-        Design
+        PrintDialog
     }
 
     public static class DevPrint
     {
-        /// <summary>
-        /// 打印、预览或设计单据 sheetCode 的报表 reportName（如 "R005.M080.R5080"），数据为 dataSources 中的 DataSet/DataTable。
-        /// 报表的明细行取自与报表名最后一段同名的表（R5080），没有时取最后一个表。
-        /// </summary>
+        /// <summary>打印或预览单据 sheetCode 的报表 reportName，数据为 dataSources 中的 DataSet/DataTable。</summary>
         public static void PrintDevReport_Tempalte(PrintOperateType op, string sheetCode, string reportName, object[] dataSources)
         {
             DataTable[] tables = (dataSources ?? new object[0])
                 .SelectMany(o => o is DataSet ? ((DataSet)o).Tables.Cast<DataTable>() : o is DataTable ? new[] { (DataTable)o } : new DataTable[0])
                 .ToArray();
             string name = reportName.Substring(reportName.LastIndexOf('.') + 1);
-            DataTable rows = tables.FirstOrDefault(t => t.TableName == name) ?? tables.LastOrDefault();
-            if (op == PrintOperateType.Design)
-            {
-                using (TemplateForm f = new TemplateForm(sheetCode, reportName, (dataSources ?? new object[0]).OfType<DataSet>().FirstOrDefault())) f.ShowDialog();
-                return;
-            }
+            DataTable rows = tables.FirstOrDefault(t => t.TableName == name) ?? tables.FirstOrDefault();
             SimpleReport report = new SimpleReport(reportName + " (" + sheetCode + ")", rows);
             if (op == PrintOperateType.Preview) report.ShowPreview();
             else report.Print(op == PrintOperateType.PrintDialog);
         }
     }
 
-    /// <summary>报表模板管理：列出单据 sheetCode 的报表 reportName 可用的数据表和列。</summary>
+    /// <summary>报表模板设计窗口的替身：列出模板可用的数据表和列。</summary>
     public class TemplateForm : Form
     {
         public TemplateForm(string sheetCode, string reportName, DataSet ds)

@@ -44,6 +44,8 @@ namespace HX.PublicModule
 
         public SelectEdit()
         {
+            // 选择按钮由选择框自带（调用方的设计器代码不加按钮）。
+            Properties.Buttons.Add(new EditorButton());
             ButtonClick += delegate (object sender, ButtonPressedEventArgs e) { Choose(Text); };
         }
 

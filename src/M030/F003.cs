@@ -120,6 +120,7 @@ namespace P005.M030
             this.txt_Location.Properties.ReadOnly = true;
             this.txt_Location.Size = new System.Drawing.Size(200, 21);
             this.txt_Location.TabIndex = 0;
+            this.txt_Location.TabStop = false;
             // 
             // labelControl2
             // 

@@ -640,6 +640,7 @@ namespace P005.M060
             {
                 this.components.Dispose();
             }
+            if (disposing && this.ds != null) this.ds.Tables["FOT_RelatedUnit"].ColumnChanged -= new DataColumnChangeEventHandler(this.F001C001_ColumnChanged);
             base.Dispose(disposing);
         }
 

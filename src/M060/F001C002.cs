@@ -255,6 +255,7 @@ namespace P005.M060
             {
                 components.Dispose();
             }
+            if (disposing && this.ds != null) this.ds.Tables["FOT_RelatedUnitAddress"].ColumnChanged -= new DataColumnChangeEventHandler(F001C001_ColumnChanged);
             base.Dispose(disposing);  // 释放基类占用的资源
         }
 

@@ -17,6 +17,7 @@ namespace P005.M060
             {
                 components.Dispose();
             }
+            if (disposing && ds != null) ds.Tables["FOT_RelatedUnitContact"].ColumnChanged -= new System.Data.DataColumnChangeEventHandler(F001C003_ColumnChanged);
             base.Dispose(disposing);
         }
 

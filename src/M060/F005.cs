@@ -58,11 +58,11 @@ namespace P005.M060
             // at construction. Nulling them here makes SelectPage build them again.
             if (c1 != null)
             {
-                //删除页面的控件
-                xtraTabControl.SelectedTabPage.Controls.Remove(c1);
-                xtraTabControl.SelectedTabPage.Controls.Remove(c2);
-                xtraTabControl.SelectedTabPage.Controls.Remove(c3);
-                xtraTabControl.SelectedTabPage.Controls.Remove(c4);
+                //删除页面的控件（释放时从各自的页面移除，并退订 ds 表的事件）
+                c1.Dispose();
+                if (c2 != null) c2.Dispose();
+                if (c3 != null) c3.Dispose();
+                if (c4 != null) c4.Dispose();
                 c1 = null;
                 c2 = null;
                 c3 = null;

@@ -95,15 +95,15 @@ namespace P005.M080
             }
             else if (xtraTabControl.SelectedTabPage.Name == "PF001C001")
             {
-                c = "Print,Help,Table,Exit";
+                c = "Add,Delete,Print,Help,Table,Exit";
             }
             else if (xtraTabControl.SelectedTabPage.Name == "PF001C002")
             {
-                c = "Save,Print,Help,Table,Exit";
+                c = "Save,Add,Delete,Print,Help,Table,Exit";
             }
             else if (xtraTabControl.SelectedTabPage.Name == "PF001C003")
             {
-                c = "Help,Table,Exit";
+                c = "Delete,Search,Help,Table,Exit";
             }
             base.SetButton(c);
         }

@@ -17,6 +17,7 @@ namespace DataServer
         {
             if (string.IsNullOrEmpty(sql)) return sql;
             string s = Regex.Replace(sql, @"\bdbo\.", "", I);
+            s = Glued(s);
             s = Stuff(s);
             s = Union(s);
             s = Top(s);
@@ -27,6 +28,17 @@ namespace DataServer
             s = Regex.Replace(s, @"(\bIs\w*\s*(?:=|<>|!=)\s*)'(true|false)'", m => m.Groups[1].Value + (m.Groups[2].Value.ToLower() == "true" ? "1" : "0"), I);
             s = Regex.Replace(s, @"(\bTypeCode\s*=\s*)(0\d+)\b(?!')", "$1'$2'", I);
             s = Regex.Replace(s, @"\b(\w+)(\s*=\s*)''", m => Kind(m.Groups[1].Value) == 'N' ? m.Groups[1].Value + m.Groups[2].Value + "0" : m.Value);
+            return s;
+        }
+
+        /// <summary>A number glued to and/or ("where 1=1and ...", M010/F001C001): T-SQL ends the number there, SQLite rejects the token.</summary>
+        static string Glued(string s)
+        {
+            foreach (var t in Lex(s).Where(t => t.K == 'n').Reverse())
+            {
+                var m = Regex.Match(t.T, @"^(\d+)(and|or)$", I);
+                if (m.Success) s = s.Insert(t.S + m.Groups[1].Length, " ");
+            }
             return s;
         }
 

@@ -317,7 +317,7 @@ namespace DevExpress.XtraGrid
                 var cols = v?.VisibleColumns ?? new List<GridColumn>();
                 bool rebound = !Equals(DataSource, ds) || DataMember != dm;
                 if (!rebound && cols.Count == Columns.Count && cols.Select((c, i) => Columns[i].Tag == c && Columns[i].DataPropertyName == c.FieldName).All(b => b))
-                    for (int i = 0; i < cols.Count; i++) { Columns[i].HeaderText = cols[i].GetCaption(); if (cols[i].Width > 0 && Columns[i].Width != cols[i].Width) Columns[i].Width = cols[i].Width; }
+                    for (int i = 0; i < cols.Count; i++) { Columns[i].HeaderText = cols[i].GetCaption(); if (cols[i].Width >= Columns[i].MinimumWidth && Columns[i].Width != cols[i].Width) Columns[i].Width = cols[i].Width; }
                 else Columns.Clear();
                 if (v != null)
                 {
@@ -351,8 +351,8 @@ namespace DevExpress.XtraGrid
             dc.Tag = c; dc.Name = c.Name ?? c.FieldName; dc.DataPropertyName = c.FieldName;
             dc.HeaderText = c.Caption.Length == 0 && HeaderImage(c) != null ? "" : c.GetCaption();
             dc.SortMode = check ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
-            if (c.Width > 0) { dc.Width = c.Width; dc.FillWeight = c.Width; }
-            if (c.MinWidth > 2) dc.MinimumWidth = c.MinWidth;
+            dc.MinimumWidth = Math.Max(5, c.Width > 0 ? Math.Min(c.MinWidth, c.Width) : c.MinWidth);
+            if (c.Width > 0) { dc.Width = Math.Max(c.Width, dc.MinimumWidth); dc.FillWeight = c.Width; }
             if (c.Fixed != FixedStyle.None) dc.Frozen = true;
             if (!check && c.DisplayFormat.FormatType != FormatType.None && !(c.DisplayFormat.FormatString ?? "").Contains("{"))
                 dc.DefaultCellStyle.Format = c.DisplayFormat.FormatString;

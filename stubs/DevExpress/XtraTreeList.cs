@@ -237,7 +237,7 @@ namespace DevExpress.XtraTreeList
                         DataGridViewColumn dc = t == typeof(bool) || c.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                         dc.Tag = c; dc.HeaderText = c.GetCaption(); dc.SortMode = DataGridViewColumnSortMode.NotSortable;
                         if (t != null && t != typeof(bool)) dc.ValueType = t;
-                        if (c.Width > 0) { dc.Width = c.Width; dc.FillWeight = c.Width; }
+                        if (c.Width > 5) { dc.Width = c.Width; dc.FillWeight = c.Width; }
                         grid.Columns.Add(dc);
                     }
                 }

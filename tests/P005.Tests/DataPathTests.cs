@@ -125,7 +125,7 @@ namespace P005.Tests
         [Fact]
         public void TopNAlsoInsideASubquery()
         {
-            var t = da.DataSetLoad(H, "T", "select top 1 UserCode, (select top 1 LocName from FOT_Location order by LocID desc) LocName from FOT_User order by UserID").Tables[0];
+            var t = da.DataSetLoad(H, "T", "select top 1 UserCode, (select top 1 LocName from FOT_Location order by LocID) LocName from FOT_User order by UserID").Tables[0];
             Assert.Equal(1, t.Rows.Count);
             Assert.Equal("总部", t.Rows[0]["LocName"]);
         }

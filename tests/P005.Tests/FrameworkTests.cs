@@ -1,6 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using ClientUtility;
+using HX.PublicModule;
 using RemotingUtility;
 using Xunit;
 
@@ -16,6 +21,47 @@ namespace P005.Tests
             if (t.Columns.Count == 0)
                 for (int i = 0; i < cols.Length; i++) t.Columns.Add(cols[i], values[i].GetType());
             t.Rows.Add(values);
+        }
+
+        /// <summary>Runs a, answering each message box it shows with answer; returns the messages.</summary>
+        static List<string> Answer(DialogResult answer, Action a)
+        {
+            var said = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().Name == "MessageBoxForm" && f.Visible)
+                    {
+                        said.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                        f.DialogResult = answer;
+                    }
+            };
+            timer.Start();
+            try { a(); Application.DoEvents(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return said;
+        }
+
+        [Fact]
+        public void FormBase_ClosingWithUnsavedEditsAsks_CancelKeepsItOpen_YesSaves()
+        {
+            var f = (FormBase)Session.Open("P005.M090.F005");
+            string code = "FW" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            DataTable t = f.ds.Tables["BCT_ContractMonth"];
+            DataRow r = t.NewRow();
+            r["MonthID"] = f.da.GetTableID(ClientSys.User.HostName, "BCT_ContractMonth");
+            r["MonthCode"] = code;
+            r["MonthName"] = "关闭检查";
+            r["BeginDate"] = r["EndDate"] = DateTime.Today;
+            r["IsDeleted"] = false;
+            t.Rows.Add(r);
+            Assert.Equal(new[] { "数据已修改，是否保存？" }, Answer(DialogResult.Cancel, f.Close));
+            Assert.False(f.IsDisposed);
+            Assert.Single(Answer(DialogResult.Yes, f.Close));
+            Assert.True(f.IsDisposed);
+            var back = f.da.DataSetLoad(ClientSys.User.HostName, "T", "select MonthName from BCT_ContractMonth where MonthCode = '" + code + "'").Tables["T"];
+            Assert.Equal("关闭检查", back.Rows.Cast<DataRow>().Single()["MonthName"]);
         }
 
         [Fact]

@@ -141,6 +141,22 @@ namespace P005.Tests
         }
 
         [Fact]
+        public void Organisations_SearchByCodeAndName()
+        {
+            string c = Code();
+            int a = Org(c + "a", -1), b = Org(c + "b", -1);
+            var f = Open();
+            var c1 = Tab<F001C001>(f);
+            Find<TextEdit>(c1, "txtordcode").Text = c;
+            f.Search();
+            Assert.Equal(new[] { a, b }, f.ds.Tables["FOT_Organization"].Rows.Cast<DataRow>().Select(r => (int)r["OrgID"]).OrderBy(i => i));
+            Find<TextEdit>(c1, "txtorgname").Text = "组织" + c + "b";
+            f.Search();
+            Assert.Equal(new[] { b }, f.ds.Tables["FOT_Organization"].Rows.Cast<DataRow>().Select(r => (int)r["OrgID"]));
+            Close(f);
+        }
+
+        [Fact]
         public void Organisations_WithoutTypeAreNotSaved()
         {
             var f = Open();

@@ -64,7 +64,7 @@ namespace P005.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                 {
                     if (f.Modal && f.GetType().Name == "MessageBoxForm") { texts.Add(Get<string>(f, "msgbox_text")); f.DialogResult = DialogResult.OK; }
-                    else if (f is T && f.Visible && !driven) { driven = true; drive((T)f); }
+                    else if (f is T && f.Visible && !driven) { driven = true; f.BeginInvoke((Action)(() => drive((T)f))); }
                 }
             };
             timer.Start();
@@ -115,13 +115,16 @@ namespace P005.Tests
                 return (int)r["PosID"];
             }
 
-            /// <summary>Finds the store by its code on the first tab and focuses it, so the other tabs follow it.</summary>
+            /// <summary>Focuses the store on the first tab (searching it by code when it is not loaded), so the other tabs follow it.</summary>
             public void Pick(int posId, string code)
             {
                 Show("PF001C001");
-                Get<DevExpress.XtraEditors.TextEdit>(C1, "txtposcode").Text = code;
-                C1.Search();
                 var bs = Get<BindingSource>(C1, "bsPos");
+                if (Table("FOT_Pos").Select("PosID=" + posId).Length == 0)
+                {
+                    Get<DevExpress.XtraEditors.TextEdit>(C1, "txtposcode").Text = code;
+                    C1.Search();
+                }
                 bs.Position = Enumerable.Range(0, bs.Count).First(i => (int)((DataRowView)bs[i])["PosID"] == posId);
                 Get<GridControl>(C1, "gc_POS").Refresh();
                 Application.DoEvents();

@@ -158,6 +158,9 @@ namespace P005.Tests
                 Assert.Equal(new[] { "用户名称为必填项，不能为空！" }, Answer(DialogResult.OK, () => Assert.False(s.Form.Save())));
                 r["UserName"] = "张三";
                 r["Email"] = "zs@example.com";
+                var loc = Get<P001.M010.PopupContainerEditBase>(s.Tab<Control>("c1"), "pceb_Loc");
+                loc.Pick(loc.QueryList("").Cast<DataRowView>().First(v => v["LocID"].ToString() == ClientSys.User.LocationID).Row);
+                Assert.Equal(ClientSys.User.LocationName, r["LocName"]);
                 Assert.True(s.Form.Save());
                 DataRow db = Read("FOT_User", "select * from FOT_User where UserID=" + r["UserID"]).Rows[0];
                 Assert.Equal(code.ToUpper(), db["UserCode"]);
@@ -388,10 +391,10 @@ namespace P005.Tests
                 }
                 int user = s.NewUser("e" + Code());
                 s.Pick(user);
-                DataRowView staff = (DataRowView)s.Users.Current;
-                staff["DepartID"] = ids[0];
-                staff["DepartName"] = "Used";
+                var depart = Get<P001.M010.PopupContainerEditBase>(s.Tab<Control>("c1"), "pceb_Depart");
+                depart.Pick(depart.QueryList("").Cast<DataRowView>().First(v => (int)v["ID"] == ids[0]).Row);
                 Assert.True(s.Form.Save());
+                Assert.Equal(ids[0], (int)Read("FOT_User", "select DepartID from FOT_User where UserID=" + user).Rows[0]["DepartID"]);
 
                 s.Show("PF001C009");
                 var bs = Get<BindingSource>(s.Tab<Control>("c9"), "bsDepart");

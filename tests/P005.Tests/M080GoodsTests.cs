@@ -86,6 +86,14 @@ namespace P005.Tests
 
         static FormBase Open() => (FormBase)Session.Open("5080、商品档案");
 
+        /// <summary>Clicks the toolbar button name (Add, Delete, Search...), which must be on the toolbar of the current tab.</summary>
+        static void Tool(FormBase f, string name)
+        {
+            var b = ((Dictionary<string, ToolStripButton>)typeof(FormBase).GetField("buttons", All).GetValue(f))[name];
+            Assert.True(b.Available, name + " is not on the toolbar");
+            b.PerformClick();
+        }
+
         static void Close(Form f)
         {
             Answer(DialogResult.No, f.Close);
@@ -103,7 +111,7 @@ namespace P005.Tests
         DataRow AddStyle(FormBase f, string factoryCode, params string[] colorCodes)
         {
             object c0 = Get<object>(f, "c0");
-            f.Add();
+            Tool(f, "Add");
             DataRow r = Last(f.ds.Tables["FGT_GoodsGroup"]);
             r["BrandID"] = brand; r["BrandName"] = "牌";
             // the brand box shows the chosen brand (Mono does not push a row change to a simple binding by itself)
@@ -143,7 +151,7 @@ namespace P005.Tests
             // the style list finds it again through its search (the colour names come from the STUFF ... FOR XML PATH query)
             f = Open();
             Get<DevExpress.XtraEditors.TextEdit>(Get<object>(f, "c0"), "txtgoodsname").Text = "牌" + fc;
-            f.Search();
+            Tool(f, "Search");
             DataRow found = f.ds.Tables["FGT_GoodsGroup"].Rows.Cast<DataRow>().Single();
             Assert.Equal("红" + colorCode1 + "; 蓝" + colorCode2, found["ColorsName"]);
             // 查看日志 opens the event viewer on the sheet's events, the new style's among them
@@ -167,7 +175,7 @@ namespace P005.Tests
             c0.GetType().GetProperty("GoodsInfo").SetValue(c0, new Hashtable { { "GoodsGroupID", style["GoodsGroupID"] }, { "GoodsGroupName", style["GoodsGroupName"] },
                 { "GoodsGroupCode", style["GoodsGroupCode"] }, { "GSizeGID", style["GSizeGID"] }, { "ColorGroupID", style["ColorGroupID"] } });
             Tab(f, "PF001C001");
-            f.Add();
+            Tool(f, "Add");
             DataRow g = Last(f.ds.Tables["FGT_Goods"]);
             g["Color"] = "红" + colorCode1;
             g["FactoryCode"] = fc;
@@ -208,7 +216,7 @@ namespace P005.Tests
         static DataRow AddCode(FormBase f, string barCode)
         {
             object c2 = Get<object>(f, "c2");
-            f.Add();
+            Tool(f, "Add");
             DataRow r = Last(f.ds.Tables["FGT_GoodsCode"]);
             r["GSizeID"] = size1; r["GSizeCode"] = "M"; r["GSizeName"] = "中码";
             Call(c2, "btn_Ref_Click", c2, EventArgs.Empty);
@@ -242,16 +250,16 @@ namespace P005.Tests
             int[] ids = StyleWithGoods(fc);
             var f = Open();
             Get<DevExpress.XtraEditors.TextEdit>(Get<object>(f, "c0"), "txtgoodsname").Text = "款" + fc;
-            f.Search();
+            Tool(f, "Search");
             f.ds.Tables["FGT_GoodsGroup"].Rows[0]["IsSelect"] = true;
-            Answer(DialogResult.OK, f.Delete);
+            Answer(DialogResult.OK, () => Tool(f, "Delete"));
             Assert.Equal(true, Load("select IsDeleted from FGT_GoodsGroup where GoodsGroupID=" + ids[0]).Rows[0][0]);
             Assert.Equal(true, Load("select IsDeleted from FGT_Goods where GoodsID=" + ids[1]).Rows[0][0]);
 
             Tab(f, "PF001C003");
             object c3 = Get<object>(f, "c3");
             Get<DevExpress.XtraEditors.TextEdit>(c3, "textEditGoodsName").Text = "款" + fc;
-            ((ModuleControl)c3).Search();
+            Tool(f, "Search");
             DataTable deleted = Get<DataSet>(c3, "dset").Tables["FGT_Goods"];
             Assert.Single(deleted.Rows);
             deleted.Rows[0]["IsSelect"] = true;
@@ -268,9 +276,9 @@ namespace P005.Tests
             da.ExecuteSQL(ClientSys.User.HostName, "update FGT_GoodsGroup set IsUse=1 where GoodsGroupID=" + ids[0]);
             var f = Open();
             Get<DevExpress.XtraEditors.TextEdit>(Get<object>(f, "c0"), "txtgoodsname").Text = "款" + fc;
-            f.Search();
+            Tool(f, "Search");
             f.ds.Tables["FGT_GoodsGroup"].Rows[0]["IsSelect"] = true;
-            var said = Answer(DialogResult.OK, f.Delete);
+            var said = Answer(DialogResult.OK, () => Tool(f, "Delete"));
             Assert.Contains(said, s => s.Contains("已使用，不能删除"));
             Assert.Single(f.ds.Tables["FGT_GoodsGroup"].Rows);
             Close(f);
@@ -290,7 +298,7 @@ namespace P005.Tests
             Close(f);
             // the next time the screen opens the year is there: it is not added again, and new styles take it
             f = Open();
-            f.Add();
+            Tool(f, "Add");
             Assert.Equal(decade.Rows[0]["ID"], Last(f.ds.Tables["FGT_GoodsGroup"])["DecadeID"]);
             Close(f);
             Assert.Single(Load("select ID from FGD_DecadeType where Name='" + year + "'").Rows);
@@ -309,7 +317,7 @@ namespace P005.Tests
             var f = Open();
             object c0 = Get<object>(f, "c0");
             Get<DevExpress.XtraEditors.TextEdit>(c0, "txtgoodsname").Text = "款" + a;
-            f.Search();
+            Tool(f, "Search");
             // the colours of another style's group are in the data set too (the colour tab loads them when it shows that style)
             int other = Id("FGD_GoodsColorGroup"), color3 = Id("FGD_GoodsColor");
             da.ExecuteSQL(h, string.Format("insert into FGD_GoodsColor (ID,Code,Name,HelpCode,IsDeleted) values ({0},'G{1}','绿{1}','G{1}',0)", color3, a));
