@@ -27,12 +27,6 @@ namespace P005.Tests
             throw new MissingFieldException(o.GetType().Name, name);
         }
 
-        static void Call(object o, string method, params object[] args)
-        {
-            o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
-            Application.DoEvents();
-        }
-
         /// <summary>Runs act, answering each message box it shows with answer; returns the messages' texts.</summary>
         static List<string> Answer(DialogResult answer, Action act)
         {
@@ -234,7 +228,9 @@ namespace P005.Tests
                 tpl["Code"] = "02";
                 Assert.Equal("退货小票", tpl["Name"]);
                 var printers = Get<DevExpress.XtraEditors.ComboBoxEdit>(c2, "cbe_PosPrinter").Properties.Items.Cast<object>().Select(Convert.ToString).ToList();
-                Assert.Equal(new[] { "" }.Concat(ClientUtility.Utility.GetPrinter().Cast<string>()), printers);
+                var installed = new List<string> { "" };
+                try { installed.AddRange(System.Drawing.Printing.PrinterSettings.InstalledPrinters.Cast<string>()); } catch (Exception) { } // no printing system: no printers
+                Assert.Equal(installed, printers);
                 Assert.True(s.Form.Save());
                 Assert.Equal("早班", Read("select TeamName from FOT_PosTeam where PosID=" + id).Rows[0][0]);
                 Assert.Equal("退货小票", Read("select Name from FOR_PosPrintTemplate where PosID=" + id).Rows[0][0]);

@@ -56,14 +56,6 @@ namespace P005.Tests
             return texts;
         }
 
-        static DataSet Rows(string table, params string[] columns)
-        {
-            var ds = new DataSet();
-            DataTable t = ds.Tables.Add(table);
-            foreach (string c in columns) { string[] p = c.Split(':'); t.Columns.Add(p[0], p.Length > 1 ? typeof(int) : typeof(string)); }
-            return ds;
-        }
-
         /// <summary>Saves a unit of the given kind directly (as another screen would have), returning its RelID.</summary>
         static int OtherUnit(int unitType, int csType)
         {
