@@ -181,7 +181,16 @@ namespace HX.PublicModule
         /// <summary>接到 Tables 中各表的 ColumnChanged 上：标记数据已修改。</summary>
         protected void GridColumnChanged(object sender, DataColumnChangeEventArgs e)
         {
-            isChanged = true;
+            if (!e.Row.HasVersion(DataRowVersion.Original) || !Equals(e.Row[e.Column, DataRowVersion.Original], e.ProposedValue)) isChanged = true;
+        }
+
+        /// <summary>A Modified row whose values all equal its original ones (a bound editor wrote back what it showed) is no change.</summary>
+        private static bool Unchanged(DataRow r)
+        {
+            if (r.RowState != DataRowState.Modified) return false;
+            foreach (DataColumn c in r.Table.Columns)
+                if (!Equals(r[c, DataRowVersion.Original], r[c, DataRowVersion.Current])) return false;
+            return true;
         }
 
         private IEnumerable<DataTable> SavedTables()
@@ -198,7 +207,9 @@ namespace HX.PublicModule
             foreach (DataTable t in SavedTables())
             {
                 DataTable c = t.GetChanges();
-                if (c != null && c.Rows.Count > 0) changes.Tables.Add(c);
+                if (c == null) continue;
+                foreach (DataRow r in c.Select()) if (Unchanged(r)) c.Rows.Remove(r);
+                if (c.Rows.Count > 0) changes.Tables.Add(c);
             }
             return changes.Tables.Count > 0 ? changes : null;
         }

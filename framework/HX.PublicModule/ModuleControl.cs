@@ -26,11 +26,13 @@ namespace HX.PublicModule
         private bool controlLoaded;
         private readonly System.Collections.Generic.Dictionary<object, string> defaultLayouts = new System.Collections.Generic.Dictionary<object, string>();
 
+        /// <summary>A page fills the tab page it is added to.</summary>
         public ModuleControl()
         {
+            Dock = DockStyle.Fill;
         }
 
-        public ModuleControl(DataSet ds)
+        public ModuleControl(DataSet ds) : this()
         {
             this.ds = ds;
         }
