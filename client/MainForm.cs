@@ -10,6 +10,7 @@ namespace Client
         {
             Text = "P005 - " + ClientSys.User.UserName + " @ " + ClientSys.User.LocationName;
             IsMdiContainer = true;
+            Bounds = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
             WindowState = FormWindowState.Maximized;
             MenuStrip menu = new MenuStrip();
             ToolStripMenuItem screens = new ToolStripMenuItem("基础资料");

@@ -1182,3 +1182,16 @@ ALTER TABLE FOT_PosGatherProject ADD Code varchar(50) COLLATE NOCASE;
 ALTER TABLE FOT_PosGatherProject ADD Name varchar(50) COLLATE NOCASE;
 ALTER TABLE FOT_PosGatherProject ADD IsUse bit DEFAULT 1;
 ALTER TABLE FOT_PosGatherProject ADD IsDeleted bit DEFAULT 0;
+-- M070 批量派券: one row per batch that the confirmation dialog F004 writes (the chosen card types, the coupons as
+-- "CouponsID,quantity;...", how many members and coupons, whether SMS / WeChat notices were asked for); the batch's
+-- coupons are the VC_VipCoupon rows with SheetID = the batch's SheetID.
+ALTER TABLE VC_BatchCouponLog ADD CardTypeID varchar(200) COLLATE NOCASE;
+ALTER TABLE VC_BatchCouponLog ADD CouponsVal varchar(500) COLLATE NOCASE;
+ALTER TABLE VC_BatchCouponLog ADD VIPCount int;
+ALTER TABLE VC_BatchCouponLog ADD CouponCount int;
+ALTER TABLE VC_BatchCouponLog ADD IsSendSms bit DEFAULT 0;
+ALTER TABLE VC_BatchCouponLog ADD IsSendWx bit DEFAULT 0;
+ALTER TABLE VC_BatchCouponLog ADD LocID int;
+ALTER TABLE VC_BatchCouponLog ADD MakerID int;
+ALTER TABLE VC_BatchCouponLog ADD CreateDate datetime;
+ALTER TABLE VC_BatchCouponLog ADD Remark varchar(200) COLLATE NOCASE;

@@ -256,3 +256,12 @@ INSERT INTO FOD_UnitType (ID, Code, Name, UnitTypeID, CSTypeID, IsDeleted) VALUE
 INSERT INTO FOD_Region (ID, Code, Name, IsDeleted) VALUES (5010, '5010', '总部区域', 0);
 INSERT INTO FOD_Area (ID, Code, Name, CompanyID, IsDeleted) VALUES (5010, '5010', '总部地区', 5030, 0);
 UPDATE FOT_Location SET SAPCode = '0001', OpenDate = '2025-01-01 00:00:00', TaxRate = 13, RegionID = 5010, AreaID = 5010 WHERE LocID = 1;
+-- M070 会员: coupons and welfare packs are made in another module, so one of each is here for 5070 to send: a card type
+-- 普通卡, an unlimited coupon valid 30 days from receipt, and a pack of two of them for 普通卡 members. 50010 is the
+-- sheet type the card tab opens for a sale receipt.
+INSERT INTO FCD_CardType (ID, Code, Name, PeriodDate, IntegralDate, IntegralLimit, IntegralChange, DeductionProportion, IsShare, IsCardNotify, IsIntegralNotify, IsDeleted) VALUES (1, '01', '普通卡', 2, 12, 0, 0, 0.01, 0, 0, 0, 0);
+INSERT INTO VC_Coupons (CouponsID, CouponsCode, CouponsName, CouponsType, LowSaleNum, ReducePrice, TotalNum, Received, Used, TimeRange, DayNum, BeginDate, EndDate, CreateDate, Remark, MakerID, LocID, StatusID, CheckGoods, IsDeleted) VALUES (1, '01', '满100减10', 0, 100, 10, -1, 0, 0, 0, 30, '2025-01-01 00:00:00', '2099-12-31 00:00:00', '2025-01-01 00:00:00', '', 1, 1, 1, 0, 0);
+INSERT INTO VC_Welfare (WelfareID, WelfareCode, WelfareName, BeginDate, EndDate, LocID, StatusID, IsDeleted) VALUES (1, '01', '新会员礼包', '2025-01-01 00:00:00', '2099-12-31 00:00:00', 1, 1, 0);
+INSERT INTO VC_WelfareCoupons (WelfareID, CouponsID, Value) VALUES (1, 1, 2);
+INSERT INTO BRR_CardTypeWelfare (WelfareID, TypeID) VALUES (1, 1);
+INSERT INTO BD_SheetType (ID, Name) VALUES (50010, '零售单');

@@ -169,7 +169,6 @@ namespace P005.M080
 
         private string sqlStr = "";
 
-        private System.ComponentModel.IContainer components = null;
 
         public F002C001()
         {

@@ -354,7 +354,7 @@ namespace P005.M080
         //打开文件
         private void btnSelect_Click(object sender, EventArgs e)
         {
-            OpenFileDialog fg = new OpenFileDialog();
+            System.Windows.Forms.OpenFileDialog fg = new System.Windows.Forms.OpenFileDialog();
 
             fg.Filter = "所有文件|*.*";
             fg.Multiselect = true;// 这一条是设置可以同时选中多个文件。 
