@@ -265,3 +265,9 @@ INSERT INTO VC_Welfare (WelfareID, WelfareCode, WelfareName, BeginDate, EndDate,
 INSERT INTO VC_WelfareCoupons (WelfareID, CouponsID, Value) VALUES (1, 1, 2);
 INSERT INTO BRR_CardTypeWelfare (WelfareID, TypeID) VALUES (1, 1);
 INSERT INTO BD_SheetType (ID, Name) VALUES (50010, '零售单');
+-- M080 商品附加属性 (5085, issue 11): one extended property edited as a list (EditType 1), so 5085 has its tab 工艺 and 5180
+-- its column; with its rights (tab 5085001, edit 50851999) under 5085.
+INSERT INTO FGD_GoodsExtendProperty (ID, DBName, Caption, EditType) VALUES (1, 'ExtProperty1', '工艺', 1);
+INSERT INTO FOT_Function (FuncID, FuncCode, FuncName, FuncGrade, ParentID, IsDeleted) VALUES
+(5085001, '5085001', '工艺', 3, 5085, 0),
+(50851999, '50851999', '工艺（编辑）', 3, 5085, 0);

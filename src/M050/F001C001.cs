@@ -462,7 +462,6 @@ namespace P005.M050
             this.Controls.Add(this.gc_User);
             this.Controls.Add(this.panelDetail);
             this.Controls.Add(this.panelSearch);
-            this.Dock = DockStyle.Fill;
             this.Name = "F001C001";
             this.Size = new System.Drawing.Size(900, 560);
             ((System.ComponentModel.ISupportInitialize)(this.gc_User)).EndInit();

@@ -86,7 +86,6 @@ namespace P005.M050
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.Controls.Add(this.gc_BrandBigType);
-            this.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Name = "F001C009";
             this.Size = new System.Drawing.Size(0, 0);
             ((System.ComponentModel.ISupportInitialize)(this.gc_BrandBigType)).EndInit();

@@ -192,7 +192,6 @@ namespace P005.M050
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.gc_Position);
-            this.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Name = "F001C010";
             this.Size = new System.Drawing.Size(800, 500);
             ((System.ComponentModel.ISupportInitialize)(this.gc_Position)).EndInit();

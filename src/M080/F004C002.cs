@@ -150,9 +150,9 @@ namespace P005.M080
                 if (MessageBox.Show("您确定删除吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
                 {
                     F004 f004 = new F004();
-                    // "SeasonID" is the usage column passed to the check; the row is removed only
+                    // "PostSeasonID" is the usage column passed to the check; the row is removed only
                     // if the check passes.
-                    if (bsPostSeasonType.Current != null && f004.CheckDeleteData(bsPostSeasonType, "SeasonID"))
+                    if (bsPostSeasonType.Current != null && f004.CheckDeleteData(bsPostSeasonType, "PostSeasonID"))
                     {
                         bsPostSeasonType.RemoveCurrent();
                     }

@@ -167,7 +167,7 @@ namespace P005.M080
                     F004 myDelCs = new F004();
                     // The row is removed only when CheckDeleteData allows it; RemoveCurrent
                     // deletes it from the table.
-                    if (bsType.Current != null && myDelCs.CheckDeleteData(bsType, "StoryID"))
+                    if (bsType.Current != null && myDelCs.CheckDeleteData(bsType, "GoodsProperty2"))
                     {
                         bsType.RemoveCurrent();
                     }

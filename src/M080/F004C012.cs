@@ -157,7 +157,7 @@ namespace P005.M080
                 {
                     F004 f = new F004();
                     // The row is removed only after the user confirms and CheckDeleteData passes.
-                    if (bsType.Current != null && f.CheckDeleteData(bsType, "StoryID"))
+                    if (bsType.Current != null && f.CheckDeleteData(bsType, "FabricID"))
                     {
                         bsType.RemoveCurrent();
                     }

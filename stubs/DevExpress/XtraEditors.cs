@@ -22,6 +22,18 @@ namespace DevExpress.XtraEditors
             properties = CreateRepositoryItem();
             properties.OwnerEdit = this;
             Size = new Size(100, 20);
+            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding b) HookBinding(b); };
+        }
+        /// <summary>Mono's CurrencyManager does not pass on a BindingSource's ItemChanged, so a bound editor would keep showing the old
+        /// value when code changes the current row (a picked lookup, a derived name): the editor reads the value again then.</summary>
+        void HookBinding(Binding b)
+        {
+            if (!(b.DataSource is BindingSource bs)) return;
+            bs.ListChanged += (s, e) =>
+            {
+                if (e.ListChangedType != ListChangedType.ItemChanged || e.NewIndex != bs.Position || writing > 0 || !b.IsBinding || b.Control != this) return;
+                try { b.ReadValue(); } catch (Exception) { }
+            };
         }
         /// <summary>Makes this editor's Properties; an editor class with its own repository item class overrides it.</summary>
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();

@@ -3,6 +3,7 @@
 // of its parent, so its focused row is the CurrencyManager's Position, shared with other controls bound to the same list.
 using System;
 using System.Collections.Generic;
+using System.Collections;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -83,11 +84,25 @@ namespace DevExpress.XtraGrid
         void Hook()
         {
             var cm = CM;
-            if (cm == hooked) { (mainView as ColumnView)?.CheckFocus(); return; }
-            if (hooked != null) { hooked.PositionChanged -= OnPosition; hooked.ListChanged -= OnList; }
-            hooked = cm;
-            if (cm != null) { cm.PositionChanged += OnPosition; cm.ListChanged += OnList; }
+            if (cm != hooked)
+            {
+                if (hooked != null) { hooked.PositionChanged -= OnPosition; hooked.ListChanged -= OnList; }
+                hooked = cm;
+                if (cm != null) { cm.PositionChanged += OnPosition; cm.ListChanged += OnList; }
+            }
+            // Subscribed after the inner grid's own handlers, so it sees the rows the grid has taken in.
+            if (checkedList != null) checkedList.ListChanged -= CheckRows;
+            checkedList = cm?.List as IBindingList;
+            if (checkedList != null) { checkedList.ListChanged -= CheckRows; checkedList.ListChanged += CheckRows; }
             (mainView as ColumnView)?.CheckFocus();
+        }
+        IBindingList checkedList;
+        /// <summary>Mono's BindingSource over a relation can skip a change the grid then never sees (its rows and the list
+        /// differ, and moving the position past its last row throws): the grid is rebound whenever the counts differ.</summary>
+        void CheckRows(object s, ListChangedEventArgs e)
+        {
+            if (hooked == null || Grid.Rows.Count == hooked.Count || Grid.IsCurrentCellInEditMode || Grid.Building) return;
+            var ds = Grid.DataSource; Grid.DataSource = null; Grid.DataSource = ds;
         }
         void OnPosition(object s, EventArgs e) => (mainView as ColumnView)?.CheckFocus();
         void OnList(object s, ListChangedEventArgs e) { (mainView as ColumnView)?.CheckFocus(); if (footer.Visible) footer.Invalidate(); }

@@ -151,7 +151,7 @@ namespace P005.Tests
                 s.Pick(role);
                 s.Show("PF001C002");
                 var ps = Get<P001.M020.PermissionSetting>(s.Tab<M040.F001C002>("c2"), "permissionSetting");
-                Get<DataTable>(ps, "tl").Select("UserID=" + user)[0]["IsSelected"] = true;
+                Get<DataTable>(ps, "tl").Select("UserID='" + user + "'")[0]["IsSelected"] = true;
                 Click(FindButton(ps, ">"));
                 Assert.True(s.Form.Save());
                 Assert.Equal(new[] { user }, Read("FOR_UserRole", "select UserID from FOR_UserRole where RoleID=" + role).Rows.Cast<DataRow>().Select(r => (int)r["UserID"]));

@@ -114,8 +114,6 @@ namespace P005.Tests
             Tool(f, "Add");
             DataRow r = Last(f.ds.Tables["FGT_GoodsGroup"]);
             r["BrandID"] = brand; r["BrandName"] = "牌";
-            // the brand box shows the chosen brand (Mono does not push a row change to a simple binding by itself)
-            Get<Control>(c0, "txt_Brand").DataBindings[0].ReadValue();
             r["BBTypeID"] = bigType; r["RelID"] = rel; r["GSizeGID"] = sizeGroup;
             r["FactoryCode"] = factoryCode;
             foreach (string cc in colorCodes)
