@@ -704,10 +704,12 @@ CREATE TABLE FGT_GoodsCredit (
 );
 CREATE TABLE GoodsMsgDetail (
   GoodsGroupID int,
+  Img image,
   PRIMARY KEY(GoodsGroupID)
 );
 CREATE TABLE GoodsGroupJF (
   GoodsGroupID int,
+  IsJF bit,
   PRIMARY KEY(GoodsGroupID)
 );
 CREATE TABLE TEMP_GoodsCodeInit (
@@ -724,7 +726,7 @@ CREATE TABLE BD_Dict (
   Name varchar(50) COLLATE NOCASE,
   HelpCode varchar(50) COLLATE NOCASE,
   IsDeleted bit DEFAULT 0,
-  PRIMARY KEY(ID)
+  PRIMARY KEY(TypeCode, ID)
 );
 CREATE TABLE FAD_AccountingCourse (
   ID int,

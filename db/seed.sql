@@ -40,7 +40,7 @@ INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (3, '
 -- the parameters of the seeded POS 9090 (the client only edits FOR_PosParameters rows, it never adds them).
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (50011, '5001001', '01', '现金', 'XJ', 0);
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (50012, '5001001', '02', '银行卡', 'YHK', 0);
-INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (50013, '5001001', '03', '储值卡', 'CZK', 0);
+INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (1, '5001001', '03', '储值卡', 'CZK', 0);
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (50301, '5030001', '01', '销售小票', 'XSXP', 0);
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (50302, '5030001', '02', '退货小票', 'THXP', 0);
 INSERT INTO FOR_PosParameters (PosID, ParaCode, ParaName, DefaultValue, DefaultTag, IsModify) VALUES (9090, '001', '小票打印份数', '1', '', 1);
@@ -271,3 +271,6 @@ INSERT INTO FGD_GoodsExtendProperty (ID, DBName, Caption, EditType) VALUES (1, '
 INSERT INTO FOT_Function (FuncID, FuncCode, FuncName, FuncGrade, ParentID, IsDeleted) VALUES
 (5085001, '5085001', '工艺', 3, 5085, 0),
 (50851999, '50851999', '工艺（编辑）', 3, 5085, 0);
+-- The operate types a style and a supplier are given (BD_Dict 5080002): the code compares their IDs with 0 and 1.
+INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (0, '5080002', '0', '经销', 'JX', 0);
+INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (1, '5080002', '1', '代销', 'DX', 0);

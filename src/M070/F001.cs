@@ -245,6 +245,19 @@ namespace P005.M070
             this.mc.DataSetChangeEvent -= new ModuleControl.DataSetChange(this.DataSetChangeEvent);
             this.mc.DataSetChangeEvent += new ModuleControl.DataSetChange(this.DataSetChangeEvent);
             this.mc.ShowControl();
+            // Under Mono a bound table filled by DataSet.Merge leaves its BindingSource at position -1 (Current throws);
+            // the page's list is moved to its first row, as .NET does, which also loads what follows that row.
+            if (this.mc.BindingSourceObjs != null)
+            {
+                foreach (object o in this.mc.BindingSourceObjs)
+                {
+                    BindingSource bs = o as BindingSource;
+                    if (bs != null && bs.Count > 0 && bs.Position < 0)
+                    {
+                        bs.Position = 0;
+                    }
+                }
+            }
             this.SetBarTool();
         }
 

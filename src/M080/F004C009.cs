@@ -173,7 +173,7 @@ namespace P005.M080
                     F004 f = new F004();
                     // The row is removed only if the user confirms and CheckDeleteData passes for
                     // the current row. Otherwise nothing changes.
-                    if (bsType.Current != null && f.CheckDeleteData(bsType, "StoryID"))
+                    if (bsType.Current != null && f.CheckDeleteData(bsType, "GoodsProperty1"))
                     {
                         bsType.RemoveCurrent();
                     }

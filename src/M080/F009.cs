@@ -76,8 +76,15 @@ namespace P005.M080
         {
             OpenFileDialog fg = new OpenFileDialog();
             fg.Filter = "Excel/CSV 文件|*.xls;*.xlsx;*.csv;*.txt|所有文件|*.*";
-            if (fg.ShowDialog() == DialogResult.OK)
+            if (fg.ShowDialog() != DialogResult.OK) return;
+            try
+            {
                 LoadFile(fg.FileName);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("文件读取失败：" + ex.Message, "系统提示");
+            }
         }
 
         /// <summary>读入文件，显示在表格中</summary>

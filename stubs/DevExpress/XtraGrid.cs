@@ -146,7 +146,13 @@ namespace DevExpress.XtraGrid
         }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Grid.Focus(); }
         public bool IsFocused => ContainsFocus;
-        internal void InnerPaint(PaintEventArgs e) => OnPaint(e);
+        internal void InnerPaint(PaintEventArgs e)
+        {
+            // As DevExpress focuses the first row once rows are there: Mono's CurrencyManager stays at -1 when an empty bound
+            // table is filled without a list change (DataSet.Merge), and its Current then throws in a Paint handler.
+            if (hooked != null && hooked.Count > 0 && hooked.Position < 0) hooked.Position = 0;
+            OnPaint(e);
+        }
         internal void InnerClick(EventArgs e) => OnClick(e);
         internal void InnerDoubleClick(EventArgs e) => OnDoubleClick(e);
         internal void InnerKeyDown(KeyEventArgs e) => OnKeyDown(e);
@@ -488,6 +494,7 @@ namespace DevExpress.XtraGrid.Columns
         public RepositoryItem ColumnEdit { get; set; }
         public RepositoryItem RealColumnEdit => ColumnEdit;
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public bool ReadOnly => OptionsColumn.ReadOnly;
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();

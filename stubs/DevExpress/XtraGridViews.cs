@@ -282,6 +282,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var e = new CancelEventArgs(); ShowingEditor?.Invoke(this, e); return !e.Cancel;
         }
         public bool IsEditing => Grid?.Editing ?? false;
+        /// <summary>Whether the view lets its cells be edited at all.</summary>
+        public bool Editable => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
         /// <summary>The in-place editor of a column with a ColumnEdit while it is open (null for plain text/check cells).</summary>
         public DevExpress.XtraEditors.BaseEdit ActiveEditor => Grid?.Hosted;
         public object EditingValue { get => Grid?.EditingValue; set { if (Grid != null) Grid.EditingValue = value; } }

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using HX.PublicModule;
 using Xunit;
@@ -279,7 +278,8 @@ namespace P005.Tests
             FormBase f = Open("5083、商品辅助属性");
             try
             {
-                foreach (string[] tab in AuxTabs)
+                // the story tab last: a style's StoryID must not stand in for the other attributes
+                foreach (string[] tab in AuxTabs.OrderBy(t => t[2] == "StoryID"))
                 {
                     Tab(f, tab[0]);
                     DataRow used = AddNamed(f, tab[1], "用" + Code());
@@ -287,6 +287,7 @@ namespace P005.Tests
                     Assert.Equal(new[] { "您确定删除吗？", "已经使用不可删除" }, Answer(DialogResult.OK, f.Delete));
                     Assert.Equal(DataRowState.Unchanged, used.RowState);
                 }
+                Tab(f, "PF004C012");
                 DataRow free = AddNamed(f, "FGT_Fabric", "面料" + Code());
                 int id = (int)free["ID"];
                 Assert.Equal(new[] { "您确定删除吗？" }, Answer(DialogResult.OK, f.Delete));
