@@ -274,3 +274,5 @@ INSERT INTO FOT_Function (FuncID, FuncCode, FuncName, FuncGrade, ParentID, IsDel
 -- The operate types a style and a supplier are given (BD_Dict 5080002): the code compares their IDs with 0 and 1.
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (0, '5080002', '0', '经销', 'JX', 0);
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (1, '5080002', '1', '代销', 'DX', 0);
+-- M080 商品档案 5180/5280 (issue 13): option 1021 'y' limits the style list of a non-system user to the suppliers given him in FOR_UserRelatedUnit.
+INSERT INTO SYS_Option (OptionCode, OptionName, OptionValue) VALUES ('1021', '商品档案按用户供应商过滤', 'n');

@@ -310,6 +310,7 @@ namespace DataServer
                 for (int i = 0; i < n; i++)
                 {
                     var ty = types[i];
+                    if (ty == null && rows.Count == 0) ty = TSql.AliasType(sql, names[i]);   // as a filled answer would type it
                     if (ty == null && (!ByName.TryGetValue(names[i], out ty) || !rows.All(a => TryTo(a[i], ty, out _)))) ty = Infer(rows, i, names[i]);
                     t.Columns.Add(names[i], ty);
                 }

@@ -59,6 +59,43 @@ namespace DataServer
             return w != null && Regex.IsMatch(w.T, "^(select|with|values|pragma)$", I);
         }
 
+        /// <summary>
+        /// The type SQL Server gives the select-list expression named alias when no row comes back to show it (an empty
+        /// result), so that an empty and a filled answer to the same query type the column alike: text for a string value
+        /// (a literal that is not a number, taken as a whole, as a CASE branch or in a concatenation), int for row_number()
+        /// and count(); null when the text does not say.
+        /// </summary>
+        public static Type AliasType(string sql, string alias)
+        {
+            var t = Lex(sql ?? "");
+            for (int j = 1; j < t.Count; j++)
+            {
+                if (!string.Equals(t[j].T.Trim('[', ']', '"', '\''), alias, StringComparison.OrdinalIgnoreCase) || t[j - 1].T == ".") continue;
+                string next = j + 1 < t.Count ? t[j + 1].T.ToLower() : "";
+                if (next != "" && next != "," && next != "from" && next != "limit") continue;
+                int end = t[j - 1].T.Equals("as", StringComparison.OrdinalIgnoreCase) ? j - 2 : j - 1, k = end, depth = 0;
+                for (; k >= 0; k--)
+                {
+                    string w = t[k].T.ToLower();
+                    if (w == ")") depth++;
+                    else if (w == "(" && --depth < 0) break;
+                    else if (depth == 0 && (w == "," || w == "select" || w == "distinct")) break;
+                }
+                var e = t.Skip(k + 1).Take(end - k).ToList();
+                if (e.Count <= 1 && (e.Count == 0 || e[0].K != 's') || e.Count == 3 && e[1].T == ".") continue;   // a plain column
+                if (e.Any(x => Regex.IsMatch(x.T, "^(row_number|count)$", I))) return typeof(int);
+                for (int m = 0; m < e.Count; m++)
+                {
+                    string v = e[m].T.Trim('\'');
+                    if (e[m].K != 's' || v.Length == 0 || double.TryParse(v, out _)) continue;
+                    string before = m > 0 ? e[m - 1].T.ToLower() : "", after = m + 1 < e.Count ? e[m + 1].T : "";
+                    if (e.Count == 1 || before == "then" || before == "else" || before == "||" || before == "+" || after == "||" || after == "+") return typeof(string);
+                }
+                return null;
+            }
+            return null;
+        }
+
         // ---- lexer ----
         class Tok { public int S, E; public char K; public string T; }   // K: s string, i identifier, n number, o other
 

@@ -20,7 +20,7 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : Control, ISupportInitialize
     {
-        public const int InvalidRowHandle = -2147483648, NewItemRowHandle = -2147483647, AutoFilterRowHandle = -2147483646;
+        public const int InvalidRowHandle = -2147483648;
         internal readonly GridGrid Grid;
         readonly Control footer = new Control { Dock = DockStyle.Bottom, Height = 22, Visible = false };
         object dataSource; string dataMember = ""; BaseView mainView; int init;
@@ -41,21 +41,12 @@ namespace DevExpress.XtraGrid
             get => mainView;
             set { mainView = value; if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); } Rebind(); }
         }
-        public BaseView DefaultView => mainView;
-        public BaseView FocusedView { get => mainView; set { } }
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
-        public object LookAndFeel { get; } = new object();
 
         public void BeginInit() => init++;
         public void EndInit() { if (--init <= 0) { init = 0; Rebind(); } }
-        public void BeginUpdate() => init++;
-        public void EndUpdate() => EndInit();
-        public void ForceInitialize() => Rebind();
-        public void RefreshDataSource() { CM?.Refresh(); Grid.Invalidate(); (mainView as ColumnView)?.CheckFocus(); }
 
         /// <summary>The CurrencyManager of the bound list (the parent's BindingContext once the grid sits on a form).</summary>
         internal CurrencyManager CM
@@ -181,8 +172,6 @@ namespace DevExpress.XtraGrid
     public class GridControlNavigator
     {
         public string Name { get; set; } = "";
-        public object Buttons { get; } = new object();
-        public string TextStringFormat { get; set; }
     }
 
     /// <summary>A DataGridView that edits cells the DevExpress way: a column with a ColumnEdit (other than a check box) is
@@ -207,8 +196,6 @@ namespace DevExpress.XtraGrid
         internal abstract void EnterKey(KeyEventArgs e);
         internal abstract void GridKey(KeyEventArgs e);
         internal abstract bool EnterMovesNext { get; }
-        internal virtual void EditorShown() { }
-        internal virtual void EditorHidden() { }
 
         internal BaseEdit Hosted => hosted;
         internal bool Editing => hosted != null || IsCurrentCellInEditMode;
@@ -242,7 +229,6 @@ namespace DevExpress.XtraGrid
             ed.EditValue = CellValue(row, col);
             hosted = ed;
             ed.Visible = true; ed.BringToFront(); ed.Focus();
-            EditorShown();
         }
         internal void CloseHosted(bool post)
         {
@@ -255,18 +241,15 @@ namespace DevExpress.XtraGrid
             }
             finally { hosted = null; closing = false; ed.Visible = false; }
             if (ed.ContainsFocus) Focus();
-            EditorHidden();
         }
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
             base.OnEditingControlShowing(e);
             if (textEditor != null) textEditor.KeyDown -= TextKey;
             textEditor = e.Control; textEditor.KeyDown += TextKey;
-            EditorShown();
         }
         void TextKey(object s, KeyEventArgs e) { if (e.KeyCode != Keys.Enter) EditorKey(e); }
-        protected override void OnCellEndEdit(DataGridViewCellEventArgs e) { base.OnCellEndEdit(e); EditorHidden(); }
-        protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+                protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
         {
             base.OnCurrentCellDirtyStateChanged(e);
             if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell) CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -390,13 +373,11 @@ namespace DevExpress.XtraGrid
         internal override RepositoryItem EditOf(int col) => ColumnAt(col)?.ColumnEdit;
         internal override bool CanEditCell(int row, int col) => View != null && View.CanEdit(ColumnAt(col));
         internal override object CellValue(int row, int col) => View?.GetRowCellValue(row, ColumnAt(col));
-        internal override void PostValue(int row, int col, object value) => View?.SetRowCellValue(row, ColumnAt(col), value);
+        internal override void PostValue(int row, int col, object value) => View?.SetRowCellValue(row, ColumnAt(col)?.FieldName, value);
         internal override void EditorKey(KeyEventArgs e) => View?.RaiseEditorKeyDown(e);
         internal override void EnterKey(KeyEventArgs e) => View?.RaiseKeyDown(e);
         internal override void GridKey(KeyEventArgs e) { View?.RaiseKeyDown(e); if (!e.Handled) owner.InnerKeyDown(e); }
         internal override bool EnterMovesNext => View?.EnterMovesNext ?? false;
-        internal override void EditorShown() => View?.RaiseShownEditor();
-        internal override void EditorHidden() => View?.RaiseHiddenEditor();
 
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
@@ -424,6 +405,7 @@ namespace DevExpress.XtraGrid
                 TextRenderer.DrawText(e.Graphics, t, Font, new Rectangle(e.RowBounds.Left, e.RowBounds.Top, RowHeadersWidth - 2, e.RowBounds.Height), ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
         }
         protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); owner.InnerPaint(e); }
+        protected override void OnCellDoubleClick(DataGridViewCellEventArgs e) { base.OnCellDoubleClick(e); if (e.RowIndex >= 0) View?.RaiseDoubleClick(); }
         Image HeaderImage(GridColumn c) => c != null && c.ImageIndex >= 0 && View?.Images is ImageList il && c.ImageIndex < il.Images.Count ? il.Images[c.ImageIndex] : null;
         /// <summary>A column's ImageIndex picks a picture from the view's Images for its header.</summary>
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
@@ -437,8 +419,6 @@ namespace DevExpress.XtraGrid
         }
         protected override void OnClick(EventArgs e) { base.OnClick(e); owner.InnerClick(e); }
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); owner.InnerDoubleClick(e); }
-        protected override void OnCellClick(DataGridViewCellEventArgs e) { base.OnCellClick(e); View?.RaiseClick(e.RowIndex, ColumnAt(e.ColumnIndex)); }
-        protected override void OnCellDoubleClick(DataGridViewCellEventArgs e) { base.OnCellDoubleClick(e); View?.RaiseDoubleClick(); }
     }
 }
 
@@ -453,10 +433,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowFocus { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public bool FixedWidth { get; set; }
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     public class GridColumnSummaryItem
@@ -464,17 +440,15 @@ namespace DevExpress.XtraGrid.Columns
         public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
         public string DisplayFormat { get; set; } = "";
         public string FieldName { get; set; } = "";
-        public object Tag { get; set; }
     }
 
     public class GridColumn : Component
     {
         string caption = "", fieldName = "", name = ""; bool visible; int visibleIndex = -1, width = 75;
-        public ColumnView View { get; internal set; }
+        internal ColumnView View { get; set; }
         public string Name { get => name; set => name = value ?? ""; }
         public string FieldName { get => fieldName; set { fieldName = value ?? ""; Changed(); } }
         public string Caption { get => caption; set { caption = value ?? ""; Changed(); } }
-        public string CustomizationCaption { get; set; }
         public bool Visible
         {
             get => visible;
@@ -492,26 +466,16 @@ namespace DevExpress.XtraGrid.Columns
         public int Width { get => width; set { width = value; Changed(); } }
         public int MinWidth { get; set; } = 20;
         public RepositoryItem ColumnEdit { get; set; }
-        public RepositoryItem RealColumnEdit => ColumnEdit;
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public bool ReadOnly => OptionsColumn.ReadOnly;
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public int ImageIndex { get; set; } = -1;
         public string ToolTip { get; set; }
         public FixedStyle Fixed { get; set; }
-        public ColumnSortOrder SortOrder { get; set; }
-        public int SortIndex { get; set; } = -1;
-        public int GroupIndex { get; set; } = -1;
         public object Tag { get; set; }
-        public UnboundColumnType UnboundType { get; set; }
-        public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
-        public Type ColumnType => View?.FieldType(fieldName) ?? typeof(object);
-        public string GetCaption() => caption.Length > 0 ? caption : fieldName;
-        public string GetTextCaption() => GetCaption();
-        public void BestFit() { }
+        internal string GetCaption() => caption.Length > 0 ? caption : fieldName;
         public override string ToString() => GetCaption();
         void Changed() => View?.ColumnChanged();
 
@@ -531,7 +495,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnCollection(ColumnView view) { this.view = view; }
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName);
         public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
-        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
         public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName, Name = "col" + fieldName }; Add(c); return c; }
         public GridColumn AddVisible(string fieldName, string caption = null) { var c = AddField(fieldName); c.Caption = caption ?? fieldName; c.Visible = true; return c; }

@@ -21,7 +21,6 @@ namespace DevExpress.XtraTreeList
 {
     public class TreeListOptionsBehavior
     {
-        public bool Editable { get; set; } = true;
         public bool DragNodes { get; set; }
         public bool EnterMovesNextColumn { get; set; }
         public bool ShowEditorOnMouseUp { get; set; }
@@ -29,56 +28,11 @@ namespace DevExpress.XtraTreeList
         public bool EnableFiltering { get; set; }
         public bool AutoMoveRowFocus { get; set; }
         public bool AutoChangeParent { get; set; } = true;
-        public bool AutoPopulateColumns { get; set; } = true;
-        public bool ImmediateEditor { get; set; } = true;
-    }
-    public class TreeListOptionsView
-    {
-        public bool ShowIndicator { get; set; } = true;
-        public bool ShowColumns { get; set; } = true;
-        public bool ShowRoot { get; set; } = true;
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
-        public bool ShowSummaryFooter { get; set; }
-        public bool AutoWidth { get; set; } = true;
-    }
-    public class TreeListOptionsSelection
-    {
-        public bool MultiSelect { get; set; }
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
     }
     public class TreeListAppearanceCollection
     {
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
-        public AppearanceObject FocusedNode { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
-        public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject Empty { get; } = new AppearanceObject();
     }
-
-    public class FocusedNodeChangedEventArgs : EventArgs
-    {
-        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) { OldNode = oldNode; Node = node; }
-        public TreeListNode OldNode { get; }
-        public TreeListNode Node { get; }
-    }
-    public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
-    public class CellValueChangedEventArgs : EventArgs
-    {
-        public CellValueChangedEventArgs(TreeListColumn column, TreeListNode node, object value) { Column = column; Node = node; Value = value; }
-        public TreeListColumn Column { get; }
-        public TreeListNode Node { get; }
-        public object Value { get; }
-    }
-    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
-    public class FocusedColumnChangedEventArgs : EventArgs
-    {
-        public FocusedColumnChangedEventArgs(TreeListColumn oldColumn, TreeListColumn column) { OldColumn = oldColumn; Column = column; }
-        public TreeListColumn OldColumn { get; }
-        public TreeListColumn Column { get; }
-    }
-    public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
 
     public class TreeList : Control, ISupportInitialize
     {
@@ -99,34 +53,20 @@ namespace DevExpress.XtraTreeList
             Size = new Size(300, 200);
         }
         public object DataSource { get => dataSource; set { dataSource = value; Rebind(); } }
-        public string DataMember { get => dataMember; set { dataMember = value ?? ""; Rebind(); } }
         public string KeyFieldName { get; set; } = "ID";
         public string ParentFieldName { get; set; } = "ParentID";
-        public object RootValue { get; set; } = 0;
         public TreeListColumnCollection Columns { get; }
         readonly TreeListNodes nodes;
         public TreeListNodes Nodes { get { EnsureBuilt(); return nodes; } }
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
-        public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
-        public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
         public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
-        public object StateImageList { get; set; }
-        public object SelectImageList { get; set; }
         public bool HasFocus => ContainsFocus;
-        public event FocusedNodeChangedEventHandler FocusedNodeChanged;
-        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
-        public event CellValueChangedEventHandler CellValueChanged;
         public event KeyEventHandler EditorKeyDown;
-        public event CancelEventHandler ShowingEditor;
 
         public void BeginInit() => init++;
         public void EndInit() { if (--init <= 0) { init = 0; Rebind(); } }
-        public void BeginUpdate() => init++;
-        public void EndUpdate() => EndInit();
-        public void RefreshDataSource() => Rebind();
         public void ExpandAll() { EnsureBuilt(); foreach (var n in AllNodes()) n.expanded = true; Redraw(); }
-        public void CollapseAll() { EnsureBuilt(); foreach (var n in AllNodes()) n.expanded = false; Redraw(); }
 
         internal CurrencyManager CM
         {
@@ -152,7 +92,7 @@ namespace DevExpress.XtraTreeList
                 hooked = cm;
                 if (cm != null) { cm.ListChanged += OnList; cm.PositionChanged += OnPosition; }
             }
-            if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && dataSource != null)
+            if (Columns.Count == 0 && dataSource != null)
                 foreach (PropertyDescriptor p in DevExpress.XtraGrid.ListProps.Of(dataSource, dataMember))
                     Columns.Add(new TreeListColumn { FieldName = p.Name, Caption = p.DisplayName, Visible = true });
             BuildNodes();
@@ -241,9 +181,7 @@ namespace DevExpress.XtraTreeList
                         grid.Columns.Add(dc);
                     }
                 }
-                grid.RowHeadersVisible = OptionsView.ShowIndicator;
-                grid.ColumnHeadersVisible = OptionsView.ShowColumns;
-                grid.AutoSizeColumnsMode = OptionsView.AutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
                 shown.Clear();
                 void Walk(TreeListNodes ns) { foreach (var n in ns) { shown.Add(n); if (n.expanded) Walk(n.Nodes); } }
                 Walk(nodes);
@@ -296,7 +234,7 @@ namespace DevExpress.XtraTreeList
             var old = lastFocused; lastFocused = n;
             if (n != null && old != null && n.Row == old.Row) { SyncPosition(n); return; }   // the same record, rebuilt
             SyncPosition(n);
-            FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, n));
+            
         }
         void SyncPosition(TreeListNode n) { if (n != null && hooked != null && n.Index < hooked.Count && hooked.Position != n.Index) { syncing = true; try { hooked.Position = n.Index; } finally { syncing = false; } } }
         int IndexOf(TreeListColumn c) { for (int i = 0; i < grid.Columns.Count; i++) if (grid.Columns[i].Tag == c) return i; return -1; }
@@ -307,27 +245,17 @@ namespace DevExpress.XtraTreeList
             {
                 focusedColumn = value; int i = IndexOf(value);
                 if (i >= 0 && grid.CurrentCell != null && grid.CurrentCell.ColumnIndex != i) { try { grid.CurrentCell = grid[i, grid.CurrentCell.RowIndex]; } catch (InvalidOperationException) { } }
-                CheckColumn();
             }
         }
-        internal void CheckColumn() { var c = FocusedColumn; if (c == lastColumn) return; var o = lastColumn; lastColumn = c; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(o, c)); }
         public void MoveNext() { EnsureBuilt(); int r = shown.IndexOf(FocusedNode); if (r >= 0 && r + 1 < shown.Count) FocusNode(shown[r + 1]); }
-        public void MovePrev() { EnsureBuilt(); int r = shown.IndexOf(FocusedNode); if (r > 0) FocusNode(shown[r - 1]); }
-        public void MoveFirst() { EnsureBuilt(); if (shown.Count > 0) FocusNode(shown[0]); }
         public void MoveLast() { EnsureBuilt(); if (shown.Count > 0) FocusNode(shown[shown.Count - 1]); }
         public TreeListNode FindNodeByFieldValue(string fieldName, object value) => Nodes.Count < 0 ? null : AllNodes().FirstOrDefault(n => Equals(Key(n.GetValue(fieldName)), Key(value)));
         public TreeListNode FindNodeByKeyID(object keyID) => FindNodeByFieldValue(KeyFieldName, keyID);
         public object GetDataRecordByNode(TreeListNode node) => node?.DataItem;
-        public void DeleteNode(TreeListNode node) { if (node?.DataItem is DataRowView d) d.Delete(); }
 
         // ---- editing ----
         public void CloseEditor() => grid.CloseEditor();
-        public bool PostEditor() => grid.CloseEditor();
-        public void EndCurrentEdit() { CloseEditor(); hooked?.EndCurrentEdit(); }
         public object EditingValue { get => grid.EditingValue; set => grid.EditingValue = value; }
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor => grid.Hosted;
-        public void ShowEditor() => grid.BeginEdit(true);
-        public void HideEditor() => grid.HideEditor();
 
         internal void Pushed(int row, int col)
         {
@@ -336,13 +264,12 @@ namespace DevExpress.XtraTreeList
             syncing = true;
             try { n.SetValue(c.FieldName, v); } catch (Exception ex) when (ex is FormatException || ex is ArgumentException || ex is InvalidCastException) { MessageBox.Show(ex.Message, "错误"); }
             finally { syncing = false; }
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(c, n, v));
         }
         internal bool CanEdit(int col)
         {
             var c = col >= 0 && col < grid.Columns.Count ? (TreeListColumn)grid.Columns[col].Tag : null;
-            if (!OptionsBehavior.Editable || c == null || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly) return false;
-            var e = new CancelEventArgs(); ShowingEditor?.Invoke(this, e); return !e.Cancel;
+            if (c == null || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly) return false;
+            return true;
         }
         internal void RaiseEditorKeyDown(KeyEventArgs e) => EditorKeyDown?.Invoke(this, e);
         internal void RaiseKeyDown(KeyEventArgs e) => OnKeyDown(e);
@@ -366,7 +293,7 @@ namespace DevExpress.XtraTreeList
             internal override void GridKey(KeyEventArgs e) => tree.RaiseKeyDown(e);
             internal override bool EnterMovesNext => tree.EnterMovesNext;
             protected override void OnCellValueChanged(DataGridViewCellEventArgs e) { base.OnCellValueChanged(e); tree.Pushed(e.RowIndex, e.ColumnIndex); }
-            protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); tree.CheckFocus(); tree.CheckColumn(); }
+            protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); tree.CheckFocus(); }
             protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
             {
                 base.OnCellFormatting(e);
@@ -401,16 +328,14 @@ namespace DevExpress.XtraTreeList.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowFocus { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public bool FixedWidth { get; set; }
-        public bool AllowSort { get; set; } = true;
     }
 
     public class TreeListColumn : Component
     {
         string caption = "", fieldName = ""; bool visible; internal int order = -1; int width = 75;
-        public TreeList TreeList { get; internal set; }
+        internal TreeList TreeList { get; set; }
         public string Name { get; set; } = "";
         public string FieldName { get => fieldName; set { fieldName = value ?? ""; TreeList?.ColumnsChanged(); } }
         public string Caption { get => caption; set { caption = value ?? ""; TreeList?.ColumnsChanged(); } }
@@ -421,17 +346,11 @@ namespace DevExpress.XtraTreeList.Columns
             set { visible = value >= 0; order = value; TreeList?.ColumnsChanged(); }
         }
         public int Width { get => width; set { width = value; TreeList?.ColumnsChanged(); } }
-        public int MinWidth { get; set; } = 20;
         public RepositoryItem ColumnEdit { get; set; }
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public FormatInfo Format { get; } = new FormatInfo();
         public int ImageIndex { get; set; } = -1;
-        public string ToolTip { get; set; }
-        public object Tag { get; set; }
-        public int AbsoluteIndex => TreeList?.Columns.IndexOf(this) ?? -1;
-        public string GetCaption() => caption.Length > 0 ? caption : fieldName;
+        internal string GetCaption() => caption.Length > 0 ? caption : fieldName;
         public override string ToString() => GetCaption();
     }
 
@@ -441,9 +360,7 @@ namespace DevExpress.XtraTreeList.Columns
         public TreeListColumnCollection(TreeList tree) { this.tree = tree; }
         public TreeListColumn this[string fieldName] => ColumnByFieldName(fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName);
         public TreeListColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
-        public TreeListColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
         public void AddRange(TreeListColumn[] columns) { foreach (var c in columns) Add(c); }
-        public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName }; Add(c); return c; }
         protected override void InsertItem(int index, TreeListColumn item) { item.TreeList = tree; base.InsertItem(index, item); tree.ColumnsChanged(); }
         protected override void RemoveItem(int index) { this[index].TreeList = null; base.RemoveItem(index); tree.ColumnsChanged(); }
         protected override void ClearItems() { foreach (var c in this) c.TreeList = null; base.ClearItems(); tree.ColumnsChanged(); }
@@ -463,34 +380,27 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeList TreeList { get; }
         internal object DataItem { get; }
         internal int Index { get; }
-        public int Id => Index;
         public TreeListNodes Nodes { get; }
         public TreeListNode ParentNode { get; internal set; }
         TreeListNodes Owner => ParentNode?.Nodes ?? TreeList.Nodes;
         public TreeListNode NextNode { get { int i = Owner.IndexOf(this); return i >= 0 && i + 1 < Owner.Count ? Owner[i + 1] : null; } }
-        public TreeListNode PrevNode { get { int i = Owner.IndexOf(this); return i > 0 ? Owner[i - 1] : null; } }
-        public TreeListNode FirstNode => Nodes.FirstNode;
-        public TreeListNode LastNode => Nodes.LastNode;
         public bool HasChildren => Nodes.Count > 0;
-        public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
-        public object Tag { get; set; }
-        public bool Checked { get; set; }
-        public bool Expanded { get => expanded; set { if (expanded == value) return; expanded = value; TreeList.ColumnsChanged(); } }
+        internal int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
+        internal bool Expanded { get => expanded; set { if (expanded == value) return; expanded = value; TreeList.ColumnsChanged(); } }
         public void ExpandAll()
         {
             var st = new Stack<TreeListNode>(); st.Push(this);
             while (st.Count > 0) { var n = st.Pop(); n.expanded = true; foreach (var c in n.Nodes) st.Push(c); }
             var f = TreeList.FocusedNode; TreeList.ColumnsChanged(); if (f != null) TreeList.SetFocusedNode(f);
         }
-        public object GetValue(string fieldName)
+        internal object GetValue(string fieldName)
         {
             if (string.IsNullOrEmpty(fieldName)) return null;
             if (DataItem is DataRowView d) return d.DataView.Table.Columns.Contains(fieldName) ? d[fieldName] : null;
             return TypeDescriptor.GetProperties(DataItem).Find(fieldName, true)?.GetValue(DataItem);
         }
-        public object GetValue(TreeListColumn column) => GetValue(column?.FieldName);
-        public object GetValue(int columnIndex) => GetValue(TreeList.Columns[columnIndex]);
-        public void SetValue(string fieldName, object value)
+        internal object GetValue(TreeListColumn column) => GetValue(column?.FieldName);
+        internal void SetValue(string fieldName, object value)
         {
             var p = TypeDescriptor.GetProperties(DataItem).Find(fieldName ?? "", true);
             if (p == null) return;
@@ -498,10 +408,6 @@ namespace DevExpress.XtraTreeList.Nodes
             if (DataItem is DataRowView d && !d.IsEdit && !d.IsNew && d.Row.Table.Columns.Contains(p.Name)) d.Row[p.Name] = value ?? DBNull.Value;
             else p.SetValue(DataItem, value ?? DBNull.Value);
         }
-        public void SetValue(TreeListColumn column, object value) => SetValue(column?.FieldName, value);
-        public string GetDisplayText(TreeListColumn column) { var v = GetValue(column); return v == null || v is DBNull ? "" : v.ToString(); }
-        public string GetDisplayText(string fieldName) => GetDisplayText(TreeList.Columns[fieldName]);
-        public object this[object column] { get => column is TreeListColumn c ? GetValue(c) : GetValue(column as string); set { if (column is TreeListColumn c) SetValue(c, value); else SetValue(column as string, value); } }
     }
 
     public class TreeListNodes : IEnumerable<TreeListNode>
@@ -513,8 +419,7 @@ namespace DevExpress.XtraTreeList.Nodes
         public int Count => list.Count;
         public TreeListNode this[int index] => list[index];
         public TreeListNode FirstNode => list.Count > 0 ? list[0] : null;
-        public TreeListNode LastNode => list.Count > 0 ? list[list.Count - 1] : null;
-        public int IndexOf(TreeListNode node) => list.IndexOf(node);
+        internal int IndexOf(TreeListNode node) => list.IndexOf(node);
         internal void Add(TreeListNode n) => list.Add(n);
         internal void Clear() => list.Clear();
         public IEnumerator<TreeListNode> GetEnumerator() => list.GetEnumerator();
