@@ -271,9 +271,11 @@ namespace DevExpress.XtraGrid
         }
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
         {
+            // A value the column cannot take keeps the editor open with the reason on the cell, as an in-place editor refuses it.
             e.ThrowException = false;
-            if (e.Context.HasFlag(DataGridViewDataErrorContexts.Commit) || e.Context.HasFlag(DataGridViewDataErrorContexts.Parsing)) MessageBox.Show(e.Exception?.Message, "错误");
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0) this[e.ColumnIndex, e.RowIndex].ErrorText = e.Exception?.Message ?? "";
         }
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e) { base.OnCellEndEdit(e); if (e.RowIndex >= 0 && e.ColumnIndex >= 0) this[e.ColumnIndex, e.RowIndex].ErrorText = ""; }
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter && !e.Alt && !e.Control && Enter()) { e.Handled = true; return; }
