@@ -118,7 +118,7 @@ namespace P005.Tests
             var f = (FormBase)Session.Open("5086、条码导入");
             DataTable t = f.ds.Tables["TEMP_GoodsCodeInit"];
             // the rows ExcelToDS makes from the sheet's 款式名称/商品颜色/商品尺码/商品条码 columns
-            foreach (var x in new[] { new[] { "无此款" + c, color, "中码", "1" + bar }, new[] { style, "无此色", "中码", "2" + bar },
+            foreach (var x in new[] { new[] { "无此款" + c, color, "中码", "1" + bar }, new[] { style, "无此色", "中码", "2" + bar }, new[] { style, color, "无此码", "3" + bar },
                                       new[] { style, color, "中码", taken }, new[] { style, color, "中码", bar } })
             {
                 DataRow sfr = t.NewRow();
@@ -137,6 +137,7 @@ namespace P005.Tests
             var msg = listed.Rows.Cast<DataRow>().Where(x => x["BarCode"].ToString().EndsWith(c)).ToDictionary(x => (string)x["BarCode"], x => (string)x["Msg"]);
             Assert.Equal("款式名称不存在", msg["1" + bar]);
             Assert.Equal("商品颜色不存在", msg["2" + bar]);
+            Assert.Equal("商品尺码不存在", msg["3" + bar]);
             Assert.StartsWith("商品条码已存在", msg[taken]);
             Assert.Equal("商品条码导入成功", msg[bar]);
             Assert.Equal(string.Format("共成功导入{0}个商品条码，{1}个商品条码导入失败。", listed.Select("Msg='商品条码导入成功'").Length, listed.Select("Msg<>'商品条码导入成功'").Length), sum);
@@ -146,7 +147,7 @@ namespace P005.Tests
             Assert.Single(code.Rows);
             Assert.Equal(c + "01-M", code.Rows[0]["GCodeCode"]);
             Assert.Equal(bar, code.Rows[0]["BarCode"]);
-            Assert.Empty(Load("select ID from TEMP_GoodsCodeInit where BarCode='" + bar + "'").Rows);
+            Assert.Empty(Load("select ID from TEMP_GoodsCodeInit where BarCode like '%" + c + "'").Rows);
             Close(f);
         }
     }

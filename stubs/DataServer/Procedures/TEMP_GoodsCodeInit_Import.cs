@@ -2,7 +2,8 @@
 // Each staged row is checked against the goods archive: the style by name (FGT_GoodsGroup), the colour among the style's goods
 // (FGT_Goods.Color), the size in the style's size group (FGR_GoodsGroupSize.SizeName) and the barcode (not held by another code
 // in FGT_GoodsCode). A good row sets the barcode on the code of that goods and size, adding the code (goods code + "-" + size
-// code) when there is none, and leaves the staging table; a bad row stays there. @MakerID, @AuditorID and @LocID are accepted.
+// code) when there is none. Every staged row is reported and leaves the staging table (the client does not learn the IDs the
+// server gives its saved rows, so it could not delete them later). @MakerID, @AuditorID and @LocID are accepted.
 // Returns one row per staged row: GoodsGroupID, GoodsGroupName, ColorName, SizeName, BarCode, Msg.
 using System;
 using System.Data;
@@ -46,7 +47,7 @@ namespace DataServer.Procedures
                                 s["SizeID"], bar, gd["Price"], gd["Discount"], gd["CostPrice"], s["ShowOrder"]);
                     }
                 }
-                if (msg == Ok) Db.Exec(cn, "DELETE FROM TEMP_GoodsCodeInit WHERE ID = ?", r["ID"]);
+                Db.Exec(cn, "DELETE FROM TEMP_GoodsCodeInit WHERE ID = ?", r["ID"]);
                 result.Rows.Add(groupId, style, color, size, bar, msg);
             }
             return result;
