@@ -15,6 +15,7 @@ namespace Client
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.ThreadException += (s, e) => MessageBox.Show(e.Exception.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             SignIn(ConfigurationManager.AppSettings["UserCode"]);
             MainForm main = new MainForm();
             User.ParentForm = main;

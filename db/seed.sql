@@ -12,8 +12,8 @@ INSERT INTO FAD_AccountingCourse (ID, Code, Name, ParentId, IsDeleted) VALUES (1
 INSERT INTO FAD_AccountingCourse (ID, Code, Name, ParentId, IsDeleted) VALUES (2, '102', '银行存款', 0, 0);
 INSERT INTO FAD_AccountingCourse (ID, Code, Name, ParentId, IsDeleted) VALUES (3, '103', '其他货币资金', 0, 0);
 INSERT INTO FOT_Pos (PosID, PosCode, PosName, LocID, IsClosed, IsDeleted) VALUES (9090, '9090', '总部收银台', 1, 0, 0);
-INSERT INTO FOT_Storage (StoID, StoCode, StoName, LocID, IsClosed, IsDeleted) VALUES (9091, '9091', '总部仓', 1, 0, 0);
-INSERT INTO FOT_Storage (StoID, StoCode, StoName, LocID, IsClosed, IsDeleted) VALUES (9092, '9092', '总部退货仓', 1, 0, 0);
+INSERT INTO FOT_Storage (StoID, StoCode, StoName, LocID, IsClosed, Is3PL, IsDeleted) VALUES (9091, '9091', '总部仓', 1, 0, 0, 0);
+INSERT INTO FOT_Storage (StoID, StoCode, StoName, LocID, IsClosed, Is3PL, IsDeleted) VALUES (9092, '9092', '总部退货仓', 1, 0, 0, 0);
 INSERT INTO BPT_PurchaseSheet (SheetID, SheetTypeID, SheetCode, SheetDate, AccDate, StatusID, LocID, Quantity, Amount, MakerID, AuditorID, IsDeleted) VALUES (1, 40010, 'PO2506100001', '2025-06-10 00:00:00', NULL, 0, 1, 20, 1200, 1, NULL, 0);
 INSERT INTO BPT_PurchaseSheet (SheetID, SheetTypeID, SheetCode, SheetDate, AccDate, StatusID, LocID, Quantity, Amount, MakerID, AuditorID, IsDeleted) VALUES (2, 40020, 'PI2506200001', '2025-06-20 00:00:00', '2025-06-20 00:00:00', 1, 1, 20, 1200, 1, 1, 0);
 INSERT INTO BMT_MoveSheet (SheetID, SheetTypeID, SheetCode, SheetDate, AccDate, StatusID, LocID, StoID, SendStoID, ReceiveStoID, Quantity, Amount, MakerID, AuditorID, IsDeleted) VALUES (1, 25010, 'MO2506100001', '2025-06-10 00:00:00', NULL, 0, 1, 9091, NULL, NULL, 5, 300, 1, NULL, 0);

@@ -83,10 +83,18 @@ namespace HX.PublicModule
             HashSet<string> shown = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             foreach (string s in (buttonList ?? "").Split(','))
                 if (s.Trim() != "") shown.Add(s.Trim());
+            if (!EditAllowed()) { shown.Remove("Save"); shown.Remove("Add"); shown.Remove("Delete"); }
             foreach (KeyValuePair<string, ToolStripButton> kv in buttons)
                 kv.Value.Visible = shown.Contains(kv.Key);
             barTool.Visible = shown.Count > 0;
             barTool.SendToBack();
+        }
+
+        /// <summary>用户有本窗体的权限（SheetName 的编号，如 “5090”）才能保存、新增、删除；FOT_Function 中没有这个编号时不限制。</summary>
+        private bool EditAllowed()
+        {
+            string code = (SheetName ?? "").Split('、')[0].Trim();
+            return code == "" || ClientUtility.PermissionManage.Permission(code, true);
         }
 
         /// <summary>工具栏按钮 name 被点击：调用同名虚方法。</summary>

@@ -35,6 +35,8 @@ namespace P005.M020
             // 页签 C007、C009 的明细表通过这两个关系跟随主表当前行（只建关系，不建约束）。
             this.Relations.Add("FOT_StoragePart_FOR_StoPartBSType", this.Tables["FOT_StoragePart"].Columns["PartID"], this.Tables["FOR_StoPartBSType"].Columns["PartID"], false);
             this.Relations.Add("FOT_Domain_FOD_DomainUser", this.Tables["FOT_Domain"].Columns["ID"], this.Tables["FOD_DomainUser"].Columns["DomainID"], false);
+            // 分页装入的页按主键并入（重复装入同一页不重复显示）。
+            this.Tables["FOT_Storage"].PrimaryKey = new DataColumn[] { this.Tables["FOT_Storage"].Columns["StoID"] };
         }
 
         /// <summary>列写作 "名称[:类型]"，类型 i=Int32、b=Boolean、c=界面上的勾选列（Boolean，默认 false）、d=DateTime，其余为 String。</summary>

@@ -42,6 +42,8 @@ namespace P005.M030
             Add("Pos", "PosID:i", "PosCode", "PosName", "DefaultStoID:i", "DefaultStoCode", "DefaultStoName", "IsSelect:c");
             Add("User", "UserID:i", "UserCode", "UserName", "IsSelect:c");
             Add("PosUser", "PosID:i", "UserID:i");
+            // 分页装入的页按主键并入（重复装入同一页不重复显示）。
+            this.Tables["FOT_Pos"].PrimaryKey = new DataColumn[] { this.Tables["FOT_Pos"].Columns["PosID"] };
         }
 
         /// <summary>列写作 "名称[:类型]"，类型 i=Int32、b=Boolean、c=界面上的勾选列（Boolean，默认 false）、d=DateTime、m=Decimal，其余为 String。</summary>

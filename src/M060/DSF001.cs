@@ -23,6 +23,8 @@ namespace P005.M060
                 "Accounts", "IsDefault:b", "Status:i", "Remark");
             Add("FOT_RelatedUnitContact", "ContactID:i", "RelID:i", "ContactCode", "ContactName", "Tel", "PhoneNumber", "FinanceTel",
                 "IsDefault:b", "Status:i", "Remark");
+            // 分页装入的页按主键并入（重复装入同一页不重复显示）。
+            this.Tables["FOT_RelatedUnit"].PrimaryKey = new DataColumn[] { this.Tables["FOT_RelatedUnit"].Columns["RelID"] };
         }
 
         /// <summary>列写作 "名称[:类型]"，类型 i=Int32、b=Boolean、c=界面上的勾选列（Boolean，默认 false）、d=DateTime、m=Decimal，其余为 String。</summary>

@@ -204,7 +204,13 @@ namespace DevExpress.XtraGrid
             get => hosted != null ? hosted.EditValue : IsCurrentCellInEditMode ? CurrentCell.EditedFormattedValue : null;
             set { if (hosted != null) hosted.EditValue = value; else if (EditingControl != null) EditingControl.Text = value?.ToString() ?? ""; }
         }
-        internal bool CloseEditor() { CloseHosted(true); return !IsCurrentCellInEditMode || EndEdit(); }
+        bool closing; // a CloseEditor from a handler of the value being saved is ignored, as DevExpress does
+        internal bool CloseEditor()
+        {
+            if (closing) return true;
+            closing = true;
+            try { CloseHosted(true); return !IsCurrentCellInEditMode || EndEdit(); } finally { closing = false; }
+        }
         internal void HideEditor() { CloseHosted(false); if (IsCurrentCellInEditMode) { CancelEdit(); EndEdit(); } }
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)

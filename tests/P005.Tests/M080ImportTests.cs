@@ -28,7 +28,7 @@ namespace P005.Tests
         DataTable Load(string sql) => da.DataSetLoad(ClientSys.User.HostName, "T", sql).Tables["T"];
         void Sql(string sql, params object[] args) => da.ExecuteSQL(ClientSys.User.HostName, string.Format(sql, args));
 
-        /// <summary>Runs a; a form of type T that opens is handed to handle and then closed; message boxes are answered with answer. Returns the messages.</summary>
+        /// <summary>Runs a; a dialog of type T that opens is handed to handle and then closed; message boxes are answered with answer. Returns the messages.</summary>
         static List<string> Modal<T>(Action a, Action<T> handle, DialogResult answer = DialogResult.OK) where T : Form
         {
             var said = new List<string>();
@@ -43,7 +43,7 @@ namespace P005.Tests
                         said.Add((string)f.GetType().GetField("msgbox_text", All).GetValue(f));
                         f.DialogResult = answer;
                     }
-                    else if (f is T t)
+                    else if (f is T t && f.Modal)
                     {
                         timer.Stop();
                         try { handle(t); } finally { f.Close(); timer.Start(); }

@@ -253,6 +253,49 @@ namespace P005.Tests
             GridJob("P005.M090.F008", "BD_SheetProperty", "ID", "Code", (r, c) => { r["Code"] = c; r["Name"] = "单据性质" + c; r["IsDefault"] = true; });
 
         [Fact]
+        public void F006_AUserWithoutTheScreensRightGetsNoSaveAddOrDelete()
+        {
+            string h = ClientSys.User.HostName, oldUser = ClientSys.User.UserID;
+            bool oldSys = ClientSys.User.IsSys;
+            int user = Convert.ToInt32(da.GetTableID(h, "FOT_User"));
+            var d = new DataSet();
+            DataTable u = d.Tables.Add("FOT_User");
+            u.Columns.Add("UserID", typeof(int)); u.Columns.Add("UserCode"); u.Columns.Add("UserName"); u.Columns.Add("IsSys", typeof(bool)); u.Columns.Add("IsDeleted", typeof(bool));
+            u.Rows.Add(user, Code(), "销售类型只读", false, false);
+            da.SaveDataSet(h, d);
+            Func<string[]> editButtons = () =>
+            {
+                var f = Open("P005.M090.F006");
+                var bar = (ToolStrip)f.Controls["barTool"];
+                Assert.True(bar.Items["btSearch"].Available);
+                string[] shown = new[] { "Save", "Add", "Delete" }.Where(b => bar.Items["bt" + b].Available).ToArray();
+                Close(f);
+                return shown;
+            };
+            try
+            {
+                ClientSys.User.UserID = user.ToString();
+                ClientSys.User.IsSys = false;
+                ClientUtility.PermissionManage.LoadPermission();
+                Assert.Empty(editButtons());
+
+                d = new DataSet();
+                DataTable g = d.Tables.Add("FOR_UserFunction");
+                g.Columns.Add("UserID", typeof(int)); g.Columns.Add("FuncID", typeof(int));
+                g.Rows.Add(user, 5095);
+                da.SaveDataSet(h, d);
+                ClientUtility.PermissionManage.LoadPermission();
+                Assert.Equal(new[] { "Save", "Add", "Delete" }, editButtons());
+            }
+            finally
+            {
+                ClientSys.User.UserID = oldUser;
+                ClientSys.User.IsSys = oldSys;
+                ClientUtility.PermissionManage.LoadPermission();
+            }
+        }
+
+        [Fact]
         public void F007_EachTabFindsTheDocumentsSeededForIt()
         {
             var f = Open("P005.M090.F007");
