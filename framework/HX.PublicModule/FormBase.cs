@@ -189,16 +189,21 @@ namespace HX.PublicModule
         /// <summary>接到 Tables 中各表的 ColumnChanged 上：标记数据已修改。</summary>
         protected void GridColumnChanged(object sender, DataColumnChangeEventArgs e)
         {
-            if (!e.Row.HasVersion(DataRowVersion.Original) || !Equals(e.Row[e.Column, DataRowVersion.Original], e.ProposedValue)) isChanged = true;
+            if (!e.Row.HasVersion(DataRowVersion.Original) || !Same(e.Row[e.Column, DataRowVersion.Original], e.ProposedValue)) isChanged = true;
         }
 
-        /// <summary>A Modified row whose values all equal its original ones (a bound editor wrote back what it showed) is no change.</summary>
+        /// <summary>A Modified row whose values all equal its original ones (a bound editor wrote back what it showed, "" for an empty value) is no change.</summary>
         private static bool Unchanged(DataRow r)
         {
             if (r.RowState != DataRowState.Modified) return false;
             foreach (DataColumn c in r.Table.Columns)
-                if (!Equals(r[c, DataRowVersion.Original], r[c, DataRowVersion.Current])) return false;
+                if (!Same(r[c, DataRowVersion.Original], r[c, DataRowVersion.Current])) return false;
             return true;
+        }
+
+        private static bool Same(object a, object b)
+        {
+            return Equals(a, b) || Convert.ToString(a) == "" && Convert.ToString(b) == "";
         }
 
         private IEnumerable<DataTable> SavedTables()

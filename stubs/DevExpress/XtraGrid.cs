@@ -204,12 +204,12 @@ namespace DevExpress.XtraGrid
             get => hosted != null ? hosted.EditValue : IsCurrentCellInEditMode ? CurrentCell.EditedFormattedValue : null;
             set { if (hosted != null) hosted.EditValue = value; else if (EditingControl != null) EditingControl.Text = value?.ToString() ?? ""; }
         }
-        bool closing; // a CloseEditor from a handler of the value being saved is ignored, as DevExpress does
+        bool closingEditor; // a CloseEditor from a handler of the value being saved is ignored, as DevExpress does
         internal bool CloseEditor()
         {
-            if (closing) return true;
-            closing = true;
-            try { CloseHosted(true); return !IsCurrentCellInEditMode || EndEdit(); } finally { closing = false; }
+            if (closingEditor) return true;
+            closingEditor = true;
+            try { CloseHosted(true); return !IsCurrentCellInEditMode || EndEdit(); } finally { closingEditor = false; }
         }
         internal void HideEditor() { CloseHosted(false); if (IsCurrentCellInEditMode) { CancelEdit(); EndEdit(); } }
 
