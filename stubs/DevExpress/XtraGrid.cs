@@ -180,7 +180,7 @@ namespace DevExpress.XtraGrid
     /// box. Enter closes the editor, raises the owner's key event and, with "Enter moves next column", moves right.</summary>
     internal abstract class HostGrid : DataGridView
     {
-        BaseEdit hosted; int hostRow, hostCol; bool closing, entering; Control textEditor;
+        BaseEdit hosted; int hostRow, hostCol; bool closing, entering; Control textEditor; object enterValue;
         readonly Dictionary<RepositoryItem, BaseEdit> editors = new Dictionary<RepositoryItem, BaseEdit>();
         protected HostGrid()
         {
@@ -201,7 +201,7 @@ namespace DevExpress.XtraGrid
         internal bool Editing => hosted != null || IsCurrentCellInEditMode;
         internal object EditingValue
         {
-            get => hosted != null ? hosted.EditValue : IsCurrentCellInEditMode ? CurrentCell.EditedFormattedValue : null;
+            get => hosted != null ? hosted.EditValue : IsCurrentCellInEditMode ? CurrentCell.EditedFormattedValue : entering ? enterValue : null;
             set { if (hosted != null) hosted.EditValue = value; else if (EditingControl != null) EditingControl.Text = value?.ToString() ?? ""; }
         }
         bool closingEditor; // a CloseEditor from a handler of the value being saved is ignored, as DevExpress does
@@ -292,6 +292,7 @@ namespace DevExpress.XtraGrid
         bool Enter()
         {
             if (entering) return false;
+            enterValue = Editing ? EditingValue : null;   // as in DevExpress, the view's KeyDown still sees the text typed into the cell
             entering = true;
             try
             {

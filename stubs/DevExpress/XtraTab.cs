@@ -87,7 +87,7 @@ namespace DevExpress.XtraTab
         {
             page.Owner = this; page.Visible = false;
             Controls.Add(page);
-            if (page == pending || selected == null && page.PageVisible) { pending = null; Select(page, selected != null); }
+            if (page == pending || selected == null && page.PageVisible) { pending = null; Select(page, true); }
             Invalidate();
         }
         internal void PageRemoved(XtraTabPage page)
