@@ -142,6 +142,8 @@ namespace DevExpress.XtraGrid
             // As DevExpress focuses the first row once rows are there: Mono's CurrencyManager stays at -1 when an empty bound
             // table is filled without a list change (DataSet.Merge), and its Current then throws in a Paint handler.
             if (hooked != null && hooked.Count > 0 && hooked.Position < 0) hooked.Position = 0;
+            // Rows such a Merge took in are not in the inner grid yet either: rebind once painted.
+            if (hooked != null && Grid.Rows.Count != hooked.Count && IsHandleCreated) BeginInvoke((Action)(() => CheckRows(null, null)));
             OnPaint(e);
         }
         internal void InnerClick(EventArgs e) => OnClick(e);

@@ -12,6 +12,7 @@ using P001.M010;
 using P005.M010;
 using RemotingUtility;
 using Xunit;
+using static P005.Tests.TestUtil;
 
 namespace P005.Tests
 {
@@ -32,7 +33,6 @@ namespace P005.Tests
         static T Get<T>(object o, string field) => (T)o.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
         DataTable Load(string sql) => da.DataSetLoad(H, "T", sql).Tables["T"];
         int Id(string table) => Convert.ToInt32(da.GetTableID(H, table));
-        static DataRow Last(DataTable t) => t.Rows.Cast<DataRow>().Last(r => r.RowState != DataRowState.Deleted);
 
         static F001 Open() => (F001)Session.Open("P005.M010.F001");
 

@@ -7,51 +7,13 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTab;
 using Xunit;
+using static P005.Tests.TestUtil;
 
 namespace P005.Tests
 {
     /// <summary>5020、仓库 (P005.M020.F001) and its eleven tabs, opened from the menu and saved through the data server.</summary>
     public class M020Tests
     {
-        static string Code() => Guid.NewGuid().ToString("N").Substring(0, 8);
-        static RemotingUtility.IRDataAccess Da() => ClientSys.User.RemotingFactory.CreatePDataAccess();
-        static DataTable Read(string table, string sql) => Da().DataSetLoad("test", table, sql).Tables[table];
-
-        static T Get<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        static void Click(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
-
-        /// <summary>Runs act, answering each message box it shows with answer; returns the messages' texts.</summary>
-        static List<string> Answer(DialogResult answer, Action act)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.Modal && f.GetType().Name == "MessageBoxForm")
-                    {
-                        texts.Add(Get<string>(f, "msgbox_text"));
-                        f.DialogResult = answer;
-                    }
-            };
-            timer.Start();
-            try { act(); Application.DoEvents(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return texts;
-        }
 
         sealed class Sheet : IDisposable
         {
@@ -177,8 +139,6 @@ namespace P005.Tests
             Click(AllControls(ps).OfType<Button>().First(b => b.Text == ">"));
             Assert.True(s.Form.Save());
         }
-
-        static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
 
         [Fact]
         public void WarehouseLocationsAreGranted()

@@ -7,45 +7,13 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTab;
 using Xunit;
+using static P005.Tests.TestUtil;
 
 namespace P005.Tests
 {
     /// <summary>5030、门店 (P005.M030.F001) with its thirteen tabs and the dialogs F002/F003, opened from the menu and saved through the data server.</summary>
     public class M030Tests
     {
-        static string Code() => Guid.NewGuid().ToString("N").Substring(0, 8);
-        static RemotingUtility.IRDataAccess Da() => ClientSys.User.RemotingFactory.CreatePDataAccess();
-        static DataTable Read(string sql) => Da().DataSetLoad("test", "T", sql).Tables["T"];
-
-        static T Get<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        /// <summary>Runs act, answering each message box it shows with answer; returns the messages' texts.</summary>
-        static List<string> Answer(DialogResult answer, Action act)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.Modal && f.GetType().Name == "MessageBoxForm")
-                    {
-                        texts.Add(Get<string>(f, "msgbox_text"));
-                        f.DialogResult = answer;
-                    }
-            };
-            timer.Start();
-            try { act(); Application.DoEvents(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return texts;
-        }
 
         /// <summary>Runs act; when the modal form of type T opens, drive runs on it once (message boxes are answered OK). Returns the message texts.</summary>
         static List<string> WithDialog<T>(Action<T> drive, Action act) where T : Form
@@ -66,12 +34,6 @@ namespace P005.Tests
             finally { timer.Stop(); timer.Dispose(); }
             Assert.True(driven, typeof(T).Name + " was not shown");
             return texts;
-        }
-
-        static void Click(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
-            Application.DoEvents();
         }
 
         static void PickPos(P001.M010.PopupContainerEditSearchBase pceb, int posId)

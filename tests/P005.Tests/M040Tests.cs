@@ -7,33 +7,15 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTab;
 using Xunit;
+using static P005.Tests.TestUtil;
 
 namespace P005.Tests
 {
     /// <summary>5040、角色 (P005.M040.F001): roles, their users, their function rights and the copy of rights, through the data server.</summary>
     public class M040Tests
     {
-        static string Code() => Guid.NewGuid().ToString("N").Substring(0, 8);
-        static RemotingUtility.IRDataAccess Da() => ClientSys.User.RemotingFactory.CreatePDataAccess();
-        static DataTable Read(string table, string sql) => Da().DataSetLoad("test", table, sql).Tables[table];
         static int[] Funcs(int roleId) =>
             Read("FOR_RoleFunction", "select FuncID from FOR_RoleFunction where RoleID=" + roleId).Rows.Cast<DataRow>().Select(r => (int)r["FuncID"]).OrderBy(i => i).ToArray();
-
-        static T Get<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        static void Click(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
 
         /// <summary>Runs act; while it runs, each modal form it opens is handed to onForm (message boxes: their text is kept and they are closed with OK).</summary>
         static List<string> Modal(Action act, Action<Form> onForm = null)

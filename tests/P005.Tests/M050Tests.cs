@@ -7,69 +7,13 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTab;
 using Xunit;
+using static P005.Tests.TestUtil;
 
 namespace P005.Tests
 {
     /// <summary>5050、职员 (P005.M050.F001) and its tabs, opened from the menu and saved through the data server.</summary>
     public class M050Tests
     {
-        static string Code() => Guid.NewGuid().ToString("N").Substring(0, 8);
-        static RemotingUtility.IRDataAccess Da() => ClientSys.User.RemotingFactory.CreatePDataAccess();
-        static DataTable Read(string table, string sql) => Da().DataSetLoad("test", table, sql).Tables[table];
-
-        static T Get<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        static void Click(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
-
-        /// <summary>Runs act, answering each message box it shows with answer; returns the messages' texts.</summary>
-        static List<string> Answer(DialogResult answer, Action act)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.Modal && f.GetType().Name == "MessageBoxForm")
-                    {
-                        texts.Add(Get<string>(f, "msgbox_text"));
-                        f.DialogResult = answer;
-                    }
-            };
-            timer.Start();
-            try { act(); Application.DoEvents(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return texts;
-        }
-
-        static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
-
-        /// <summary>Inserts a row of values into table through the data server, keyed by the table's next id; returns the id.</summary>
-        static int Insert(string table, string key, params object[] colValues)
-        {
-            int id = Convert.ToInt32(Da().GetTableID("test", table));
-            var d = new DataSet();
-            DataTable t = d.Tables.Add(table);
-            t.Columns.Add(key, typeof(int));
-            for (int i = 0; i < colValues.Length; i += 2) t.Columns.Add((string)colValues[i], colValues[i + 1].GetType());
-            DataRow r = t.NewRow();
-            r[key] = id;
-            for (int i = 0; i < colValues.Length; i += 2) r[(string)colValues[i]] = colValues[i + 1];
-            t.Rows.Add(r);
-            Da().SaveDataSet("test", d);
-            return id;
-        }
 
         sealed class Sheet : IDisposable
         {

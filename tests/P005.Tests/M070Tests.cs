@@ -10,31 +10,13 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTab;
 using Xunit;
+using static P005.Tests.TestUtil;
 
 namespace P005.Tests
 {
     /// <summary>5070、会员 (P005.M070.F001, four tabs and the dialogs F003/F004/F005) and 5071、会员信息 (F002), opened from the menu and saved through the data server.</summary>
     public class M070Tests
     {
-        static string Code() => Guid.NewGuid().ToString("N").Substring(0, 8);
-        static RemotingUtility.IRDataAccess Da() => ClientSys.User.RemotingFactory.CreatePDataAccess();
-        static DataTable Read(string table, string sql) => Da().DataSetLoad("test", table, sql).Tables[table];
-
-        static T Get<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        static void Click(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
 
         /// <summary>Runs act; each message box is answered with answer and, when the modal form of type T opens, drive runs on it once. Returns the messages' texts.</summary>
         static List<string> Run<T>(DialogResult answer, Action<T> drive, Action act) where T : Form

@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using HX.PublicModule;
 using RemotingUtility;
 using Xunit;
+using static P005.Tests.TestUtil;
 
 namespace P005.Tests
 {
@@ -31,7 +32,6 @@ namespace P005.Tests
         static string Code() => "A8" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
         static BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         static T Get<T>(object o, string field) => (T)o.GetType().GetField(field, All).GetValue(o);
-        static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, All).Invoke(o, args);
         int Id(string table) => Convert.ToInt32(da.GetTableID(ClientSys.User.HostName, table));
         DataTable Load(string sql) => da.DataSetLoad(ClientSys.User.HostName, "T", sql).Tables["T"];
         void Sql(string sql, params object[] args) => da.ExecuteSQL(ClientSys.User.HostName, string.Format(sql, args));
@@ -60,49 +60,7 @@ namespace P005.Tests
             return gg;
         }
 
-        /// <summary>Runs a; each form of type T that opens meanwhile is handed to handle once, message boxes get answer. Returns the messages.</summary>
-        static List<string> Modal<T>(Action a, Action<T> handle, DialogResult answer = DialogResult.OK) where T : Form
-        {
-            var said = new List<string>();
-            var done = new HashSet<Form>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Visible) continue;
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        said.Add((string)f.GetType().GetField("msgbox_text", All).GetValue(f));
-                        f.DialogResult = answer;
-                    }
-                    else if (f is T && done.Add(f))
-                    {
-                        timer.Stop();
-                        try { handle((T)f); } finally { timer.Start(); }
-                    }
-                }
-            };
-            timer.Start();
-            try { a(); Application.DoEvents(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return said;
-        }
-
         static FormBase Open(string title = "5180、商品档案") => (FormBase)Session.Open(title);
-
-        static void Tool(FormBase f, string name)
-        {
-            var b = ((Dictionary<string, ToolStripButton>)typeof(FormBase).GetField("buttons", All).GetValue(f))[name];
-            Assert.True(b.Available, name + " is not on the toolbar");
-            b.PerformClick();
-        }
-
-        static void Close(Form f)
-        {
-            Modal<Form>(f.Close, x => { }, DialogResult.No);
-            f.Dispose();
-        }
 
         static void Tab(FormBase f, string page)
         {

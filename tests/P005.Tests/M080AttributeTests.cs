@@ -8,6 +8,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraTab;
 using HX.PublicModule;
 using Xunit;
+using static P005.Tests.TestUtil;
 
 namespace P005.Tests
 {
@@ -16,39 +17,6 @@ namespace P005.Tests
     {
         const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         static string Code() => Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-        static RemotingUtility.IRDataAccess Da() => ClientSys.User.RemotingFactory.CreatePDataAccess();
-        static DataTable Read(string sql) => Da().DataSetLoad("test", "T", sql).Tables["T"];
-        static DataRow Last(DataTable t) => t.Rows.Cast<DataRow>().Last(r => r.RowState != DataRowState.Deleted);
-
-        static T Get<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, All);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        /// <summary>Runs act, answering each message box it shows with answer; returns the messages' texts.</summary>
-        static List<string> Answer(DialogResult answer, Action act)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.Modal && f.GetType().Name == "MessageBoxForm")
-                    {
-                        texts.Add(Get<string>(f, "msgbox_text"));
-                        f.DialogResult = answer;
-                    }
-            };
-            timer.Start();
-            try { act(); Application.DoEvents(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return texts;
-        }
 
         static FormBase Open(string title) => (FormBase)Session.Open(title);
 

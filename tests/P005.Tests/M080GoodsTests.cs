@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using HX.PublicModule;
 using RemotingUtility;
 using Xunit;
+using static P005.Tests.TestUtil;
 
 namespace P005.Tests
 {
@@ -30,11 +31,9 @@ namespace P005.Tests
         static string Code() => "M8" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
         static BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         static T Get<T>(object o, string field) => (T)o.GetType().GetField(field, All).GetValue(o);
-        static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, All).Invoke(o, args);
         static void Click(object form, string button) => Get<Button>(form, button).PerformClick();
         int Id(string table) => Convert.ToInt32(da.GetTableID(ClientSys.User.HostName, table));
         DataTable Load(string sql) => da.DataSetLoad(ClientSys.User.HostName, "T", sql).Tables["T"];
-        static DataRow Last(DataTable t) => t.Rows.Cast<DataRow>().Last(r => r.RowState != DataRowState.Deleted);
 
         /// <summary>A brand, big type, supplier, size group with one size, and two colours for the styles of these tests.</summary>
         void Seed()
@@ -53,52 +52,9 @@ namespace P005.Tests
             da.ExecuteSQL(h, string.Format("insert into FGD_GoodsColor (ID,Code,Name,HelpCode,IsDeleted) values ({0},'{1}','蓝{1}','{1}',0)", color2, colorCode2));
         }
 
-        /// <summary>Runs a; while it runs, each form of type T that opens is handed to handle once, and message boxes are answered with answer. Returns the messages.</summary>
-        static List<string> Modal<T>(Action a, Action<T> handle, DialogResult answer = DialogResult.OK) where T : Form
-        {
-            var said = new List<string>();
-            var done = new HashSet<Form>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Visible) continue;
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        said.Add((string)f.GetType().GetField("msgbox_text", All).GetValue(f));
-                        f.DialogResult = answer;
-                    }
-                    else if (f is T && done.Add(f))
-                    {
-                        timer.Stop();
-                        try { handle((T)f); } finally { timer.Start(); }
-                    }
-                }
-            };
-            timer.Start();
-            try { a(); Application.DoEvents(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return said;
-        }
-
         static List<string> Answer(DialogResult answer, Action a) => Modal<Form>(a, f => { }, answer);
 
         static FormBase Open() => (FormBase)Session.Open("5080、商品档案");
-
-        /// <summary>Clicks the toolbar button name (Add, Delete, Search...), which must be on the toolbar of the current tab.</summary>
-        static void Tool(FormBase f, string name)
-        {
-            var b = ((Dictionary<string, ToolStripButton>)typeof(FormBase).GetField("buttons", All).GetValue(f))[name];
-            Assert.True(b.Available, name + " is not on the toolbar");
-            b.PerformClick();
-        }
-
-        static void Close(Form f)
-        {
-            Answer(DialogResult.No, f.Close);
-            f.Dispose();
-        }
 
         static void Tab(FormBase f, string page)
         {

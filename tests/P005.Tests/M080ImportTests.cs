@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using HX.PublicModule;
 using RemotingUtility;
 using Xunit;
+using static P005.Tests.TestUtil;
 
 namespace P005.Tests
 {
@@ -54,13 +55,6 @@ namespace P005.Tests
             try { a(); Application.DoEvents(); }
             finally { timer.Stop(); timer.Dispose(); }
             return said;
-        }
-
-        static void Tool(FormBase f, string name)
-        {
-            var b = ((Dictionary<string, ToolStripButton>)typeof(FormBase).GetField("buttons", All).GetValue(f))[name];
-            Assert.True(b.Available, name + " is not on the toolbar");
-            b.PerformClick();
         }
 
         static void Close(Form f)

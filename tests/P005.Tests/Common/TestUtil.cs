@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using HX.PublicModule;
+using Xunit;
+
+namespace P005.Tests
+{
+    /// <summary>Helpers the module tests share (imported with using static; a test class's own member of the same name takes precedence).</summary>
+    static class TestUtil
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        internal static string Code() => Guid.NewGuid().ToString("N").Substring(0, 8);
+        internal static RemotingUtility.IRDataAccess Da() => ClientSys.User.RemotingFactory.CreatePDataAccess();
+        internal static DataTable Read(string table, string sql) => Da().DataSetLoad("test", table, sql).Tables[table];
+        internal static DataTable Read(string sql) => Da().DataSetLoad("test", "T", sql).Tables["T"];
+        internal static DataRow Last(DataTable t) => t.Rows.Cast<DataRow>().Last(r => r.RowState != DataRowState.Deleted);
+
+        /// <summary>The field name of o, declared on its type or a base type.</summary>
+        internal static T Get<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, Any);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        internal static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, Any).Invoke(o, args);
+
+        internal static void Click(Control c)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>Runs act, answering each message box it shows with answer; returns the messages' texts.</summary>
+        internal static List<string> Answer(DialogResult answer, Action act)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    if (f.Modal && f.GetType().Name == "MessageBoxForm")
+                    {
+                        texts.Add(Get<string>(f, "msgbox_text"));
+                        f.DialogResult = answer;
+                    }
+            };
+            timer.Start();
+            try { act(); Application.DoEvents(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        /// <summary>Runs a; each form of type T that opens meanwhile is handed to handle once, message boxes get answer. Returns the messages.</summary>
+        internal static List<string> Modal<T>(Action a, Action<T> handle, DialogResult answer = DialogResult.OK) where T : Form
+        {
+            var said = new List<string>();
+            var done = new HashSet<Form>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Visible) continue;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        said.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
+                        f.DialogResult = answer;
+                    }
+                    else if (f is T && done.Add(f))
+                    {
+                        timer.Stop();
+                        try { handle((T)f); } finally { timer.Start(); }
+                    }
+                }
+            };
+            timer.Start();
+            try { a(); Application.DoEvents(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return said;
+        }
+
+        /// <summary>Closes f, answering its question with No, and disposes it.</summary>
+        internal static void Close(Form f)
+        {
+            Modal<Form>(f.Close, x => { }, DialogResult.No);
+            f.Dispose();
+        }
+
+        /// <summary>Clicks the toolbar button name (Add, Delete, Search...), which must be on the toolbar of the current tab.</summary>
+        internal static void Tool(FormBase f, string name)
+        {
+            var b = ((Dictionary<string, ToolStripButton>)typeof(FormBase).GetField("buttons", Any).GetValue(f))[name];
+            Assert.True(b.Available, name + " is not on the toolbar");
+            b.PerformClick();
+        }
+
+        internal static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
+
+        /// <summary>Inserts a row of values into table through the data server, keyed by the table's next id; returns the id.</summary>
+        internal static int Insert(string table, string key, params object[] colValues)
+        {
+            int id = Convert.ToInt32(Da().GetTableID("test", table));
+            var d = new DataSet();
+            DataTable t = d.Tables.Add(table);
+            t.Columns.Add(key, typeof(int));
+            for (int i = 0; i < colValues.Length; i += 2) t.Columns.Add((string)colValues[i], colValues[i + 1].GetType());
+            DataRow r = t.NewRow();
+            r[key] = id;
+            for (int i = 0; i < colValues.Length; i += 2) r[(string)colValues[i]] = colValues[i + 1];
+            t.Rows.Add(r);
+            Da().SaveDataSet("test", d);
+            return id;
+        }
+    }
+}
