@@ -295,6 +295,13 @@ namespace HX.PublicModule
             return 2;
         }
 
+        /// <summary>Mono validates every child when the form closes, so each bound editor writes back what it shows and the
+        /// row counts as edited; the pending edits are ended in OnFormClosing instead.</summary>
+        public override bool ValidateChildren()
+        {
+            return true;
+        }
+
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             if (FormCheckOut && !e.Cancel && formLoaded)

@@ -15,27 +15,6 @@ namespace P005.Tests
     public class M030Tests
     {
 
-        /// <summary>Runs act; when the modal form of type T opens, drive runs on it once (message boxes are answered OK). Returns the message texts.</summary>
-        static List<string> WithDialog<T>(Action<T> drive, Action act) where T : Form
-        {
-            var texts = new List<string>();
-            bool driven = false;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (f.Modal && f.GetType().Name == "MessageBoxForm") { texts.Add(Get<string>(f, "msgbox_text")); f.DialogResult = DialogResult.OK; }
-                    else if (f is T && f.Visible && !driven) { driven = true; f.BeginInvoke((Action)(() => drive((T)f))); }
-                }
-            };
-            timer.Start();
-            try { act(); Application.DoEvents(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            Assert.True(driven, typeof(T).Name + " was not shown");
-            return texts;
-        }
-
         static void PickPos(P001.M010.PopupContainerEditSearchBase pceb, int posId)
         {
             DataRow row = pceb.QueryList("").Table.Select("PosID=" + posId)[0];

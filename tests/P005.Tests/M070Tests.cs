@@ -18,29 +18,6 @@ namespace P005.Tests
     public class M070Tests
     {
 
-        /// <summary>Runs act; each message box is answered with answer and, when the modal form of type T opens, drive runs on it once. Returns the messages' texts.</summary>
-        static List<string> Run<T>(DialogResult answer, Action<T> drive, Action act) where T : Form
-        {
-            var texts = new List<string>();
-            bool driven = false;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (f.Modal && f.GetType().Name == "MessageBoxForm") { texts.Add(Get<string>(f, "msgbox_text")); f.DialogResult = answer; }
-                    else if (drive != null && f is T && f.Visible && !driven) { driven = true; f.BeginInvoke((Action)(() => drive((T)f))); }
-                }
-            };
-            timer.Start();
-            try { act(); Application.DoEvents(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            if (drive != null) Assert.True(driven, typeof(T).Name + " was not shown");
-            return texts;
-        }
-
-        static List<string> Answer(DialogResult answer, Action act) => Run<Form>(answer, null, act);
-
         static void Save(string table, Action<DataTable> fill)
         {
             var d = new DataSet();

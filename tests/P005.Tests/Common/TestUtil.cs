@@ -59,6 +59,30 @@ namespace P005.Tests
             return texts;
         }
 
+        /// <summary>Runs act; each message box is answered with answer and, when the modal form of type T opens, drive runs on it once. Returns the messages' texts.</summary>
+        internal static List<string> Run<T>(DialogResult answer, Action<T> drive, Action act) where T : Form
+        {
+            var texts = new List<string>();
+            bool driven = false;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (f.Modal && f.GetType().Name == "MessageBoxForm") { texts.Add(Get<string>(f, "msgbox_text")); f.DialogResult = answer; }
+                    else if (drive != null && f is T && f.Visible && !driven) { driven = true; f.BeginInvoke((Action)(() => drive((T)f))); }
+                }
+            };
+            timer.Start();
+            try { act(); Application.DoEvents(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            if (drive != null) Assert.True(driven, typeof(T).Name + " was not shown");
+            return texts;
+        }
+
+        /// <summary>Run with message boxes answered OK.</summary>
+        internal static List<string> WithDialog<T>(Action<T> drive, Action act) where T : Form => Run(DialogResult.OK, drive, act);
+
         /// <summary>Runs a; each form of type T that opens meanwhile is handed to handle once, message boxes get answer. Returns the messages.</summary>
         internal static List<string> Modal<T>(Action a, Action<T> handle, DialogResult answer = DialogResult.OK) where T : Form
         {
