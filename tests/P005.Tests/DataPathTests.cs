@@ -152,7 +152,7 @@ namespace P005.Tests
         public void StuffForXmlPathJoinsNamesInOrder()
         {
             int g = (int)da.GetTableID(H, "FGD_GoodsColorGroup"), red = (int)da.GetTableID(H, "FGD_GoodsColor"), blue = (int)da.GetTableID(H, "FGD_GoodsColor");
-            da.ExecuteSQL(H, $"insert into FGD_GoodsColor (ID,Code,Name,IsDeleted) values ({red},'R{red}','Red',0),({blue},'B{blue}','Blue',0);" +
+            da.ExecuteSQL(H, $"insert into FGD_GoodsColor (ID,Code,Name,HelpCode,IsDeleted) values ({red},'R{red}','Red','RED',0),({blue},'B{blue}','Blue','BLUE',0);" +
                              $"insert into FGD_GoodsColorGroupMap (ID,ColorGroupID,ColorID,ShowOrder) values ({da.GetTableID(H, "FGD_GoodsColorGroupMap")},{g},{blue},2),({da.GetTableID(H, "FGD_GoodsColorGroupMap")},{g},{red},1)");
             Assert.Equal(" Red; Blue", One(@"select Name from (SELECT ColorGroupID, Name=STUFF((SELECT '; '+Name FROM (select ColorGroupID, Name, ShowOrder from [FGD_GoodsColorGroupMap] M left join FGD_GoodsColor C on M.ColorID=C.ID ) t
  WHERE ColorGroupID=tb.ColorGroupID order by ShowOrder FOR XML PATH('')), 1, 1, '')

@@ -317,7 +317,7 @@ namespace P005.Tests
             string c = Code();
             int org = Org(c, -1), loc = Loc(c, org), user = Id("FOT_User"), sto = Id("FOT_Storage");
             da.ExecuteSQL(H, $"insert into FOT_User (UserID,UserCode,UserName,Password,LocID,IsSys,IsDeleted) values ({user},'{c}','用户{c}','',1,0,0)");
-            da.ExecuteSQL(H, $"insert into FOT_Storage (StoID,StoCode,StoName,LocID,IsClosed,IsDeleted) values ({sto},'{c}','仓库{c}',{loc},0,0)");
+            da.ExecuteSQL(H, $"insert into FOT_Storage (StoID,StoCode,StoName,LocID,StoTypeID,CompanyID,RegionID,AreaID,IsClosed,IsDeleted) values ({sto},'{c}','仓库{c}',{loc},1,{org},5030,5030,0,0)");
             var f = Open();
             FocusOrg(Tab<F001C001>(f), org);
             var c3 = Tab<F001C003>(f);

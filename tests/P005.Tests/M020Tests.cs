@@ -175,8 +175,8 @@ namespace P005.Tests
             int brand = (int)Da().GetTableID("test", "FGD_Brand");
             var b = new DataSet();
             DataTable t = b.Tables.Add("FGD_Brand");
-            t.Columns.Add("ID", typeof(int)); t.Columns.Add("Code"); t.Columns.Add("Name"); t.Columns.Add("IsDeleted", typeof(bool));
-            t.Rows.Add(brand, "B" + Code(), "品牌" + brand, false);
+            t.Columns.Add("ID", typeof(int)); t.Columns.Add("Code"); t.Columns.Add("Name"); t.Columns.Add("HelpCode"); t.Columns.Add("IsDeleted", typeof(bool));
+            t.Rows.Add(brand, "B" + Code(), "品牌" + brand, "PP" + brand, false);
             Da().SaveDataSet("test", b);
             using (var s = new Sheet())
             {
@@ -244,8 +244,8 @@ namespace P005.Tests
             int bs = (int)Da().GetTableID("test", "FGD_BrandSmallType");
             var b = new DataSet();
             DataTable t = b.Tables.Add("FGD_BrandSmallType");
-            t.Columns.Add("ID", typeof(int)); t.Columns.Add("Code"); t.Columns.Add("Name"); t.Columns.Add("IsDeleted", typeof(bool));
-            t.Rows.Add(bs, "S" + Code(), "小类" + bs, false);
+            t.Columns.Add("ID", typeof(int)); t.Columns.Add("Code"); t.Columns.Add("Name"); t.Columns.Add("HelpCode"); t.Columns.Add("IsDeleted", typeof(bool));
+            t.Rows.Add(bs, "S" + Code(), "小类" + bs, "XL" + bs, false);
             Da().SaveDataSet("test", b);
             using (var s = new Sheet())
             {

@@ -217,7 +217,7 @@ namespace P005.Tests
         public void WarehousesAreGrantedOperable()
         {
             string code = "s" + Code();
-            int sto = Insert("FOT_Storage", "StoID", "StoCode", code, "StoName", "仓库" + code, "IsClosed", false, "IsDeleted", false);
+            int sto = Insert("FOT_Storage", "StoID", "StoCode", code, "StoName", "仓库" + code, "StoTypeID", 1, "CompanyID", 1, "RegionID", 5030, "AreaID", 5030, "IsClosed", false, "IsDeleted", false);
             using (var s = new Sheet())
             {
                 int user = s.NewUser("w" + Code());
@@ -247,8 +247,8 @@ namespace P005.Tests
         public void SuppliersAreGrantedButCustomersAreNotOffered()
         {
             string code = "v" + Code();
-            int supplier = Insert("FOT_RelatedUnit", "RelID", "RelCode", code, "HelpCode", code, "RelName", "供应商" + code, "CSTypeID", 2, "IsDeleted", false);
-            int customer = Insert("FOT_RelatedUnit", "RelID", "RelCode", "c" + code, "HelpCode", "c" + code, "RelName", "客户" + code, "CSTypeID", 1, "IsDeleted", false);
+            int supplier = Insert("FOT_RelatedUnit", "RelID", "RelCode", code, "HelpCode", code, "RelName", "供应商" + code, "RelFullName", "供应商" + code, "RegionID", 5030, "AreaID", 5030, "CSTypeID", 2, "IsDeleted", false);
+            int customer = Insert("FOT_RelatedUnit", "RelID", "RelCode", "c" + code, "HelpCode", "c" + code, "RelName", "客户" + code, "RelFullName", "客户" + code, "RegionID", 5030, "AreaID", 5030, "CSTypeID", 1, "IsDeleted", false);
             using (var s = new Sheet())
             {
                 int user = s.NewUser("v" + Code());
@@ -270,9 +270,9 @@ namespace P005.Tests
             t.Columns.Add("RoleID", typeof(int)); t.Columns.Add("FuncID", typeof(int));
             t.Rows.Add(role, 5020); t.Rows.Add(role, 5020001);
             Da().SaveDataSet("test", rf);
-            int sto = Insert("FOT_Storage", "StoID", "StoCode", code, "StoName", "仓库" + code, "IsClosed", false, "IsDeleted", false);
+            int sto = Insert("FOT_Storage", "StoID", "StoCode", code, "StoName", "仓库" + code, "StoTypeID", 1, "CompanyID", 1, "RegionID", 5030, "AreaID", 5030, "IsClosed", false, "IsDeleted", false);
             int brand = Insert("FGD_Brand", "ID", "Code", code, "HelpCode", code, "Name", "品牌" + code, "IsDeleted", false);
-            int rel = Insert("FOT_RelatedUnit", "RelID", "RelCode", code, "HelpCode", code, "RelName", "供应商" + code, "CSTypeID", 2, "IsDeleted", false);
+            int rel = Insert("FOT_RelatedUnit", "RelID", "RelCode", code, "HelpCode", code, "RelName", "供应商" + code, "RelFullName", "供应商" + code, "RegionID", 5030, "AreaID", 5030, "CSTypeID", 2, "IsDeleted", false);
             int loc = int.Parse(ClientSys.User.LocationID);
             using (var s = new Sheet())
             {

@@ -228,13 +228,13 @@ namespace P005.Tests
             string code = Code();
             var ds = new DataSet();
             DataTable b = ds.Tables.Add("FGD_Brand"), u = ds.Tables.Add("FOT_User"), w = ds.Tables.Add("FOT_Storage");
-            b.Columns.Add("ID", typeof(int)); b.Columns.Add("Code"); b.Columns.Add("Name"); b.Columns.Add("IsDeleted", typeof(bool));
-            b.Rows.Add(brand, "b" + code, "品牌" + code, false);
+            b.Columns.Add("ID", typeof(int)); b.Columns.Add("Code"); b.Columns.Add("Name"); b.Columns.Add("HelpCode"); b.Columns.Add("IsDeleted", typeof(bool));
+            b.Rows.Add(brand, "b" + code, "品牌" + code, "PP" + code, false);
             u.Columns.Add("UserID", typeof(int)); u.Columns.Add("LocID", typeof(int)); u.Columns.Add("UserCode"); u.Columns.Add("UserName"); u.Columns.Add("IsDeleted", typeof(bool));
             u.Rows.Add(user, 1, "u" + code, "用户" + code, false);
-            w.Columns.Add("StoID", typeof(int)); w.Columns.Add("LocID", typeof(int)); w.Columns.Add("StoCode"); w.Columns.Add("StoName");
-            w.Columns.Add("IsClosed", typeof(bool)); w.Columns.Add("IsDeleted", typeof(bool));
-            w.Rows.Add(sto, int.Parse(ClientSys.User.LocationID), "s" + code, "仓库" + code, false, false);
+            foreach (string c in new[] { "StoID", "LocID", "StoTypeID", "CompanyID", "RegionID", "AreaID" }) w.Columns.Add(c, typeof(int));
+            w.Columns.Add("StoCode"); w.Columns.Add("StoName"); w.Columns.Add("IsClosed", typeof(bool)); w.Columns.Add("IsDeleted", typeof(bool));
+            w.Rows.Add(sto, int.Parse(ClientSys.User.LocationID), 1, 1, 5030, 5030, "s" + code, "仓库" + code, false, false);
             Da().SaveDataSet("test", ds);
             return (brand, user, sto);
         }

@@ -46,7 +46,7 @@ namespace P005.Tests
             Sql("insert into FGD_Brand (ID,Code,Name,HelpCode,IsDeleted) values ({0},'{1}','新牌{1}','{1}',0)", brand2, brand2Code);
             Sql("insert into FGD_BrandBigType (ID,Code,Name,HelpCode,IsDeleted) values ({0},'{1}','大类{1}','{1}',0)", bigType, c);
             foreach (int r in new[] { rel, rel2 })
-                Sql("insert into FOT_RelatedUnit (RelID,RelCode,RelName,HelpCode,OperateType,RebatesPercen,IsDeleted) values ({0},'{1}{0}','供应商{1}{0}','{1}',0,0,0)", r, c);
+                Sql("insert into FOT_RelatedUnit (RelID,RelCode,RelName,RelFullName,HelpCode,RegionID,AreaID,OperateType,RebatesPercen,IsDeleted) values ({0},'{1}{0}','供应商{1}{0}','供应商{1}{0}','{1}',5030,5030,0,0,0)", r, c);
             Sql("insert into FGD_GoodsSizeGroup (ID,Code,Name,HelpCode,IsDeleted) values ({0},'{1}','尺码组{1}','{1}',0)", sizeGroup, c);
         }
 

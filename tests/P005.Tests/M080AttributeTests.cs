@@ -50,9 +50,11 @@ namespace P005.Tests
         {
             var ds = new DataSet();
             DataTable t = ds.Tables.Add("FGT_GoodsGroup");
-            t.Columns.Add("GoodsGroupID", typeof(int)); t.Columns.Add("GoodsGroupName", typeof(string)); t.Columns.Add("IsDeleted", typeof(bool));
+            t.Columns.Add("GoodsGroupID", typeof(int)); t.Columns.Add("GoodsGroupCode", typeof(string)); t.Columns.Add("GoodsGroupName", typeof(string)); t.Columns.Add("IsDeleted", typeof(bool));
+            foreach (string c in new[] { "Price", "CostPrice", "Discount" }) t.Columns.Add(c, typeof(decimal));
             t.Columns.Add(column, typeof(int));
-            t.Rows.Add(Convert.ToInt32(Da().GetTableID("test", "FGT_GoodsGroup")), "款" + Code(), false, Convert.ToInt32(id));
+            string code = Code();
+            t.Rows.Add(Convert.ToInt32(Da().GetTableID("test", "FGT_GoodsGroup")), "K" + code, "款" + code, false, 100m, 50m, 100m, Convert.ToInt32(id));
             Da().SaveDataSet("test", ds);
         }
 

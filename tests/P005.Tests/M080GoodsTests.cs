@@ -45,7 +45,7 @@ namespace P005.Tests
             string h = ClientSys.User.HostName;
             da.ExecuteSQL(h, string.Format("insert into FGD_Brand (ID,Code,Name,HelpCode,IsDeleted) values ({0},'{1}','牌{1}','{1}',0)", brand, c));
             da.ExecuteSQL(h, string.Format("insert into FGD_BrandBigType (ID,Code,Name,HelpCode,IsDeleted) values ({0},'{1}','大类{1}','{1}',0)", bigType, c));
-            da.ExecuteSQL(h, string.Format("insert into FOT_RelatedUnit (RelID,RelCode,RelName,HelpCode,OperateType,RebatesPercen,IsDeleted) values ({0},'{1}','供应商{1}','{1}',0,0,0)", rel, c));
+            da.ExecuteSQL(h, string.Format("insert into FOT_RelatedUnit (RelID,RelCode,RelName,RelFullName,HelpCode,RegionID,AreaID,OperateType,RebatesPercen,IsDeleted) values ({0},'{1}','供应商{1}','供应商{1}','{1}',5030,5030,0,0,0)", rel, c));
             da.ExecuteSQL(h, string.Format("insert into FGD_GoodsSizeGroup (ID,Code,Name,HelpCode,IsDeleted) values ({0},'{1}','尺码组{1}','{1}',0)", sizeGroup, c));
             da.ExecuteSQL(h, string.Format("insert into FGR_GoodsGroupSize (SizeID,GroupID,SizeCode,SizeName,ShowOrder,IsDeleted) values ({0},{1},'M','中码',1,0)", size1, sizeGroup));
             da.ExecuteSQL(h, string.Format("insert into FGD_GoodsColor (ID,Code,Name,HelpCode,IsDeleted) values ({0},'{1}','红{1}','{1}',0)", color1, colorCode1));
