@@ -329,6 +329,13 @@ CREATE TABLE FOR_PosParameters (
   IsModify bit,
   PRIMARY KEY(PosID,ParaCode)
 );
+-- The default POS parameters: a store gets this set when it is saved (the seeded POS 9090 too); 5030 POS设置 edits them.
+CREATE TRIGGER FOT_Pos_PosParameters AFTER INSERT ON FOT_Pos
+BEGIN
+  INSERT INTO FOR_PosParameters (PosID, ParaCode, ParaName, DefaultValue, DefaultTag, IsModify) VALUES
+  (NEW.PosID, '001', '小票打印份数', '1', '', 1),
+  (NEW.PosID, '002', '抹零方式', '0', '不抹零', 1);
+END;
 CREATE TABLE FOR_PosStorage (
   PosID int,
   StoID int,

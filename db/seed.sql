@@ -36,15 +36,13 @@ INSERT INTO SYS_Option (OptionCode, OptionName, OptionValue) VALUES ('1027', '�
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (1, '20100002', '1', '一级', 'YJ', 0);
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (2, '20100002', '2', '二级', 'EJ', 0);
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (3, '20100002', '3', '三级', 'SJ', 0);
--- M030 门店: the payment types (BD_Dict 5001001) and receipt template kinds (BD_Dict 5030001) the POS settings pick from, and
--- the parameters of the seeded POS 9090 (the client only edits FOR_PosParameters rows, it never adds them).
+-- M030 门店: the payment types (BD_Dict 5001001) and receipt template kinds (BD_Dict 5030001) the POS settings pick from
+-- (the POS 9090 above got its parameters from schema.sql's trigger FOT_Pos_PosParameters, as every new store does).
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (50011, '5001001', '01', '现金', 'XJ', 0);
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (50012, '5001001', '02', '银行卡', 'YHK', 0);
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (1, '5001001', '03', '储值卡', 'CZK', 0);
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (50301, '5030001', '01', '销售小票', 'XSXP', 0);
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (50302, '5030001', '02', '退货小票', 'THXP', 0);
-INSERT INTO FOR_PosParameters (PosID, ParaCode, ParaName, DefaultValue, DefaultTag, IsModify) VALUES (9090, '001', '小票打印份数', '1', '', 1);
-INSERT INTO FOR_PosParameters (PosID, ParaCode, ParaName, DefaultValue, DefaultTag, IsModify) VALUES (9090, '002', '抹零方式', '0', '不抹零', 1);
 -- The seeded POS 9090 gets what 5030 requires of a store (full name, default warehouse, company, region, area, opening date).
 INSERT INTO FOD_Company (ID, Code, Name, IsDeleted) VALUES (5030, '5030', '门店公司', 0);
 INSERT INTO FOD_Region (ID, Code, Name, IsDeleted) VALUES (5030, '5030', '门店区域', 0);

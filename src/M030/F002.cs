@@ -126,6 +126,9 @@ namespace P005.M030
                     dataRow["ISNoChange"] = tempRow["ISNoChange"];
                     dataRow["IsDefault"] = tempRow["IsDefault"];
                     dataRow["IsRef"] = tempRow["IsRef"];
+                    dataRow["PaymentType"] = tempRow["PaymentType"];
+                    dataRow["IsUse"] = tempRow["IsUse"];
+                    dataRow["Isperform"] = tempRow["Isperform"];
                     dataRow["IsDeleted"] = tempRow["IsDeleted"];
                     this.DTPosPayment.Rows.Add(dataRow);
                 }

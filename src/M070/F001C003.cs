@@ -256,7 +256,7 @@ namespace P005.M070
                 // and the type is kept.
                 string StrSql = "select * from FCT_Card where CardTypeID  ='" + Convert.ToInt32(dr["ID"].ToString()) + "'";
                 ds.Merge(da.DataSetLoad(ClientSys.User.HostName, new string[] { "FCT_Card" }, new string[] { StrSql }));
-                if (ds.Tables["FCT_Card"].Rows.Count > 0)
+                if (ds.Tables["FCT_Card"].Select("CardTypeID = " + Convert.ToInt32(dr["ID"].ToString())).Length > 0)
                 {
                     MessageBox.Show("已经使用不可删除");
                     // The merged card rows are cleared so a later check for another type does not
