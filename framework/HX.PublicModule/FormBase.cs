@@ -140,7 +140,11 @@ namespace HX.PublicModule
         public virtual void Add() { }
         public virtual void Delete() { }
         public virtual void Search() { }
-        public virtual void Print() { }
+        /// <summary>打印：预览 GridViewObjs 所列表格的可见列和行。</summary>
+        public virtual void Print()
+        {
+            GridHelper.PrintPreview(GridViewObjs, GetType().FullName, SheetName);
+        }
         public virtual void First() { }
         public virtual void Previous() { }
         public virtual void Next() { }

@@ -1,17 +1,19 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using DevReport;
 using NPOI.XSSF.UserModel;
 using NPOI.SS.UserModel;
 
 namespace HX.PublicModule
 {
-    /// <summary>表格的公共操作：结束编辑、导出 Excel/CSV、保存和恢复表格样式。</summary>
+    /// <summary>表格的公共操作：结束编辑、打印预览、导出 Excel/CSV、保存和恢复表格样式。</summary>
     internal static class GridHelper
     {
         public static void EndEditViews(object[] views)
@@ -47,6 +49,27 @@ namespace HX.PublicModule
             foreach (GridColumn c in view.Columns)
                 if (c.Visible) cols.Add(c);
             return cols.OrderBy(c => c.VisibleIndex).ToList();
+        }
+
+        /// <summary>打印：预览各表格（GridView）的可见列和行，用 5080 条码打印的同一预览（DevReport），报表名为 owner + "." + 表格名。</summary>
+        public static void PrintPreview(object[] views, string owner, string sheetName)
+        {
+            if (views == null) return;
+            foreach (object o in views)
+            {
+                GridView view = o as GridView;
+                if (view == null) continue;
+                List<GridColumn> cols = VisibleColumns(view);
+                DataTable t = new DataTable(view.Name);
+                foreach (GridColumn c in cols)
+                {
+                    string name = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption;
+                    t.Columns.Add(t.Columns.Contains(name) ? name + "(" + c.FieldName + ")" : name);
+                }
+                for (int r = 0; r < view.RowCount; r++)
+                    t.Rows.Add(cols.Select(c => (object)view.GetRowCellDisplayText(r, c)).ToArray());
+                DevPrint.PrintDevReport_Tempalte(PrintOperateType.Preview, sheetName, owner + "." + view.Name, new object[] { t });
+            }
         }
 
         private static string AskFile(string filter, string ext, string sheetCode)

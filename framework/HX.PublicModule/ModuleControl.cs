@@ -77,7 +77,13 @@ namespace HX.PublicModule
         public virtual void Add() { }
         public virtual void Delete() { }
         public virtual void Search() { }
-        public virtual void Print() { }
+
+        /// <summary>打印：预览本页 GridViewObjs 所列表格的可见列和行。</summary>
+        public virtual void Print()
+        {
+            FormBase form = FindForm() as FormBase;
+            GridHelper.PrintPreview(GridViewObjs, GetType().FullName, form == null ? null : form.SheetName);
+        }
 
         public virtual void EndEditBindingSource()
         {

@@ -435,5 +435,23 @@ namespace P005.Tests
             Da().SaveDataSet("test", o.GetChanges());
             ClientUtility.SysOptionManage.LoadOption();
         }
+
+        [Fact]
+        public void PrintPreviewsTheWarehousesOnScreen()
+        {
+            using (var s = new Sheet())
+            {
+                string code = "v" + Code();
+                s.NewWarehouse(code);
+                var view = Get<DevExpress.XtraGrid.Views.Grid.GridView>(s.Tab<Control>("c1"), "gv_Sto");
+                string page = null;
+                Modal<Form>(() => Tool(s.Form, "Print"), f => { if (f.Modal) { page = f.Controls[0].Text; f.Close(); } });
+                Assert.NotNull(page);
+                var lines = page.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+                Assert.Equal(2 + view.RowCount, lines.Length);
+                Assert.StartsWith("仓库代码\t仓库名称\t仓库类型", lines[1]);
+                Assert.Contains(lines, l => l.Contains(code.ToUpper()) && l.Contains("仓库" + code));
+            }
+        }
     }
 }

@@ -329,6 +329,7 @@ namespace P005.Tests
                     s.Form.Add();
                     DataRow r = s.Table("FOT_PosPayment").Rows.Cast<DataRow>().Last();
                     r["PaymentCode"] = pname; r["PaymentName"] = (pos == to ? "目标" : "源") + pname;
+                    r["PaymentType"] = 50012; r["Rate"] = 0.5m; r["IsUse"] = false; r["Isperform"] = true; r["IsCredit"] = true;
                     Assert.True(s.Form.Save());
                 }
                 s.Show("PF001C001");
@@ -341,6 +342,11 @@ namespace P005.Tests
                 Assert.Equal(new[] { "复制成功！" }, texts);
                 var db = Read("select PaymentCode, PaymentName from FOT_PosPayment where PosID=" + to + " order by PaymentCode").Rows.Cast<DataRow>().Select(x => x[0] + ":" + x[1]).ToList();
                 Assert.Equal(new[] { "01:目标01", "02:源02" }, db);
+                // the copy carries every field of its source row
+                DataRow source = Read("select * from FOT_PosPayment where PosID=" + from + " and PaymentCode='02'").Rows[0];
+                DataRow copy = Read("select * from FOT_PosPayment where PosID=" + to + " and PaymentCode='02'").Rows[0];
+                foreach (DataColumn c in source.Table.Columns)
+                    if (c.ColumnName != "PaymentID" && c.ColumnName != "PosID") Assert.True(Equals(source[c.ColumnName], copy[c.ColumnName]), c.ColumnName);
             }
         }
 
@@ -395,6 +401,22 @@ namespace P005.Tests
                     Assert.Equal("卖货通店铺", db["ShopName"]);
                 }
                 finally { Da().ExecuteSQL("test", "update FOT_Location set ShopID=null, ShopName=null where LocID=1"); }
+            }
+        }
+
+        [Fact]
+        public void NewStoresPosParametersAreEditedAndSaved()
+        {
+            using (var s = new Sheet())
+            {
+                string code = "q" + Code();
+                int id = s.NewStore(code);
+                s.Pick(id, code);
+                s.Show("PF001C002");
+                Assert.Equal(new[] { "001:1", "002:0" }, s.Table("FOR_PosParameters").Select("PosID=" + id, "ParaCode").Select(x => x["ParaCode"] + ":" + x["DefaultValue"]));
+                s.Table("FOR_PosParameters").Select("PosID=" + id + " and ParaCode='001'")[0]["DefaultValue"] = "3";
+                Assert.True(s.Form.Save());
+                Assert.Equal("3", Read("select DefaultValue from FOR_PosParameters where PosID=" + id + " and ParaCode='001'").Rows[0][0]);
             }
         }
     }

@@ -353,5 +353,28 @@ namespace P005.Tests
                 Assert.Equal("会员投诉", log[0]["Remark"]);
             }
         }
+
+        [Fact]
+        public void CardTypeNoCardUsesIsDeletedWhileCardsAreLoadedAUsedOneIsRefused()
+        {
+            using (var s = new Sheet())
+            {
+                s.ActiveMemberWithCard("y" + Code());
+                Assert.NotEmpty(s.Table("FCT_Card").Rows);
+                s.Show("PF001C003");
+                s.Form.Add();
+                DataRow r = s.Table("FCD_CardType").Rows.Cast<DataRow>().Last();
+                r["Code"] = "t" + Code(); r["Name"] = "银卡"; r["PeriodDate"] = 1; r["IntegralDate"] = 12;
+                Assert.True(s.Form.Save());
+                int unused = (int)r["ID"];
+                Assert.Equal(new[] { "您确定删除吗？" }, Answer(DialogResult.OK, s.Form.Delete));
+                Assert.True(s.Form.Save());
+                Assert.Equal(0, Read("FCD_CardType", "select ID from FCD_CardType where ID=" + unused).Rows.Count);
+                var bs = Get<BindingSource>(s.Tab<M070.F001C003>("c3"), "bsCardType");
+                bs.Position = Enumerable.Range(0, bs.Count).First(i => (int)((DataRowView)bs[i])["ID"] == 1);
+                Assert.Equal(new[] { "您确定删除吗？", "已经使用不可删除" }, Answer(DialogResult.OK, s.Form.Delete));
+                Assert.Equal(1, Read("FCD_CardType", "select ID from FCD_CardType where ID=1").Rows.Count);
+            }
+        }
     }
 }
