@@ -210,6 +210,26 @@ namespace P005.Tests
             Close(f);
         }
 
+        /// <summary>The cells the grid control shows (its inner grid) and the column showing field.</summary>
+        static DataGridView Cells(object control, string grid)
+        {
+            var g = Get<DataGridView>(Get<DevExpress.XtraGrid.GridControl>(control, grid), "Grid");
+            g.Refresh();   // painted, as on the screen
+            Application.DoEvents();
+            return g;
+        }
+        static int Col(DataGridView g, string field) => g.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index;
+
+        /// <summary>Clicks the check box of the first row's column field, as the user ticks or unticks it.</summary>
+        static void Tick(DataGridView g, string field, bool value)
+        {
+            g.CurrentCell = g[Col(g, field), 0];
+            g.BeginEdit(false);
+            ((IDataGridViewEditingCell)g.CurrentCell).EditingCellFormattedValue = value;
+            g.NotifyCurrentCellDirty(true);
+            Application.DoEvents();
+        }
+
         [Fact]
         public void PointsTabSetsWhetherAStyleEarnsPoints()
         {
@@ -217,18 +237,16 @@ namespace P005.Tests
             int a = Style("款" + p, rel, 1);
             var f = Open();
             Search(f, "款" + p);
-            object c0 = Get<object>(f, "c0");
-            c0.GetType().GetProperty("GoodsInfo").SetValue(c0, new Hashtable { { "GoodsGroupID", a }, { "GoodsGroupName", "款" + p },
-                { "GoodsGroupCode", "S" + a }, { "GSizeGID", sizeGroup }, { "ColorGroupID", 0 } });
+            Cells(Get<object>(f, "c0"), "gc_Goods");   // the list shown with the style current
             Tab(f, "PF001C005");
-            DataTable jf = f.ds.Tables["GoodsGroupJF"];
-            Assert.Equal("款" + p, jf.Rows.Cast<DataRow>().Single()["GoodsGroupName"]);
-            jf.Rows[0]["IsJF"] = true;
+            DataGridView grid = Cells(Get<object>(f, "c5"), "gc_JF");
+            Assert.Equal(new object[] { "S" + a, "款" + p }, new[] { "GoodsGroupCode", "GoodsGroupName" }.Select(c => grid[Col(grid, c), 0].FormattedValue));
+            Tick(grid, "IsJF", true);
             Tab(f, "PF001C000");
             Assert.Equal(true, Load("select IsJF from GoodsGroupJF where GoodsGroupID=" + a).Rows[0][0]);
             Tab(f, "PF001C005");
-            Assert.Equal(true, jf.Rows[0]["IsJF"]);
-            jf.Rows[0]["IsJF"] = false;
+            Assert.Equal(true, grid[Col(grid, "IsJF"), 0].Value);
+            Tick(grid, "IsJF", false);
             Tab(f, "PF001C000");
             Close(f);
             Assert.Equal(false, Load("select IsJF from GoodsGroupJF where GoodsGroupID=" + a).Rows[0][0]);
@@ -290,6 +308,24 @@ namespace P005.Tests
             Assert.True(f2.Save());
             Close(f2);
             Assert.Equal(new object[] { brand2, brand2 }, Load("select BrandID from FGT_GoodsGroup where GoodsGroupID in (" + own + "," + others + ")").Rows.Cast<DataRow>().Select(x => x[0]));
+        }
+
+        [Fact]
+        public void ExtendedPropertyPickedOnAFreshScreenIsSaved()
+        {
+            string c = Code(), fc = Code();
+            int craft = Insert("FGD_GoodsExtendPropertyMap", "ID", "PropertyID", 1, "Code", c, "Name", "刺绣" + c, "HelpCode", c, "IsDeleted", false);
+            var f = Open();
+            Tool(f, "Add");
+            DataRow r = f.ds.Tables["FGT_GoodsGroup"].Rows.Cast<DataRow>().Last();
+            r["BrandID"] = brand; r["BrandName"] = "牌"; r["BBTypeID"] = bigType; r["RelID"] = rel; r["GSizeGID"] = sizeGroup;
+            r["FactoryCode"] = fc;
+            // 工艺: what Enter in the column opens, with the value's help code typed
+            Assert.True(SelectModulesMgr.ShowSelectForm(Get<Dictionary<string, SelectDataInfo>>(Get<object>(f, "c0"), "dictSMI")["ExtProperty1Name"], c));
+            Assert.Equal("刺绣" + c, r["ExtProperty1Name"]);
+            Assert.True(f.Save());
+            Close(f);
+            Assert.Equal(craft, Load("select ExtProperty1 from FGT_GoodsGroup where FactoryCode='" + fc + "'").Rows[0][0]);
         }
     }
 }

@@ -269,17 +269,17 @@ namespace P005.Tests
         public void ExchangeItemIsPickedFromNonGoodsAndSavedForTheOrganisation()
         {
             string c = Code();
-            var goods = new DataSet();
-            DataTable g = goods.Tables.Add("FGT_Goods");
-            g.Columns.Add("GoodsID", typeof(int)); g.Columns.Add("GoodsCode", typeof(string)); g.Columns.Add("GoodsName", typeof(string));
-            g.Columns.Add("Unit", typeof(string)); g.Columns.Add("IsNoGoods", typeof(bool)); g.Columns.Add("IsDeleted", typeof(bool));
-            int goodsId = Convert.ToInt32(Da().GetTableID("test", "FGT_Goods"));
-            g.Rows.Add(goodsId, "V" + c, "礼品" + c, "个", true, false);
-            DataTable gc = goods.Tables.Add("FGT_GoodsCode");
-            gc.Columns.Add("GCodeID", typeof(int)); gc.Columns.Add("GCodeCode", typeof(string)); gc.Columns.Add("GoodsID", typeof(int)); gc.Columns.Add("IsDeleted", typeof(bool));
-            int codeId = Convert.ToInt32(Da().GetTableID("test", "FGT_GoodsCode"));
-            gc.Rows.Add(codeId, "V" + c, goodsId, false);
-            Da().SaveDataSet("test", goods);
+            // a virtual goods saved on 5081 gets its code, which 5084 picks
+            FormBase v = Open("5081、虚拟商品");
+            try
+            {
+                Tool(v, "Add");
+                DataRow g = Last(v.ds.Tables["FGT_Goods"]);
+                g["GoodsCode"] = "V" + c; g["GoodsName"] = "礼品" + c; g["Unit"] = "个";
+                Assert.True(v.Save());
+            }
+            finally { Close(v); }
+            int codeId = (int)Read("select c.GCodeID from FGT_GoodsCode c join FGT_Goods g on g.GoodsID=c.GoodsID where g.GoodsCode='V" + c + "'").Rows.Cast<DataRow>().Single()[0];
 
             FormBase f = Open("5084、兑换设置");
             int id;

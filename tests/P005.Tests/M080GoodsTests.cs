@@ -18,7 +18,7 @@ namespace P005.Tests
     public class M080GoodsTests
     {
         readonly IRDataAccess da;
-        static int brand, bigType, rel, sizeGroup, size1, color1, color2;
+        static int brand, bigType, rel, sizeGroup, size1, size2, size3, color1, color2;
         static string seedCode, colorCode1, colorCode2;
 
         public M080GoodsTests()
@@ -35,12 +35,12 @@ namespace P005.Tests
         int Id(string table) => Convert.ToInt32(da.GetTableID(ClientSys.User.HostName, table));
         DataTable Load(string sql) => da.DataSetLoad(ClientSys.User.HostName, "T", sql).Tables["T"];
 
-        /// <summary>A brand, big type, supplier, size group with one size, and two colours for the styles of these tests.</summary>
+        /// <summary>A brand, big type, supplier, size group with three sizes, and two colours for the styles of these tests.</summary>
         void Seed()
         {
             string c = seedCode = Code();
             brand = Id("FGD_Brand"); bigType = Id("FGD_BrandBigType"); rel = Id("FOT_RelatedUnit"); sizeGroup = Id("FGD_GoodsSizeGroup");
-            size1 = Id("FGR_GoodsGroupSize"); color1 = Id("FGD_GoodsColor"); color2 = Id("FGD_GoodsColor");
+            size1 = Id("FGR_GoodsGroupSize"); size2 = Id("FGR_GoodsGroupSize"); size3 = Id("FGR_GoodsGroupSize"); color1 = Id("FGD_GoodsColor"); color2 = Id("FGD_GoodsColor");
             colorCode1 = "R" + c; colorCode2 = "B" + c;
             string h = ClientSys.User.HostName;
             da.ExecuteSQL(h, string.Format("insert into FGD_Brand (ID,Code,Name,HelpCode,IsDeleted) values ({0},'{1}','牌{1}','{1}',0)", brand, c));
@@ -48,6 +48,8 @@ namespace P005.Tests
             da.ExecuteSQL(h, string.Format("insert into FOT_RelatedUnit (RelID,RelCode,RelName,HelpCode,OperateType,RebatesPercen,IsDeleted) values ({0},'{1}','供应商{1}','{1}',0,0,0)", rel, c));
             da.ExecuteSQL(h, string.Format("insert into FGD_GoodsSizeGroup (ID,Code,Name,HelpCode,IsDeleted) values ({0},'{1}','尺码组{1}','{1}',0)", sizeGroup, c));
             da.ExecuteSQL(h, string.Format("insert into FGR_GoodsGroupSize (SizeID,GroupID,SizeCode,SizeName,ShowOrder,IsDeleted) values ({0},{1},'M','中码',1,0)", size1, sizeGroup));
+            da.ExecuteSQL(h, string.Format("insert into FGR_GoodsGroupSize (SizeID,GroupID,SizeCode,SizeName,ShowOrder,IsDeleted) values ({0},{1},'L','大码',2,0)", size2, sizeGroup));
+            da.ExecuteSQL(h, string.Format("insert into FGR_GoodsGroupSize (SizeID,GroupID,SizeCode,SizeName,ShowOrder,IsDeleted) values ({0},{1},'XL','加大码',3,0)", size3, sizeGroup));
             da.ExecuteSQL(h, string.Format("insert into FGD_GoodsColor (ID,Code,Name,HelpCode,IsDeleted) values ({0},'{1}','红{1}','{1}',0)", color1, colorCode1));
             da.ExecuteSQL(h, string.Format("insert into FGD_GoodsColor (ID,Code,Name,HelpCode,IsDeleted) values ({0},'{1}','蓝{1}','{1}',0)", color2, colorCode2));
         }
@@ -119,29 +121,41 @@ namespace P005.Tests
             Close(f);
         }
 
+        /// <summary>Focuses the row of the control's grid view that matches, as a click on it does.</summary>
+        static void Focus(object control, string view, Func<DataRow, bool> match)
+        {
+            var v = Get<DevExpress.XtraGrid.Views.Grid.GridView>(control, view);
+            v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).First(h => match(v.GetDataRow(h)));
+            Application.DoEvents();
+        }
+
         [Fact]
-        public void C001_AddsColourGoodsOfTheStyle()
+        public void C001_SavedStyleGetsItsColourGoodsAndTheirSizeCodes()
         {
             var f = Open();
             string fc = Code();
-            DataRow style = AddStyle(f, fc, colorCode1);
-            object c0 = Get<object>(f, "c0");
-            c0.GetType().GetProperty("GoodsInfo").SetValue(c0, new Hashtable { { "GoodsGroupID", style["GoodsGroupID"] }, { "GoodsGroupName", style["GoodsGroupName"] },
-                { "GoodsGroupCode", style["GoodsGroupCode"] }, { "GSizeGID", style["GSizeGID"] }, { "ColorGroupID", style["ColorGroupID"] } });
+            DataRow style = AddStyle(f, fc, colorCode1, colorCode2);
+            string code = (string)style["GoodsGroupCode"];
+            Focus(Get<object>(f, "c0"), "gv_Goods", r => r == style);
             Tab(f, "PF001C001");
-            Tool(f, "Add");
-            DataRow g = Last(f.ds.Tables["FGT_Goods"]);
-            g["Color"] = "红" + colorCode1;
-            g["FactoryCode"] = fc;
-            g["BrandID"] = brand; g["BBTypeID"] = bigType; g["GSizeGID"] = sizeGroup;
-            Assert.Equal(style["GoodsGroupID"], g["GoodsGroupID"]);
-            Assert.True(f.Save());
+            Assert.Equal(new[] { "红" + colorCode1, "蓝" + colorCode2 }, f.ds.Tables["FGT_Goods"].Select("GoodsGroupID=" + style["GoodsGroupID"], "GoodsCode DESC").Select(g => (string)g["Color"]));
+            foreach (string color in new[] { "红" + colorCode1, "蓝" + colorCode2 })
+            {
+                Tab(f, "PF001C001");
+                Focus(Get<object>(f, "c1"), "gv_Goods", g => (string)g["Color"] == color);
+                DataRow goods = f.ds.Tables["FGT_Goods"].Select("Color='" + color + "'").Single();
+                Assert.Equal(code + (color[0] == '红' ? colorCode1 : colorCode2), goods["GoodsCode"]);
+                Assert.Equal(style["GoodsGroupName"] + color, goods["GoodsName"]);
+                Tab(f, "PF001C002");
+                DataRow[] codes = f.ds.Tables["FGT_GoodsCode"].Select("GoodsID=" + goods["GoodsID"], "ShowOrder");
+                Assert.Equal(new[] { "-M", "-L", "-XL" }.Select(s => goods["GoodsCode"] + s), codes.Select(r => (string)r["GCodeCode"]));
+                foreach (DataRow r in codes) r["BarCode"] = "B" + r["GCodeCode"];
+                Tool(f, "Save");
+            }
             Close(f);
-
-            var saved = Load("select GoodsID, GoodsName, Color, IsDeleted from FGT_Goods where GoodsGroupID=" + style["GoodsGroupID"]);
-            Assert.Single(saved.Rows);
-            Assert.Equal("红" + colorCode1, saved.Rows[0]["Color"]);
-            Assert.EndsWith(fc + "红" + colorCode1, (string)saved.Rows[0]["GoodsName"]);
+            var saved = Load("select c.GCodeCode, c.BarCode from FGT_GoodsCode c join FGT_Goods g on g.GoodsID=c.GoodsID where g.GoodsGroupID=" + style["GoodsGroupID"]);
+            Assert.Equal(6, saved.Rows.Count);
+            Assert.All(saved.Rows.Cast<DataRow>(), r => Assert.Equal("B" + r["GCodeCode"], r["BarCode"]));
         }
 
         /// <summary>A style with one colour goods, written straight to the database; returns its GoodsGroupID and GoodsID.</summary>
@@ -166,14 +180,10 @@ namespace P005.Tests
             return f;
         }
 
-        /// <summary>Adds a barcode row for the size on the size page as the user does; the code is made from the goods code and the size code.</summary>
-        static DataRow AddCode(FormBase f, string barCode)
+        /// <summary>Types a barcode on the size page into the code of the size (made when the goods was saved).</summary>
+        static DataRow TypeBarcode(FormBase f, int size, string barCode)
         {
-            object c2 = Get<object>(f, "c2");
-            Tool(f, "Add");
-            DataRow r = Last(f.ds.Tables["FGT_GoodsCode"]);
-            r["GSizeID"] = size1; r["GSizeCode"] = "M"; r["GSizeName"] = "中码";
-            Call(c2, "btn_Ref_Click", c2, EventArgs.Empty);
+            DataRow r = f.ds.Tables["FGT_GoodsCode"].Select("GSizeID=" + size).Single();
             r["BarCode"] = barCode;
             return r;
         }
@@ -184,13 +194,13 @@ namespace P005.Tests
             string fc = Code();
             int[] ids = StyleWithGoods(fc);
             var f = OpenSizes(ids, fc);
-            DataRow r = AddCode(f, "69" + fc);
+            DataRow r = TypeBarcode(f, size1, "69" + fc);
             Assert.Equal(fc + "-M", r["GCodeCode"]);
             Assert.Equal(100m, r["Price"]);
             Assert.True(f.Save());
             Assert.Single(Load("select GCodeID from FGT_GoodsCode where BarCode='69" + fc + "' and GoodsID=" + ids[1] + " and GCodeCode='" + fc + "-M'").Rows);
 
-            AddCode(f, "69" + fc);
+            TypeBarcode(f, size2, "69" + fc);
             var said = Answer(DialogResult.OK, () => Assert.False(f.Save()));
             Assert.Contains("69" + fc + "条码重复！", said);
             Close(f);
@@ -218,8 +228,12 @@ namespace P005.Tests
             Assert.Single(deleted.Rows);
             deleted.Rows[0]["IsSelect"] = true;
             Call(c3, "btnActive_Click", c3, EventArgs.Empty);
-            Close(f);
             Assert.Equal(false, Load("select IsDeleted from FGT_Goods where GoodsID=" + ids[1]).Rows[0][0]);
+            // the style shows again on 商品档案
+            Tab(f, "PF001C000");
+            Tool(f, "Search");
+            Assert.Equal(new object[] { ids[0] }, f.ds.Tables["FGT_GoodsGroup"].Rows.Cast<DataRow>().Select(r => r["GoodsGroupID"]));
+            Close(f);
         }
 
         [Fact]
@@ -348,7 +362,7 @@ namespace P005.Tests
             string fc = Code();
             int[] ids = StyleWithGoods(fc);
             var f = OpenSizes(ids, fc);
-            AddCode(f, "68" + fc);
+            TypeBarcode(f, size1, "68" + fc);
             Assert.True(f.Save());
             object c2 = Get<object>(f, "c2");
             DataTable labels = null;
@@ -372,6 +386,24 @@ namespace P005.Tests
             Assert.All(labels.Rows.Cast<DataRow>(), r => Assert.Equal("68" + fc, r["BarCode"]));
             Assert.Equal(3, page.Count(l => l.Contains("68" + fc)));
             Assert.Equal(true, Load("select IsUse from FGT_GoodsGroup where GoodsGroupID=" + ids[0]).Rows[0][0]);
+        }
+
+        [Fact]
+        public void ColourTabsOfferTheFirstCommitsButtonsAndDeletedGoodsItsSearchAndDelete()
+        {
+            foreach (string title in new[] { "5080、商品档案", "5180、商品档案", "5280、自营商品档案" })
+            {
+                var f = (FormBase)Session.Open(title);
+                var buttons = (Dictionary<string, ToolStripButton>)typeof(FormBase).GetField("buttons", All).GetValue(f);
+                string Shown() => string.Join(",", buttons.Where(b => b.Value.Available).Select(b => b.Key).OrderBy(k => k));
+                Tab(f, "PF001C001");
+                Assert.Equal("Exit,Help,Print,Table", Shown());
+                Tab(f, "PF001C002");
+                Assert.Equal("Exit,Help,Print,Save,Table", Shown());
+                Tab(f, "PF001C003");
+                Assert.Equal("Delete,Exit,Help,Search,Table", Shown());
+                Close(f);
+            }
         }
     }
 }

@@ -82,8 +82,7 @@ namespace P005.Tests
             Assert.Equal(12.5m, g.Rows[0]["Price"]);
             int goodsId = (int)g.Rows[0]["GoodsID"];
 
-            // a barcode of the virtual good; the search finds the good, the pager counts it
-            Sql("insert into FGT_GoodsCode (GCodeID,GoodsID,GCodeCode,GCodeName,GSizeID,BarCode,IsDeleted) values ({0},{1},'{2}-1','',1,'{2}',0)", Id("FGT_GoodsCode"), goodsId, code);
+            // the search finds the good, the pager counts it
             Get<Control>(c1, "txtgoodscode").Text = code;
             Tool(f, "Search");
             Assert.Equal(new[] { code }, f.ds.Tables["FGT_Goods"].Rows.Cast<DataRow>().Select(x => (string)x["GoodsCode"]));
