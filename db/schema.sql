@@ -1103,6 +1103,66 @@ CREATE VIEW View_ArchiveGoods AS SELECT g.GoodsID, g.GoodsGroupID, g.GoodsCode, 
   LEFT JOIN FGD_Brand b ON b.ID = gg.BrandID LEFT JOIN FGD_SeriesType st ON st.ID = gg.SeriesID
   LEFT JOIN FGD_SeasonType se ON se.ID = gg.SeasonID LEFT JOIN FGD_DecadeType de ON de.ID = gg.DecadeID
   LEFT JOIN FGD_GenderType ge ON ge.ID = gg.GenderID LEFT JOIN FGT_Fabric f ON f.ID = gg.FabricID;
+-- M080 goods and codes made by the database (issue 20), as the product's database makes them; every new key comes from the
+-- data server's counter P005_TableID (the one GetTableID hands keys from), above both its last key and the table's MAX(key).
+-- P005_MakeGoods: inserting a GoodsGroupID here makes that style's colour goods: each colour of its colour group
+-- (FGD_GoodsColorGroupMap) that has no goods in the style yet (FGT_Goods.Color = the colour's name) gets one FGT_Goods row
+-- carrying the style's attributes, GoodsCode = style code + colour code, GoodsName = style name + colour name. Deleted and
+-- virtual styles make none. The view holds no rows; it only names the job the triggers below share.
+CREATE VIEW P005_MakeGoods AS SELECT GoodsGroupID FROM FGT_GoodsGroup WHERE 0;
+CREATE TRIGGER P005_MakeGoods_Insert INSTEAD OF INSERT ON P005_MakeGoods BEGIN
+  INSERT INTO FGT_Goods (GoodsID, GoodsGroupID, GoodsCode, GoodsName, Color, Unit, GoodsStatusID, BrandID, BBTypeID, BMTypeID, BSTypeID,
+    GSizeGID, SeriesID, PostSeasonID, DecadeID, SeasonID, GenderID, DivisionID, ChannelID, StoryID, GoodsProperty1, GoodsProperty2,
+    GoodsProperty3, FabricID, Price, CostPrice, Discount, SpecialPrice, VIPPrice, PresetPrice1, PresetPrice2, PresetPrice3, PresetPrice4,
+    PresetPrice5, CostType, OnLineDate, AddDate, ImportDate, FactoryCode, HelpCode, Remark1, Remark2, Remark3, IsNoGoods, IsDeleted)
+  SELECT k.ID + ROW_NUMBER() OVER (ORDER BY m.ShowOrder, m.ID), gg.GoodsGroupID, gg.GoodsGroupCode || c.Code, gg.GoodsGroupName || c.Name,
+    c.Name, gg.Unit, gg.GoodsStatusID, gg.BrandID, gg.BBTypeID, gg.BMTypeID, gg.BSTypeID, gg.GSizeGID, gg.SeriesID, gg.PostSeasonID,
+    gg.DecadeID, gg.SeasonID, gg.GenderID, gg.DivisionID, gg.ChannelID, gg.StoryID, gg.GoodsProperty1, gg.GoodsProperty2,
+    gg.GoodsProperty3, gg.FabricID, gg.Price, gg.CostPrice, gg.Discount, gg.SpecialPrice, gg.VIPPrice, gg.PresetPrice1, gg.PresetPrice2,
+    gg.PresetPrice3, gg.PresetPrice4, gg.PresetPrice5, gg.CostType, gg.OnLineDate, gg.AddDate, gg.ImportDate, gg.FactoryCode,
+    gg.HelpCode, gg.Remark1, gg.Remark2, gg.Remark3, 0, 0
+  FROM FGT_GoodsGroup gg JOIN FGD_GoodsColorGroupMap m ON m.ColorGroupID = gg.ColorGroupID JOIN FGD_GoodsColor c ON c.ID = m.ColorID,
+    (SELECT max(ifnull((SELECT max(GoodsID) FROM FGT_Goods), 0), ifnull((SELECT LastID FROM P005_TableID WHERE TableName = 'FGT_Goods'), 0)) AS ID) k
+  WHERE gg.GoodsGroupID = NEW.GoodsGroupID AND gg.IsDeleted = 0 AND ifnull(gg.IsNoGoods, 0) = 0
+    AND NOT EXISTS (SELECT 1 FROM FGT_Goods g WHERE g.GoodsGroupID = gg.GoodsGroupID AND g.Color = c.Name);
+  INSERT OR REPLACE INTO P005_TableID (TableName, LastID) SELECT 'FGT_Goods',
+    max(ifnull(max(GoodsID), 0), ifnull((SELECT LastID FROM P005_TableID WHERE TableName = 'FGT_Goods'), 0)) FROM FGT_Goods;
+END;
+-- A style added or saved again, and a colour added to a colour group, make the colour goods of the styles concerned.
+CREATE TRIGGER FGT_GoodsGroup_MakeGoods AFTER INSERT ON FGT_GoodsGroup BEGIN
+  INSERT INTO P005_MakeGoods (GoodsGroupID) VALUES (NEW.GoodsGroupID);
+END;
+CREATE TRIGGER FGT_GoodsGroup_MakeGoodsOnUpdate AFTER UPDATE ON FGT_GoodsGroup BEGIN
+  INSERT INTO P005_MakeGoods (GoodsGroupID) VALUES (NEW.GoodsGroupID);
+END;
+CREATE TRIGGER FGD_GoodsColorGroupMap_MakeGoods AFTER INSERT ON FGD_GoodsColorGroupMap BEGIN
+  INSERT INTO P005_MakeGoods (GoodsGroupID) SELECT GoodsGroupID FROM FGT_GoodsGroup WHERE ColorGroupID = NEW.ColorGroupID;
+END;
+-- A goods added gets its codes (FGT_GoodsCode): a goods of a style one per size of its size group (FGR_GoodsGroupSize) that it
+-- has no code for yet, coded as 刷新条码 codes them (goods code + "-" + size code); a virtual goods (IsNoGoods, 5081) its one
+-- code, coded as the goods. The codes take the goods' name and prices and carry no barcode yet.
+CREATE TRIGGER FGT_Goods_MakeCodes AFTER INSERT ON FGT_Goods WHEN ifnull(NEW.IsNoGoods, 0) = 0 BEGIN
+  INSERT INTO FGT_GoodsCode (GCodeID, GoodsID, GCodeCode, GCodeName, GSizeID, Price, Discount, CostPrice, ShowOrder, IsDeleted)
+  SELECT k.ID + ROW_NUMBER() OVER (ORDER BY s.ShowOrder, s.SizeID), NEW.GoodsID, NEW.GoodsCode || '-' || s.SizeCode, NEW.GoodsName,
+    s.SizeID, NEW.Price, NEW.Discount, NEW.CostPrice, s.ShowOrder, 0
+  FROM FGR_GoodsGroupSize s,
+    (SELECT max(ifnull((SELECT max(GCodeID) FROM FGT_GoodsCode), 0), ifnull((SELECT LastID FROM P005_TableID WHERE TableName = 'FGT_GoodsCode'), 0)) AS ID) k
+  WHERE s.GroupID = NEW.GSizeGID AND s.IsDeleted = 0
+    AND NOT EXISTS (SELECT 1 FROM FGT_GoodsCode c WHERE c.GoodsID = NEW.GoodsID AND c.GSizeID = s.SizeID);
+  INSERT OR REPLACE INTO P005_TableID (TableName, LastID) SELECT 'FGT_GoodsCode',
+    max(ifnull(max(GCodeID), 0), ifnull((SELECT LastID FROM P005_TableID WHERE TableName = 'FGT_GoodsCode'), 0)) FROM FGT_GoodsCode;
+END;
+CREATE TRIGGER FGT_Goods_MakeVirtualCode AFTER INSERT ON FGT_Goods WHEN NEW.IsNoGoods = 1 BEGIN
+  INSERT INTO FGT_GoodsCode (GCodeID, GoodsID, GCodeCode, GCodeName, Price, Discount, CostPrice, ShowOrder, IsDeleted)
+  SELECT max(ifnull((SELECT max(GCodeID) FROM FGT_GoodsCode), 0), ifnull((SELECT LastID FROM P005_TableID WHERE TableName = 'FGT_GoodsCode'), 0)) + 1,
+    NEW.GoodsID, NEW.GoodsCode, NEW.GoodsName, NEW.Price, NEW.Discount, NEW.CostPrice, 1, 0;
+  INSERT OR REPLACE INTO P005_TableID (TableName, LastID) SELECT 'FGT_GoodsCode',
+    max(ifnull(max(GCodeID), 0), ifnull((SELECT LastID FROM P005_TableID WHERE TableName = 'FGT_GoodsCode'), 0)) FROM FGT_GoodsCode;
+END;
+-- Goods reactivated (已删除商品, 激活) show their style again: FGT_GoodsGroup_DELSECOND marks the style deleted with its goods.
+CREATE TRIGGER FGT_Goods_Reactivate AFTER UPDATE OF IsDeleted ON FGT_Goods WHEN NEW.IsDeleted = 0 BEGIN
+  UPDATE FGT_GoodsGroup SET IsDeleted = 0 WHERE GoodsGroupID = NEW.GoodsGroupID AND IsDeleted = 1;
+END;
 -- System options read by ClientUtility.SysOptionManage (e.g. 1021, 1024, 1026, 1027 = 'y'/'n'; 1001/1003/1005 = decimals of sums).
 CREATE TABLE SYS_Option (
   OptionCode varchar(20) COLLATE NOCASE,

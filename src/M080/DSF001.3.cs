@@ -293,6 +293,9 @@ namespace P005.M080 {
                 this.TableName = "FGT_GoodsGroup";
                 this.BeginInit();
                 this.InitClass();
+                // The style's column of the extended property 工艺 (FGD_GoodsExtendProperty.DBName), which F001C101's picker
+                // sets on a style before any search has brought the table's columns.
+                base.Columns.Add("ExtProperty1", typeof(int));
                 this.InitExpressions();
                 this.EndInit();
             }
@@ -753,6 +756,12 @@ namespace P005.M080 {
             public GoodsGroupJFDataTable() {
                 this.TableName = "GoodsGroupJF";
                 global::System.Data.DataColumn id = base.Columns.Add("GoodsGroupID", typeof(int));
+                // F001C005 binds its grid before its first search: the style's code and name it shows, the tick, and JFID (the
+                // style's points row, empty while it has none).
+                base.Columns.Add("GoodsGroupCode", typeof(string));
+                base.Columns.Add("GoodsGroupName", typeof(string));
+                base.Columns.Add("IsJF", typeof(bool));
+                base.Columns.Add("JFID", typeof(int));
                 this.PrimaryKey = new global::System.Data.DataColumn[] { id };
             }
             

@@ -95,11 +95,11 @@ namespace P005.M080
             }
             else if (xtraTabControl.SelectedTabPage.Name == "PF001C001")
             {
-                c = "Add,Delete,Print,Help,Table,Exit";
+                c = "Print,Help,Table,Exit";
             }
             else if (xtraTabControl.SelectedTabPage.Name == "PF001C002")
             {
-                c = "Save,Add,Delete,Print,Help,Table,Exit";
+                c = "Save,Print,Help,Table,Exit";
             }
             else if (xtraTabControl.SelectedTabPage.Name == "PF001C003")
             {

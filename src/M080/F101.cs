@@ -141,7 +141,7 @@ namespace P005.M080
 			}
 			else if(xtraTabControl.SelectedTabPage.Name=="PF001C003")
 			{
-				str="Help,Table,Exit";
+				str="Delete,Search,Help,Table,Exit";
 			}
 			else if(xtraTabControl.SelectedTabPage.Name=="PF001C004")
 			{

@@ -1,7 +1,7 @@
 // Stand-in for the stored procedure FGT_GoodsGroup_DELSECOND (5080/5180 商品档案, delete styles): @GoodsGroupID is a
 // comma-separated list of style IDs. A style in use (its barcodes printed, IsUse=1, or stock of its barcodes in BP_JXC)
 // is refused with an error and nothing is deleted; otherwise the styles and their goods are marked deleted (IsDeleted=1),
-// so they show in the 已删除商品 tab.
+// so they show in the 已删除商品 tab; goods reactivated there show their style again (trigger FGT_Goods_Reactivate, db/schema.sql).
 using System;
 using System.Linq;
 using Mono.Data.Sqlite;
