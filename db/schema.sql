@@ -1110,7 +1110,7 @@ CREATE VIEW View_ArchiveGoods AS SELECT g.GoodsID, g.GoodsGroupID, g.GoodsCode, 
   LEFT JOIN FGD_Brand b ON b.ID = gg.BrandID LEFT JOIN FGD_SeriesType st ON st.ID = gg.SeriesID
   LEFT JOIN FGD_SeasonType se ON se.ID = gg.SeasonID LEFT JOIN FGD_DecadeType de ON de.ID = gg.DecadeID
   LEFT JOIN FGD_GenderType ge ON ge.ID = gg.GenderID LEFT JOIN FGT_Fabric f ON f.ID = gg.FabricID;
--- M080 goods and codes made by the database (issue 20), as the product's database makes them; every new key comes from the
+-- M080 goods and codes made by the database, as the product's database makes them; every new key comes from the
 -- data server's counter P005_TableID (the one GetTableID hands keys from), above both its last key and the table's MAX(key).
 -- P005_MakeGoods: inserting a GoodsGroupID here makes that style's colour goods: each colour of its colour group
 -- (FGD_GoodsColorGroupMap) that has no goods in the style yet (FGT_Goods.Color = the colour's name) gets one FGT_Goods row
