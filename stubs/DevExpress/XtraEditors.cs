@@ -55,14 +55,16 @@ namespace DevExpress.XtraEditors
         /// <summary>Enter moves the focus to the next control in tab order.</summary>
         public bool EnterMoveNextControl { get; set; }
 
-        /// <summary>Stores a new value, shows it unless the user is typing it, and writes it to the bound data where it differs
-        /// from there (.NET pulls such values at EndCurrentEdit; Mono's binding does not).</summary>
-        protected bool SetEditValue(object value, bool fromUser)
+        /// <summary>Stores a new value, shows it unless the user is typing it (<paramref name="show"/>: a value the user picked
+        /// is shown before EditValueChanged), and writes it to the bound data where it differs from there (.NET pulls such
+        /// values at EndCurrentEdit; Mono's binding does not).</summary>
+        protected bool SetEditValue(object value, bool fromUser, bool show = false)
         {
             if (writing > 0 && !fromUser) return true;
-            if (SameObject(value, editValue)) { if (!fromUser) UpdateDisplay(); return true; }
+            if (SameObject(value, editValue)) { if (!fromUser || show) UpdateDisplay(); return true; }
             editValue = value;
-            if (fromUser) IsModified = true; else UpdateDisplay();
+            if (fromUser) IsModified = true;
+            if (!fromUser || show) UpdateDisplay();
             OnEditValueChanged();
             WriteBindings();
             return true;
@@ -171,6 +173,7 @@ namespace DevExpress.XtraEditors
         public override bool Focused => TextBox.Focused || base.Focused;
     }
 
+    /// <summary>A text editor with buttons: a click on a button raises ButtonClick and then Click.</summary>
     public class ButtonEdit : TextEdit
     {
         readonly System.Collections.Generic.List<Button> buttons = new System.Collections.Generic.List<Button>();
@@ -194,7 +197,7 @@ namespace DevExpress.XtraEditors
             foreach (var eb in ShownButtons())
             {
                 var b = new Button { Text = eb.DisplayText, Image = eb.Image, Tag = eb, TabStop = false, Enabled = eb.Enabled, FlatStyle = FlatStyle.Flat, Font = new Font(Font.FontFamily, 7f) };
-                b.Click += (s, e) => OnEditorButtonClick((EditorButton)((Button)s).Tag);
+                b.Click += (s, e) => { OnEditorButtonClick((EditorButton)((Button)s).Tag); OnClick(e); Properties.RaiseClick(this, false); };
                 buttons.Add(b); Controls.Add(b);
             }
             LayoutEditor();
@@ -302,7 +305,7 @@ namespace DevExpress.XtraEditors
             f.Close(); f.Dispose();
             var e = new CloseUpEventArgs(value, accept);
             Properties.RaiseCloseUp(this, e);
-            if (e.AcceptValue && SetEditValue(e.Value, true)) UpdateDisplay();
+            if (e.AcceptValue) SetEditValue(e.Value, true, true);
             if (TextBox.Visible && !IsDisposed) TextBox.Focus();
         }
         protected override void Dispose(bool disposing) { if (disposing && popupForm != null) CancelPopup(); base.Dispose(disposing); }
@@ -569,8 +572,12 @@ namespace DevExpress.XtraEditors
         [Bindable(true)]
         public bool Checked { get => Properties.GetCheckState(EditValue) == CheckState.Checked; set => EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; }
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
+        /// <summary>A value the editor holds already (1 or "1" for true, as the binding gives an int column back) changes nothing.</summary>
+        [Bindable(true)]
+        public override object EditValue { get => base.EditValue; set { if (ValueHelper.IsNull(value) || !ValueHelper.SameValue(value, base.EditValue)) base.EditValue = value; } }
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); Properties.RaiseCheckedChanged(this); }
-        protected override void ShowValue() { box.ThreeState = true; box.CheckState = Properties.GetCheckState(EditValue); box.ThreeState = false; }
+        /// <summary>A value that is neither ValueChecked nor ValueUnchecked (NULL) shows unticked: Mono draws the indeterminate state as a tick.</summary>
+        protected override void ShowValue() { var s = Properties.GetCheckState(EditValue); box.CheckState = s == CheckState.Indeterminate ? CheckState.Unchecked : s; }
         protected override void ApplyAppearance()
         {
             box.Text = Properties.Caption; box.AutoCheck = !Properties.ReadOnly;

@@ -313,7 +313,7 @@ namespace DevExpress.XtraGrid
     }
 
     /// <summary>The DataGridView inside a GridControl: shows the view's visible columns and routes its events to the view.</summary>
-    internal class GridGrid : HostGrid
+    internal partial class GridGrid : HostGrid
     {
         readonly GridControl owner;
         internal ColumnView View;

@@ -335,5 +335,26 @@ namespace P005.Tests
             Assert.Equal(1, Load($"select UserID from FOR_LocationUser where LocID={loc} and UserID={user}").Rows.Count);
             Assert.Equal(true, Load($"select IsOperated from FOR_LocationStorage where LocID={loc} and StoID={sto}").Rows[0]["IsOperated"]);
         }
+
+        [Fact]
+        public void Locations_NewLocationShowsItsEmptyFlagsUntickedAndSavesTheOneTicked()
+        {
+            string c = Code();
+            int org = Org(c, -1);
+            var f = Open();
+            FocusOrg(Tab<F001C001>(f), org);
+            var c3 = Tab<F001C003>(f);
+            c3.Add();
+            DataRow row = Last(f.ds.Tables["FOT_Location"]);
+            row["LocCode"] = c; row["LocName"] = "地点" + c; row["SAPCode"] = c; row["LocTypeID"] = 1; row["LocTypeName"] = "总部";
+            row["TaxRate"] = 17m; row["RegionID"] = 0; row["AreaID"] = 0;
+            CheckBox box(string name) => All(Find<CheckEdit>(c3, name)).OfType<CheckBox>().Single();
+            Assert.Equal(new[] { CheckState.Unchecked, CheckState.Unchecked }, new[] { box("ce_Main").CheckState, box("ce_IsExamine").CheckState });
+            Click(box("ce_Main"));
+            Assert.Equal(CheckState.Checked, box("ce_Main").CheckState);
+            Assert.True(f.Save());
+            Close(f);
+            Assert.Equal(1, Load("select MainLoc from FOT_Location where LocCode='" + c.ToUpper() + "'").Rows[0][0]);
+        }
     }
 }

@@ -293,5 +293,28 @@ namespace P005.Tests
             }
             finally { f.Dispose(); Application.DoEvents(); }
         }
+
+        [Fact]
+        public void BrandPickedFromTheListIsTheOneGranted()
+        {
+            var (brand, user, _) = BrandUserWarehouse();
+            string code = (string)Read("FGD_Brand", "select Code from FGD_Brand where ID=" + brand).Rows[0][0];
+            var f = (HX.PublicModule.FormBase)Session.Open("5063、品牌权限设置");
+            try
+            {
+                var c1 = Get<Control>(f, "c1");
+                var lue = Get<DevExpress.XtraEditors.LookUpEdit>(c1, "lue_Brand");
+                lue.ShowPopup();
+                var list = AllControls(lue.PopupForm).OfType<ListView>().Single();
+                list.Items.Cast<ListViewItem>().Single(i => i.Text == code).Selected = true;
+                Click(list);
+                Assert.Equal("品牌" + code.Substring(1), lue.Text);
+                Focus(Get<BindingSource>(c1, "bsLeft"), "UserID", user);
+                Click(Get<Control>(c1, "sbSingleToRight"));
+                Assert.True(f.Save());
+                Assert.Equal(new object[] { user }, Read("FOR_UserBrand", "select UserID from FOR_UserBrand where BraID=" + brand).Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+            }
+            finally { f.Dispose(); Application.DoEvents(); }
+        }
     }
 }

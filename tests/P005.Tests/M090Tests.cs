@@ -342,5 +342,61 @@ namespace P005.Tests
             Assert.Equal(new object[] { 40010 }, t.Rows.Cast<DataRow>().Select(r => r["SheetType"]));
             Close(f);
         }
+
+        [Fact]
+        public void F007_ViewButtonOfAMoveSheetOpensItsDocument()
+        {
+            var f = Open("P005.M090.F007");
+            var tabs = Get<DevExpress.XtraTab.XtraTabControl>(f, "tabControl");
+            tabs.SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(f, "PF007C002");
+            var mc = tabs.SelectedTabPage.Controls.OfType<ModuleControl>().Single();
+            Get<Control>(mc, "de_StartDate").Text = new DateTime(2025, 6, 1).ToShortDateString();
+            Get<Control>(mc, "de_EndDate").Text = new DateTime(2025, 6, 30).ToShortDateString();
+            f.Search();
+            var grid = Get<DevExpress.XtraGrid.GridControl>(mc, "gc").Controls.OfType<DataGridView>().Single();
+            grid.CurrentCell = grid["colLookSheet", 0];
+            grid.BeginEdit(true);
+            var button = grid.Controls.OfType<DevExpress.XtraEditors.ButtonEdit>().Single().Controls.OfType<Button>().Single();
+            var said = Answer(DialogResult.OK, () => TestUtil.Click(button));
+            Assert.StartsWith("单据“" + f.ds.Tables["MoveSheet"].Rows[0]["SheetType"], Assert.Single(said));
+            Close(f);
+        }
+
+        [Fact]
+        public void F003_AreaCompanyColumnShownFromTheHeaderMenuLinksTheAreaAndIsKeptByTable()
+        {
+            string c = Code();
+            int company = TestUtil.Insert("FOD_Company", "ID", "Code", c, "Name", "公司" + c, "IsDeleted", false);
+            DataGridView Area(FormBase form)
+            {
+                var tabs = Get<DevExpress.XtraTab.XtraTabControl>(form, "tabControl");
+                tabs.SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(form, "PF003C001");
+                return Get<DevExpress.XtraGrid.GridControl>(Get<ModuleControl>(form, "c1"), "gc_Area").Controls.OfType<DataGridView>().Single();
+            }
+            var f = Open("P005.M090.F003");
+            var grid = Area(f);
+            Assert.False(grid.Columns.Contains("colCompanyName"));
+            var menu = grid.Columns[0].HeaderCell.ContextMenuStrip;
+            menu.Show(grid, System.Drawing.Point.Empty);
+            var chooser = menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "列选择");
+            chooser.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "所属公司").PerformClick();
+            menu.Close();
+            f.Add();
+            DataRow ar = Last(f.ds.Tables["FOD_Area"]);
+            ar["Code"] = c;
+            ar["Name"] = "地区" + c;
+            grid.CurrentCell = grid["colCompanyName", grid.Rows.Count - 1];
+            grid.BeginEdit(true);
+            var pceb = grid.Controls.OfType<P001.M010.PopupContainerEditBase>().Single();
+            pceb.Pick(pceb.QueryList("公司" + c).Cast<DataRowView>().Single().Row);
+            Assert.True(f.Save());
+            Answer(DialogResult.OK, () => TestUtil.Tool(f, "Table"));
+            Close(f);
+            Assert.Equal(company, Load("select CompanyID from FOD_Area where Code = '" + c + "'").Rows[0][0]);
+
+            f = Open("P005.M090.F003");
+            try { Assert.True(Area(f).Columns.Contains("colCompanyName")); }
+            finally { TestUtil.Call(Get<ModuleControl>(f, "c1"), "ClearStyle"); Close(f); }
+        }
     }
 }
