@@ -39,6 +39,12 @@ namespace DevExpress.XtraGrid
             e.Column.HeaderCell.ContextMenuStrip = HeaderMenu;
         }
 
+        /// <summary>A right click on a column header opens its menu only; it does not sort.</summary>
+        protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Right) base.OnColumnHeaderMouseClick(e);
+        }
+
         /// <summary>A right click on a column header shows the header menu, not the grid's own ContextMenuStrip.</summary>
         protected override void WndProc(ref Message m)
         {

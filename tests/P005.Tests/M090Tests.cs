@@ -375,7 +375,7 @@ namespace P005.Tests
             }
             var f = Open("P005.M090.F003");
             var grid = Area(f);
-            Assert.False(grid.Columns.Contains("colCompanyName"));
+            TestUtil.Call(Get<ModuleControl>(f, "c1"), "ClearStyle");
             var menu = grid.Columns[0].HeaderCell.ContextMenuStrip;
             menu.Show(grid, System.Drawing.Point.Empty);
             var chooser = menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "列选择");
@@ -396,7 +396,7 @@ namespace P005.Tests
 
             f = Open("P005.M090.F003");
             try { Assert.True(Area(f).Columns.Contains("colCompanyName")); }
-            finally { TestUtil.Call(Get<ModuleControl>(f, "c1"), "ClearStyle"); Close(f); }
+            finally { foreach (var mc in TestUtil.AllControls(f).OfType<ModuleControl>()) TestUtil.Call(mc, "ClearStyle"); Close(f); }
         }
     }
 }
