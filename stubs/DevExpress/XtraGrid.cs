@@ -8,6 +8,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -89,11 +90,18 @@ namespace DevExpress.XtraGrid
         }
         IBindingList checkedList;
         /// <summary>Mono's BindingSource over a relation can skip a change the grid then never sees (its rows and the list
-        /// differ, and moving the position past its last row throws): the grid is rebound whenever the counts differ.</summary>
+        /// differ, and moving the position past its last row throws): the grid is rebound whenever the counts differ. A column
+        /// whose property the list did not have when it was bound (a relation over an empty parent, a table whose columns
+        /// come with its data) is bound once the list has it, as DevExpress shows it. The focused row stays.</summary>
         void CheckRows(object s, ListChangedEventArgs e)
         {
-            if (hooked == null || Grid.Rows.Count == hooked.Count || Grid.IsCurrentCellInEditMode || Grid.Building) return;
-            var ds = Grid.DataSource; Grid.DataSource = null; Grid.DataSource = ds;
+            if (hooked == null || Grid.IsCurrentCellInEditMode || Grid.Building) return;
+            bool late = Grid.LateColumns(hooked);
+            if (!late && Grid.Rows.Count == hooked.Count) return;
+            int pos = hooked.Position;
+            if (late) { Grid.DataSource = null; Rebind(); }
+            else { var ds = Grid.DataSource; Grid.DataSource = null; Grid.DataSource = ds; }
+            if (pos >= 0 && pos < hooked.Count && hooked.Position != pos) hooked.Position = pos;
         }
         void OnPosition(object s, EventArgs e) => (mainView as ColumnView)?.CheckFocus();
         void OnList(object s, ListChangedEventArgs e) { (mainView as ColumnView)?.CheckFocus(); if (footer.Visible) footer.Invalidate(); }
@@ -143,7 +151,7 @@ namespace DevExpress.XtraGrid
             // table is filled without a list change (DataSet.Merge), and its Current then throws in a Paint handler.
             if (hooked != null && hooked.Count > 0 && hooked.Position < 0) hooked.Position = 0;
             // Rows such a Merge took in are not in the inner grid yet either: rebind once painted.
-            if (hooked != null && Grid.Rows.Count != hooked.Count && IsHandleCreated) BeginInvoke((Action)(() => CheckRows(null, null)));
+            if (hooked != null && (Grid.Rows.Count != hooked.Count || Grid.LateColumns(hooked)) && IsHandleCreated) BeginInvoke((Action)(() => CheckRows(null, null)));
             OnPaint(e);
         }
         internal void InnerClick(EventArgs e) => OnClick(e);
@@ -257,11 +265,56 @@ namespace DevExpress.XtraGrid
             textEditor = e.Control; textEditor.KeyDown += TextKey;
         }
         void TextKey(object s, KeyEventArgs e) { if (e.KeyCode != Keys.Enter) EditorKey(e); }
-                protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+        bool ticking;
+        /// <summary>A click (or Space) on a check box is posted to its row at once and the cell leaves edit, the row's edit
+        /// ended, as DevExpress's check editor raises CheckedChanged on the click; a handler's CloseEditor then has nothing
+        /// left to post. (Mono's check box cell toggles without marking the cell dirty.)</summary>
+        void PostTick()
         {
-            base.OnCurrentCellDirtyStateChanged(e);
-            if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell) CommitEdit(DataGridViewDataErrorContexts.Commit);
+            if (ticking || !IsCurrentCellInEditMode || !(CurrentCell is DataGridViewCheckBoxCell cell)) return;
+            var cc = (DataGridViewCheckBoxColumn)Columns[cell.ColumnIndex];
+            bool On(object x) => Equals(x, true) || x is CheckState s && s == CheckState.Checked || cc.TrueValue != null && Equals(x, cc.TrueValue);
+            bool on = On(cell.EditedFormattedValue);
+            if (on == On(cell.Value)) return;
+            ticking = true;
+            try
+            {
+                int row = cell.RowIndex, col = cell.ColumnIndex;
+                var ri = EditOf(col) as RepositoryItemCheckEdit;
+                object value = ri != null ? ri.ValueForUser(this, on ? CheckState.Checked : CheckState.Unchecked) : on;
+                if (value is bool b && cc.TrueValue != null) value = b ? cc.TrueValue : cc.FalseValue;
+                CancelEdit(); EndEdit();
+                (Rows[row].DataBoundItem as IEditableObject)?.EndEdit();
+                PostValue(row, col, value);
+                ri?.RaiseCheckedChanged(this);
+            }
+            finally { ticking = false; }
         }
+        static readonly BindingFlags Inner = BindingFlags.Instance | BindingFlags.NonPublic;
+        static readonly FieldInfo currentCellField = typeof(DataGridView).GetField("currentCell", Inner), currentAddressField = typeof(DataGridView).GetField("currentCellAddress", Inner),
+            dirtyField = typeof(DataGridView).GetField("isCurrentCellDirty", Inner);
+        static readonly PropertyInfo editingControlProperty = typeof(DataGridView).GetProperty("EditingControlInternal", Inner);
+        /// <summary>A row removed while (or just after) one of its cells was edited takes its editor and typed text with it, and
+        /// the focus moves to a row that is there, as in DevExpress (Mono's grid kept the removed row's cell as the current one).</summary>
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+        {
+            if (hosted != null && hostRow >= e.RowIndex && hostRow < e.RowIndex + e.RowCount) CloseHosted(false);
+            else if (hosted != null && hostRow >= e.RowIndex + e.RowCount) hostRow -= e.RowCount;
+            var c = CurrentCell; Point at = CurrentCellAddress;
+            bool gone = c != null && (c.OwningRow == null || c.OwningRow.Index < 0 || c.OwningRow.DataGridView != this);
+            if (gone)
+            {
+                var ec = EditingControl;
+                if (ec != null) { ec.Visible = false; editingControlProperty?.SetValue(this, null); if (ec.ContainsFocus) Focus(); }
+                currentCellField?.SetValue(this, null); currentAddressField?.SetValue(this, new Point(-1, -1)); dirtyField?.SetValue(this, false);
+            }
+            base.OnRowsRemoved(e);
+            if (gone && Rows.Count > 0 && at.X >= 0 && at.X < Columns.Count && Columns[at.X].Visible)
+                try { CurrentCell = this[at.X, Math.Max(0, Math.Min(at.Y, Rows.Count - 1))]; } catch (InvalidOperationException) { }
+        }
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e) { base.OnCellContentClick(e); PostTick(); }
+        protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); if (e.KeyCode == Keys.Space) PostTick(); }
+        protected override void OnCurrentCellDirtyStateChanged(EventArgs e) { base.OnCurrentCellDirtyStateChanged(e); if (IsCurrentCellDirty) PostTick(); }
         protected override void OnCurrentCellChanged(EventArgs e) { CloseHosted(true); base.OnCurrentCellChanged(e); }
         protected override void OnScroll(ScrollEventArgs e) { CloseHosted(true); base.OnScroll(e); }
         protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
@@ -376,6 +429,14 @@ namespace DevExpress.XtraGrid
             else if (al == HorzAlignment.Far) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             if (!string.IsNullOrEmpty(c.ToolTip)) dc.ToolTipText = c.ToolTip;
             return dc;
+        }
+
+        /// <summary>Whether a column is unbound although the list now has its property.</summary>
+        internal bool LateColumns(CurrencyManager cm)
+        {
+            if (DataSource == null || Columns.Cast<DataGridViewColumn>().All(c => c.IsDataBound || string.IsNullOrEmpty(c.DataPropertyName))) return false;
+            var props = cm.GetItemProperties();
+            return Columns.Cast<DataGridViewColumn>().Any(c => !c.IsDataBound && !string.IsNullOrEmpty(c.DataPropertyName) && props.Find(c.DataPropertyName, true) != null);
         }
 
         internal GridColumn ColumnAt(int index) => index >= 0 && index < Columns.Count ? Columns[index].Tag as GridColumn : null;
