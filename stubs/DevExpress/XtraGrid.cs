@@ -214,6 +214,9 @@ namespace DevExpress.XtraGrid
             get => hosted != null ? hosted.EditValue : IsCurrentCellInEditMode ? CurrentCell.EditedFormattedValue : entering ? enterValue : null;
             set { if (hosted != null) hosted.EditValue = value; else if (EditingControl != null) EditingControl.Text = value?.ToString() ?? ""; }
         }
+        object enterCell;
+        /// <summary>While the view's KeyDown handles Return: the focused cell's value from before the text typed into it was posted.</summary>
+        internal bool EnteredCellValue(out object value) { value = enterCell; return entering && enterValue != null; }
         bool closingEditor; // a CloseEditor from a handler of the value being saved is ignored, as DevExpress does
         internal bool CloseEditor()
         {
@@ -316,6 +319,9 @@ namespace DevExpress.XtraGrid
         protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); if (e.KeyCode == Keys.Space) PostTick(); }
         protected override void OnCurrentCellDirtyStateChanged(EventArgs e) { base.OnCurrentCellDirtyStateChanged(e); if (IsCurrentCellDirty) PostTick(); }
         protected override void OnCurrentCellChanged(EventArgs e) { CloseHosted(true); base.OnCurrentCellChanged(e); }
+        /// <summary>The value typed into a cell is posted while its row is still the focused one, as DevExpress posts an editor
+        /// before it moves the focus (handlers of the post read the focused row).</summary>
+        protected override void OnCellLeave(DataGridViewCellEventArgs e) { CloseHosted(true); base.OnCellLeave(e); }
         protected override void OnScroll(ScrollEventArgs e) { CloseHosted(true); base.OnScroll(e); }
         protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
         {
@@ -348,6 +354,7 @@ namespace DevExpress.XtraGrid
         {
             if (entering) return false;
             enterValue = Editing ? EditingValue : null;   // as in DevExpress, the view's KeyDown still sees the text typed into the cell
+            enterCell = CurrentCell == null ? null : CellValue(CurrentCell.RowIndex, CurrentCell.ColumnIndex);   // ... and the cell's value from before it
             entering = true;
             try
             {

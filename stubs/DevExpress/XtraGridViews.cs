@@ -152,7 +152,9 @@ namespace DevExpress.XtraGrid.Views.Base
             RaiseCellValueChanged(rowHandle, Columns.ColumnByFieldName(fieldName), value);
         }
         public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
-        public object GetFocusedValue() => EditingValue ?? GetRowCellValue(FocusedRowHandle, FocusedColumn);
+        /// <summary>The focused cell's value in its row, not an open editor's text (that is EditingValue); while Return is handled,
+        /// the value from before the typed text was posted, as DevExpress raises KeyDown before it posts.</summary>
+        public object GetFocusedValue() => Grid != null && Grid.EnteredCellValue(out var v) ? v : GetRowCellValue(FocusedRowHandle, FocusedColumn);
 
         // ---- focus ----
         public GridColumn FocusedColumn

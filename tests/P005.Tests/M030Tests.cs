@@ -397,5 +397,24 @@ namespace P005.Tests
                 finally { Da().ExecuteSQL("test", "update FOT_Location set ShopID=null, ShopName=null where LocID=1"); }
             }
         }
+
+        [Fact]
+        public void ATemplateCodePickedInItsRowNamesThatRowWhenTheNextRowIsClicked()
+        {
+            using (var s = new Sheet())
+            {
+                string code = "t" + Code();
+                int id = s.NewStore(code);
+                s.Pick(id, code);
+                s.Show("PF001C002");
+                var gc = Get<GridControl>(s.Tab<M030.F001C002>("c2"), "gc_Print");
+                gc.Focus(); s.Form.Add();
+                gc.Focus(); s.Form.Add();
+                ClickCell(gc, 0, "Code");
+                AllControls(Grid(gc)).OfType<DevExpress.XtraEditors.LookUpEdit>().Single(e => e.Visible).EditValue = "02";
+                ClickCell(gc, 1, "Code");
+                Assert.Equal(new[] { "退货小票", "" }, Enumerable.Range(0, 2).Select(i => Grid(gc).Rows[i].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "Name").FormattedValue));
+            }
+        }
     }
 }

@@ -291,5 +291,40 @@ namespace P005.Tests
             Close(f2);
             Assert.Equal(new object[] { brand2, brand2 }, Load("select BrandID from FGT_GoodsGroup where GoodsGroupID in (" + own + "," + others + ")").Rows.Cast<DataRow>().Select(x => x[0]));
         }
+
+        [Fact]
+        public void AStyleTickedInTheGoodsWithPicturesGridIsDeletedByDelete()
+        {
+            string p = Code();
+            int a = Style("款" + p, rel, 1);
+            string file = PictureFile();
+            ImageUtil.Util.SaveImg(a.ToString(), File.ReadAllBytes(file));
+            File.Delete(file);
+            var f = Open();
+            Tab(f, "PF001C004");
+            object c4 = Get<object>(f, "c4");
+            Get<DevExpress.XtraEditors.TextEdit>(c4, "textGoodsGroupName").Text = "款" + p;
+            Tool(f, "Search");
+            ClickCell(Get<DevExpress.XtraGrid.GridControl>(c4, "gc_Goods"), 0, "IsSelect");
+            var said = Modal<Form>(() => Tool(f, "Delete"), x => { });
+            Assert.Contains("批量删除成功！", said);
+            Assert.Empty(Load("select GoodsGroupID from GoodsMsgDetail where GoodsGroupID=" + a).Rows);
+            Close(f);
+        }
+
+        [Fact]
+        public void TextTypedInTheColourCellAndReturnOpenTheColourDialogFilteredByIt()
+        {
+            string p = Code();
+            Style("款" + p, rel, 1);
+            var f = Open();
+            Search(f, "款" + p);
+            var gc = Get<DevExpress.XtraGrid.GridControl>(Get<object>(f, "c0"), "gc_Goods");
+            TypeIn(gc, 0, "ColorsName", "RD");
+            string filter = null;
+            Modal<P005.M080.F008>(() => Press(gc, Keys.Enter), d => { filter = Get<DevExpress.XtraEditors.TextEdit>(d, "txt_Search").Text; d.DialogResult = DialogResult.Cancel; });
+            Assert.Equal("RD", filter);
+            Close(f);
+        }
     }
 }

@@ -359,5 +359,48 @@ namespace P005.Tests
                 Da().SaveDataSet("test", props);
             }
         }
+
+        /// <summary>Adds a brand on the 品牌 tab as the user does: 新增, then the name typed into the new row's cell.</summary>
+        static GridControl TypeNewBrand(FormBase f, string name)
+        {
+            var gc = Get<GridControl>(Get<object>(f, "c1"), "gc_Brand");
+            Tool(f, "Add");
+            TypeIn(gc, Grid(gc).Rows.Count - 1, "Name", name);
+            return gc;
+        }
+
+        [Fact]
+        public void WithOtherBrandsListedSaveChecksAndSavesTheAddedBrand()
+        {
+            FormBase f = Open("5082、商品主要属性");
+            try
+            {
+                string c = Code();
+                TypeNewBrand(f, "牌" + c);
+                Assert.Empty(Answer(DialogResult.OK, () => Tool(f, "Save")));
+                Assert.Equal("P" + c, Read("select HelpCode from FGD_Brand where Name='牌" + c + "'").Rows[0][0]);
+
+                Tool(f, "Add");
+                Assert.Equal(new[] { "品牌助记码为必填项，不能为空！" }, Answer(DialogResult.OK, () => Tool(f, "Save")));
+            }
+            finally { Close(f); }
+        }
+
+        [Fact]
+        public void ABrandDeletedWhileItsNameIsTypedTakesTheTypedTextAlong()
+        {
+            FormBase f = Open("5082、商品主要属性");
+            try
+            {
+                string c = Code();
+                TypeNewBrand(f, "B" + c);
+                Assert.Equal(new[] { "您确定删除吗？" }, Answer(DialogResult.OK, () => Tool(f, "Delete")));
+                GridControl gc = TypeNewBrand(f, "C" + c);
+                Assert.Empty(Answer(DialogResult.OK, () => Tool(f, "Save")));
+                Assert.Equal(new object[] { "C" + c }, Read("select Name from FGD_Brand where Name like '%" + c + "'").Rows.Cast<DataRow>().Select(r => r[0]));
+                Assert.Equal("C" + c, Grid(gc).CurrentCell.FormattedValue);
+            }
+            finally { Close(f); }
+        }
     }
 }

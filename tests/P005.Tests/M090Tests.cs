@@ -342,5 +342,25 @@ namespace P005.Tests
             Assert.Equal(new object[] { 40010 }, t.Rows.Cast<DataRow>().Select(r => r["SheetType"]));
             Close(f);
         }
+
+        [Fact]
+        public void F002_TheGeneratedPeriodsShowTheirDataInTheGrid()
+        {
+            var f = Open("P005.M090.F002");
+            string c = Code();
+            AddYearWithPeriods(f, c);
+            Assert.True(f.Save());
+            Close(f);
+
+            f = Open("P005.M090.F002");
+            var years = Get<DevExpress.XtraGrid.GridControl>(f, "gc_Year");
+            int row = TestUtil.Grid(years).Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells.Cast<DataGridViewCell>().First(x => x.OwningColumn.DataPropertyName == "AccYCode").FormattedValue) == c).Index;
+            TestUtil.ClickCell(years, row, "AccYCode");
+            var months = TestUtil.Grid(Get<DevExpress.XtraGrid.GridControl>(f, "gc_Month"));
+            months.Refresh();
+            Application.DoEvents();
+            Assert.Equal(Enumerable.Range(1, 12).Select(i => c + "-" + i).OrderBy(x => x), months.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells.Cast<DataGridViewCell>().First(x => x.OwningColumn.DataPropertyName == "AccMCode").FormattedValue)).OrderBy(x => x));
+            Close(f);
+        }
     }
 }

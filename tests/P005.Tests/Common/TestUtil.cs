@@ -129,6 +129,39 @@ namespace P005.Tests
 
         internal static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
 
+        /// <summary>The grid inside a GridControl, as the user's mouse and keys reach it.</summary>
+        internal static DataGridView Grid(DevExpress.XtraGrid.GridControl gc) => gc.Controls.OfType<DataGridView>().Single();
+
+        /// <summary>A left click on the cell of row and field (focusing the grid first), as the mouse gives it.</summary>
+        internal static void ClickCell(DevExpress.XtraGrid.GridControl gc, int row, string field)
+        {
+            DataGridView g = Grid(gc);
+            int col = g.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == field).Index;
+            var r = g.GetCellDisplayRectangle(col, row, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+            g.Focus();
+            foreach (string m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" }) typeof(Control).GetMethod(m, Any).Invoke(g, new object[] { e });
+            Application.DoEvents();
+        }
+
+        /// <summary>Clicks the cell and types text into its editor (left open, as before Return or another click).</summary>
+        internal static void TypeIn(DevExpress.XtraGrid.GridControl gc, int row, string field, string text)
+        {
+            DataGridView g = Grid(gc);
+            ClickCell(gc, row, field);
+            if (!g.IsCurrentCellInEditMode && !AllControls(g).OfType<DevExpress.XtraEditors.BaseEdit>().Any(c => c.Visible)) g.BeginEdit(true);
+            if (g.EditingControl != null) { g.EditingControl.Text = text; g.NotifyCurrentCellDirty(true); }
+            else AllControls(g).OfType<DevExpress.XtraEditors.BaseEdit>().First(c => c.Visible).Text = text;
+            Application.DoEvents();
+        }
+
+        /// <summary>A key pressed in the grid (or its open editor), e.g. Return.</summary>
+        internal static void Press(DevExpress.XtraGrid.GridControl gc, Keys key)
+        {
+            typeof(DataGridView).GetMethod("ProcessDialogKey", Any).Invoke(Grid(gc), new object[] { key });
+            Application.DoEvents();
+        }
+
         /// <summary>Inserts a row of values into table through the data server, keyed by the table's next id; returns the id.</summary>
         internal static int Insert(string table, string key, params object[] colValues)
         {
