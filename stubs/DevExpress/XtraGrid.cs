@@ -82,13 +82,23 @@ namespace DevExpress.XtraGrid
                 hooked = cm;
                 if (cm != null) { cm.PositionChanged += OnPosition; cm.ListChanged += OnList; }
             }
+            if (parentList != null) parentList.ListChanged -= ParentChanged;
+            parentList = dataSource is BindingSource rb && rb.DataMember.Length > 0 ? rb.DataSource as IBindingList : null;
+            if (parentList != null) parentList.ListChanged += ParentChanged;
             // Subscribed after the inner grid's own handlers, so it sees the rows the grid has taken in.
             if (checkedList != null) checkedList.ListChanged -= CheckRows;
             checkedList = cm?.List as IBindingList;
             if (checkedList != null) { checkedList.ListChanged -= CheckRows; checkedList.ListChanged += CheckRows; }
             (mainView as ColumnView)?.CheckFocus();
         }
-        IBindingList checkedList;
+        IBindingList checkedList, parentList;
+        /// <summary>Mono's BindingSource over a relation of a list that was empty when it was bound keeps an empty list of its
+        /// own and never follows the parent's rows: it is made to look up the relation again once the parent has rows.</summary>
+        void ParentChanged(object s, ListChangedEventArgs e)
+        {
+            if (!(dataSource is BindingSource b) || b.List is ITypedList || parentList == null || parentList.Count == 0) return;
+            string m = b.DataMember; b.DataMember = ""; b.DataMember = m;
+        }
         /// <summary>Mono's BindingSource over a relation can skip a change the grid then never sees (its rows and the list
         /// differ, and moving the position past its last row throws): the grid is rebound whenever the counts differ. A column
         /// whose property the list did not have when it was bound (a relation over an empty parent, a table whose columns

@@ -346,9 +346,18 @@ namespace P005.Tests
         [Fact]
         public void F002_TheGeneratedPeriodsShowTheirDataInTheGrid()
         {
-            var f = Open("P005.M090.F002");
             string c = Code();
+            var expected = Enumerable.Range(1, 12).Select(i => c + "-" + i).OrderBy(x => x);
+            IEnumerable<string> Shown(Form form)
+            {
+                DataGridView g = TestUtil.Grid(Get<DevExpress.XtraGrid.GridControl>(form, "gc_Month"));
+                g.Refresh();
+                Application.DoEvents();
+                return g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells.Cast<DataGridViewCell>().First(x => x.OwningColumn.DataPropertyName == "AccMCode").FormattedValue)).OrderBy(x => x);
+            }
+            var f = Open("P005.M090.F002");
             AddYearWithPeriods(f, c);
+            Assert.Equal(expected, Shown(f));
             Assert.True(f.Save());
             Close(f);
 
@@ -356,10 +365,7 @@ namespace P005.Tests
             var years = Get<DevExpress.XtraGrid.GridControl>(f, "gc_Year");
             int row = TestUtil.Grid(years).Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells.Cast<DataGridViewCell>().First(x => x.OwningColumn.DataPropertyName == "AccYCode").FormattedValue) == c).Index;
             TestUtil.ClickCell(years, row, "AccYCode");
-            var months = TestUtil.Grid(Get<DevExpress.XtraGrid.GridControl>(f, "gc_Month"));
-            months.Refresh();
-            Application.DoEvents();
-            Assert.Equal(Enumerable.Range(1, 12).Select(i => c + "-" + i).OrderBy(x => x), months.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells.Cast<DataGridViewCell>().First(x => x.OwningColumn.DataPropertyName == "AccMCode").FormattedValue)).OrderBy(x => x));
+            Assert.Equal(expected, Shown(f));
             Close(f);
         }
     }
