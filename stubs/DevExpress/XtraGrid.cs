@@ -216,6 +216,8 @@ namespace DevExpress.XtraGrid
         internal abstract void EnterKey(KeyEventArgs e);
         internal abstract void GridKey(KeyEventArgs e);
         internal abstract bool EnterMovesNext { get; }
+        /// <summary>Keeps the focused row on the row of the current cell (rows above it were removed).</summary>
+        internal virtual void KeepRow(int row) { }
 
         internal BaseEdit Hosted => hosted;
         internal bool Editing => hosted != null || IsCurrentCellInEditMode;
@@ -321,7 +323,9 @@ namespace DevExpress.XtraGrid
                 if (ec != null) { ec.Visible = false; editingControlProperty?.SetValue(this, null); if (ec.ContainsFocus) Focus(); }
                 currentCellField?.SetValue(this, null); currentAddressField?.SetValue(this, new Point(-1, -1)); dirtyField?.SetValue(this, false);
             }
+            else if (c != null && c.RowIndex != at.Y) currentAddressField?.SetValue(this, new Point(at.X, c.RowIndex));   // rows above it went
             base.OnRowsRemoved(e);
+            if (!gone && c != null) KeepRow(c.RowIndex);
             if (gone && Rows.Count > 0 && at.X >= 0 && at.X < Columns.Count && Columns[at.X].Visible)
                 try { CurrentCell = this[at.X, Math.Max(0, Math.Min(at.Y, Rows.Count - 1))]; } catch (InvalidOperationException) { }
         }
@@ -467,6 +471,7 @@ namespace DevExpress.XtraGrid
         internal override void EnterKey(KeyEventArgs e) => View?.RaiseKeyDown(e);
         internal override void GridKey(KeyEventArgs e) { View?.RaiseKeyDown(e); if (!e.Handled) owner.InnerKeyDown(e); }
         internal override bool EnterMovesNext => View?.EnterMovesNext ?? false;
+        internal override void KeepRow(int row) { var cm = owner.CM; if (cm != null && row >= 0 && row < cm.Count && cm.Position != row) cm.Position = row; }
 
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
