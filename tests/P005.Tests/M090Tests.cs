@@ -398,5 +398,31 @@ namespace P005.Tests
             try { Assert.True(Area(f).Columns.Contains("colCompanyName")); }
             finally { foreach (var mc in TestUtil.AllControls(f).OfType<ModuleControl>()) TestUtil.Call(mc, "ClearStyle"); Close(f); }
         }
+
+        [Fact]
+        public void F002_TheGeneratedPeriodsShowTheirDataInTheGrid()
+        {
+            string c = Code();
+            var expected = Enumerable.Range(1, 12).Select(i => c + "-" + i).OrderBy(x => x);
+            IEnumerable<string> Shown(Form form)
+            {
+                DataGridView g = TestUtil.Grid(Get<DevExpress.XtraGrid.GridControl>(form, "gc_Month"));
+                g.Refresh();
+                Application.DoEvents();
+                return g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells.Cast<DataGridViewCell>().First(x => x.OwningColumn.DataPropertyName == "AccMCode").FormattedValue)).OrderBy(x => x);
+            }
+            var f = Open("P005.M090.F002");
+            AddYearWithPeriods(f, c);
+            Assert.Equal(expected, Shown(f));
+            Assert.True(f.Save());
+            Close(f);
+
+            f = Open("P005.M090.F002");
+            var years = Get<DevExpress.XtraGrid.GridControl>(f, "gc_Year");
+            int row = TestUtil.Grid(years).Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells.Cast<DataGridViewCell>().First(x => x.OwningColumn.DataPropertyName == "AccYCode").FormattedValue) == c).Index;
+            TestUtil.ClickCell(years, row, "AccYCode");
+            Assert.Equal(expected, Shown(f));
+            Close(f);
+        }
     }
 }
