@@ -30,8 +30,10 @@ namespace ReportEngine
 
         public void ShowPreview()
         {
-            using (Form f = new Form { Text = title, Size = new Size(720, 480), StartPosition = FormStartPosition.CenterScreen })
+            using (Form f = new Form { Text = title, Size = new Size(720, 480), StartPosition = FormStartPosition.CenterScreen, KeyPreview = true })
             {
+                // Esc closes the preview (where no window manager gives it a close button, as under Xvfb).
+                f.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) f.Close(); };
                 f.Controls.Add(new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false,
                     Font = new Font(FontFamily.GenericMonospace, 9), Text = Text });
                 f.ShowDialog();
