@@ -203,7 +203,7 @@ namespace P005.Tests
             Tool(f, "Search");
             DataTable list = Get<DataSet>(c4, "dset").Tables["FGT_GoodsGroupMsg"];
             Assert.Equal(new object[] { a }, list.Rows.Cast<DataRow>().Select(x => x["GoodsGroupID"]));
-            list.Rows[0]["IsSelect"] = true;
+            ClickCell(Get<DevExpress.XtraGrid.GridControl>(c4, "gc_Goods"), 0, "IsSelect");   // ticked as the user ticks it
             var said = Modal<Form>(() => Tool(f, "Delete"), x => { });
             Assert.Contains("批量删除成功！", said);
             Assert.Empty(Load("select GoodsGroupID from GoodsMsgDetail where GoodsGroupID=" + a).Rows);
@@ -326,26 +326,6 @@ namespace P005.Tests
             Assert.True(f.Save());
             Close(f);
             Assert.Equal(craft, Load("select ExtProperty1 from FGT_GoodsGroup where FactoryCode='" + fc + "'").Rows[0][0]);
-        }
-
-        [Fact]
-        public void AStyleTickedInTheGoodsWithPicturesGridIsDeletedByDelete()
-        {
-            string p = Code();
-            int a = Style("款" + p, rel, 1);
-            string file = PictureFile();
-            ImageUtil.Util.SaveImg(a.ToString(), File.ReadAllBytes(file));
-            File.Delete(file);
-            var f = Open();
-            Tab(f, "PF001C004");
-            object c4 = Get<object>(f, "c4");
-            Get<DevExpress.XtraEditors.TextEdit>(c4, "textGoodsGroupName").Text = "款" + p;
-            Tool(f, "Search");
-            ClickCell(Get<DevExpress.XtraGrid.GridControl>(c4, "gc_Goods"), 0, "IsSelect");
-            var said = Modal<Form>(() => Tool(f, "Delete"), x => { });
-            Assert.Contains("批量删除成功！", said);
-            Assert.Empty(Load("select GoodsGroupID from GoodsMsgDetail where GoodsGroupID=" + a).Rows);
-            Close(f);
         }
 
         [Fact]
