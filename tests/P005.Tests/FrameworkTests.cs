@@ -24,24 +24,7 @@ namespace P005.Tests
         }
 
         /// <summary>Runs a, answering each message box it shows with answer; returns the messages.</summary>
-        static List<string> Answer(DialogResult answer, Action a)
-        {
-            var said = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.GetType().Name == "MessageBoxForm" && f.Visible)
-                    {
-                        said.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
-                        f.DialogResult = answer;
-                    }
-            };
-            timer.Start();
-            try { a(); Application.DoEvents(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return said;
-        }
+        static List<string> Answer(DialogResult answer, Action a) => TestUtil.Modal<Form>(a, f => { }, answer);
 
         [Fact]
         public void FormBase_ClosingWithUnsavedEditsAsks_CancelKeepsItOpen_YesSaves()

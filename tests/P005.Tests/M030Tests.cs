@@ -435,7 +435,7 @@ namespace P005.Tests
                 ClickCell(gc, 0, "Code");
                 AllControls(Grid(gc)).OfType<DevExpress.XtraEditors.LookUpEdit>().Single(e => e.Visible).EditValue = "02";
                 ClickCell(gc, 1, "Code");
-                Assert.Equal(new[] { "退货小票", "" }, Enumerable.Range(0, 2).Select(i => Grid(gc).Rows[i].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "Name").FormattedValue));
+                Assert.Equal(new[] { "退货小票", "" }, Enumerable.Range(0, 2).Select(i => Grid(gc)[Col(Grid(gc), "Name"), i].FormattedValue));
             }
         }
     }

@@ -210,15 +210,14 @@ namespace P005.Tests
             Close(f);
         }
 
-        /// <summary>The cells the grid control shows (its inner grid) and the column showing field.</summary>
+        /// <summary>The cells the grid control shows (its inner grid), painted.</summary>
         static DataGridView Cells(object control, string grid)
         {
-            var g = Get<DataGridView>(Get<DevExpress.XtraGrid.GridControl>(control, grid), "Grid");
+            var g = Grid(Get<DevExpress.XtraGrid.GridControl>(control, grid));
             g.Refresh();   // painted, as on the screen
             Application.DoEvents();
             return g;
         }
-        static int Col(DataGridView g, string field) => g.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index;
 
         /// <summary>Clicks the check box of the first row's column field, as the user ticks or unticks it.</summary>
         static void Tick(DataGridView g, string field, bool value)

@@ -27,24 +27,7 @@ namespace P005.Tests
         DataTable Load(string sql) => da.DataSetLoad(ClientSys.User.HostName, "T", sql).Tables["T"];
 
         /// <summary>Runs a, answering each message box it shows with answer; returns the messages.</summary>
-        static List<string> Answer(DialogResult answer, Action a)
-        {
-            var said = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.GetType().Name == "MessageBoxForm" && f.Visible)
-                    {
-                        said.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
-                        f.DialogResult = answer;
-                    }
-            };
-            timer.Start();
-            try { a(); Application.DoEvents(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return said;
-        }
+        static List<string> Answer(DialogResult answer, Action a) => TestUtil.Modal<Form>(a, f => { }, answer);
 
         static FormBase Open(string type) => (FormBase)Session.Open(type);
 
@@ -409,7 +392,7 @@ namespace P005.Tests
                 DataGridView g = TestUtil.Grid(Get<DevExpress.XtraGrid.GridControl>(form, "gc_Month"));
                 g.Refresh();
                 Application.DoEvents();
-                return g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells.Cast<DataGridViewCell>().First(x => x.OwningColumn.DataPropertyName == "AccMCode").FormattedValue)).OrderBy(x => x);
+                return g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[TestUtil.Col(g, "AccMCode")].FormattedValue)).OrderBy(x => x);
             }
             var f = Open("P005.M090.F002");
             AddYearWithPeriods(f, c);
@@ -419,7 +402,7 @@ namespace P005.Tests
 
             f = Open("P005.M090.F002");
             var years = Get<DevExpress.XtraGrid.GridControl>(f, "gc_Year");
-            int row = TestUtil.Grid(years).Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells.Cast<DataGridViewCell>().First(x => x.OwningColumn.DataPropertyName == "AccYCode").FormattedValue) == c).Index;
+            int row = TestUtil.Grid(years).Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[TestUtil.Col(TestUtil.Grid(years), "AccYCode")].FormattedValue) == c).Index;
             TestUtil.ClickCell(years, row, "AccYCode");
             Assert.Equal(expected, Shown(f));
             Close(f);

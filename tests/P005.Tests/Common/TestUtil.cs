@@ -132,12 +132,14 @@ namespace P005.Tests
         /// <summary>The grid inside a GridControl, as the user's mouse and keys reach it.</summary>
         internal static DataGridView Grid(DevExpress.XtraGrid.GridControl gc) => gc.Controls.OfType<DataGridView>().Single();
 
+        /// <summary>The index of the grid's column showing field.</summary>
+        internal static int Col(DataGridView g, string field) => g.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index;
+
         /// <summary>A left click on the cell of row and field (focusing the grid first), as the mouse gives it.</summary>
         internal static void ClickCell(DevExpress.XtraGrid.GridControl gc, int row, string field)
         {
             DataGridView g = Grid(gc);
-            int col = g.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == field).Index;
-            var r = g.GetCellDisplayRectangle(col, row, false);
+            var r = g.GetCellDisplayRectangle(Col(g, field), row, false);
             var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
             g.Focus();
             foreach (string m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" }) typeof(Control).GetMethod(m, Any).Invoke(g, new object[] { e });
