@@ -1170,6 +1170,10 @@ END;
 CREATE TRIGGER FGT_Goods_Reactivate AFTER UPDATE OF IsDeleted ON FGT_Goods WHEN NEW.IsDeleted = 0 BEGIN
   UPDATE FGT_GoodsGroup SET IsDeleted = 0 WHERE GoodsGroupID = NEW.GoodsGroupID AND IsDeleted = 1;
 END;
+-- A goods deleted (已删除商品, 删除) takes its codes with it.
+CREATE TRIGGER FGT_Goods_DeleteCodes AFTER DELETE ON FGT_Goods BEGIN
+  DELETE FROM FGT_GoodsCode WHERE GoodsID = OLD.GoodsID;
+END;
 -- System options read by ClientUtility.SysOptionManage (e.g. 1021, 1024, 1026, 1027 = 'y'/'n'; 1001/1003/1005 = decimals of sums).
 CREATE TABLE SYS_Option (
   OptionCode varchar(20) COLLATE NOCASE,

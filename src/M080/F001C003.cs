@@ -128,6 +128,7 @@ namespace P005.M080
             foreach (DataRow dr in drs)
             {
                 dr["IsDeleted"] = false;
+                dr["IsSelect"] = false;
             }
             Utility.Save(da, dset, new string[] { "FGT_Goods" },false);
             // Reactivated rows now have IsDeleted false, so this filter drops them from the list

@@ -237,6 +237,30 @@ namespace P005.Tests
         }
 
         [Fact]
+        public void C003_ReactivatedGoodsSurviveTheNextDeleteAndDeletedGoodsTakeTheirCodes()
+        {
+            string fc = Code();
+            int[] kept = StyleWithGoods(fc + "1"), gone = StyleWithGoods(fc + "2");
+            da.ExecuteSQL(ClientSys.User.HostName, "update FGT_Goods set IsDeleted=1 where GoodsID in (" + kept[1] + "," + gone[1] + ")");
+            var f = Open();
+            Tab(f, "PF001C003");
+            object c3 = Get<object>(f, "c3");
+            Get<DevExpress.XtraEditors.TextEdit>(c3, "textEditGoodsID").Text = fc;
+            Tool(f, "Search");
+            var gc = Get<DevExpress.XtraGrid.GridControl>(c3, "gc_Goods");
+            int Row(int goods) => Grid(gc).Rows.Cast<DataGridViewRow>().Single(r => Equals(((DataRowView)r.DataBoundItem)["GoodsID"], goods)).Index;
+            ClickCell(gc, Row(kept[1]), "IsSelect");
+            Call(c3, "btnActive_Click", c3, EventArgs.Empty);
+            ClickCell(gc, Row(gone[1]), "IsSelect");
+            Answer(DialogResult.OK, () => Tool(f, "Delete"));
+            Close(f);
+            Assert.Equal(false, Load("select IsDeleted from FGT_Goods where GoodsID=" + kept[1]).Rows[0][0]);
+            Assert.Equal(3, Load("select GCodeID from FGT_GoodsCode where GoodsID=" + kept[1]).Rows.Count);
+            Assert.Empty(Load("select GoodsID from FGT_Goods where GoodsID=" + gone[1]).Rows);
+            Assert.Empty(Load("select GCodeID from FGT_GoodsCode where GoodsID=" + gone[1]).Rows);
+        }
+
+        [Fact]
         public void StyleInUseIsNotDeleted()
         {
             string fc = Code();
