@@ -89,9 +89,19 @@ namespace DevExpress.XtraGrid
             if (checkedList != null) checkedList.ListChanged -= CheckRows;
             checkedList = cm?.List as IBindingList;
             if (checkedList != null) { checkedList.ListChanged -= CheckRows; checkedList.ListChanged += CheckRows; }
+            if (table != null) table.RowDeleting -= RowDeleting;
+            table = ((cm?.List as BindingSource)?.List ?? cm?.List) is System.Data.DataView dv ? dv.Table : null;
+            if (table != null) table.RowDeleting += RowDeleting;
             (mainView as ColumnView)?.CheckFocus();
         }
-        IBindingList checkedList, parentList;
+        IBindingList checkedList, parentList; System.Data.DataTable table;
+        /// <summary>The text being edited in a row that is deleted goes with that row, as in DevExpress (Mono's grid posts it
+        /// while it moves off the row, to the row that has already taken the deleted one's place in the list).</summary>
+        void RowDeleting(object s, System.Data.DataRowChangeEventArgs e)
+        {
+            int row = Grid.EditedRow;
+            if (row >= 0 && row < Grid.Rows.Count && (Grid.Rows[row].DataBoundItem as System.Data.DataRowView)?.Row == e.Row) Grid.HideEditor();
+        }
         /// <summary>Mono's BindingSource over a relation of a list that was empty when it was bound keeps an empty list of its
         /// own and never follows the parent's rows: it is made to look up the relation again once the parent has rows.</summary>
         void ParentChanged(object s, ListChangedEventArgs e)
@@ -221,6 +231,8 @@ namespace DevExpress.XtraGrid
 
         internal BaseEdit Hosted => hosted;
         internal bool Editing => hosted != null || IsCurrentCellInEditMode;
+        /// <summary>The row whose cell is being edited, -1 when none is.</summary>
+        internal int EditedRow => hosted != null ? hostRow : IsCurrentCellInEditMode ? CurrentCell.RowIndex : -1;
         internal object EditingValue
         {
             get => hosted != null ? hosted.EditValue : IsCurrentCellInEditMode ? CurrentCell.EditedFormattedValue : entering ? enterValue : null;
@@ -386,6 +398,13 @@ namespace DevExpress.XtraGrid
         }
     }
 
+    /// <summary>A text cell whose editor, closed with the value it opened with, writes nothing to the row: as in DevExpress an
+    /// editor that was not changed is not posted (Mono's grid writes the value back, and the row counts as changed).</summary>
+    internal class TextCell : DataGridViewTextBoxCell
+    {
+        protected override bool SetValue(int rowIndex, object value) => Equals(value, GetValue(rowIndex)) || base.SetValue(rowIndex, value);
+    }
+
     /// <summary>The DataGridView inside a GridControl: shows the view's visible columns and routes its events to the view.</summary>
     internal partial class GridGrid : HostGrid
     {
@@ -436,7 +455,7 @@ namespace DevExpress.XtraGrid
                 else if (t != null && t != typeof(bool) && t.IsPrimitive) { cc.TrueValue = Convert.ChangeType(1, t); cc.FalseValue = Convert.ChangeType(0, t); }
                 dc = cc;
             }
-            else dc = new DataGridViewTextBoxColumn();
+            else dc = new DataGridViewTextBoxColumn { CellTemplate = new TextCell() };
             dc.Tag = c; dc.Name = c.Name ?? c.FieldName; dc.DataPropertyName = c.FieldName;
             dc.HeaderText = c.Caption.Length == 0 && HeaderImage(c) != null ? "" : c.GetCaption();
             dc.SortMode = check ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;

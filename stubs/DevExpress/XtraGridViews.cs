@@ -114,7 +114,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public int FocusedRowHandle
         {
             get { var cm = CM; return cm == null || cm.Count == 0 || cm.Position < 0 ? GridControl.InvalidRowHandle : Math.Min(cm.Position, cm.Count - 1); }
-            set { var cm = CM; if (cm != null && value >= 0 && value < cm.Count) { cm.Position = value; CheckFocus(); } }
+            set
+            {
+                var cm = CM; if (cm == null || value < 0 || value >= cm.Count) return;
+                if (cm.Position != value) CloseEditor();   // the open editor is posted to its own row before the focus moves
+                cm.Position = value; CheckFocus();
+            }
         }
         public bool IsLastRow => FocusedRowHandle >= 0 && FocusedRowHandle == RowCount - 1;
         bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
@@ -191,6 +196,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 int h = FocusedRowHandle; object row = GetRow(h); if (row is DataRowView drv) row = drv.Row;
                 if (h == lastHandle && Equals(row, lastRow)) return;
                 int p = lastHandle; lastHandle = h; lastRow = row;
+                // As on .NET, the controls bound to the list show the new row before the screen hears of the move.
+                if (CM != null) foreach (Binding b in CM.Bindings) b.ReadValue();
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(p, h));
             }
             finally { checking = false; }

@@ -320,6 +320,25 @@ namespace P005.Tests
         }
 
         [Fact]
+        public void Locations_MovingToTheBookkeepingLocationAsksAndChangesNothing()
+        {
+            string c = Code().ToUpper();
+            int org = Org(c, -1), other = Loc(c + "A", org), main = Loc(c + "B", org);
+            da.ExecuteSQL(H, "update FOT_Location set MainLoc=1 where LocID=" + main);
+            var f = Open();
+            FocusOrg(Tab<F001C001>(f), org);
+            var c3 = Tab<F001C003>(f);
+            var gc = Find<GridControl>(c3, "gc_Loc");
+            int Row(int loc) => Grid(gc).Rows.Cast<DataGridViewRow>().Single(r => Equals(((DataRowView)r.DataBoundItem)["LocID"], loc)).Index;
+            Assert.Equal(other, ((DataRowView)Get<BindingSource>(c3, "bsLoc").Current)["LocID"]);
+            Assert.Empty(Answer(DialogResult.OK, () => { foreach (int loc in new[] { main, other, main }) ClickCell(gc, Row(loc), "LocCode"); }));
+            Assert.True(Find<CheckEdit>(c3, "ce_Main").Checked);
+            Assert.Null(f.ds.Tables["FOT_Location"].GetChanges());
+            Close(f);
+            Assert.Equal(1, Load("select MainLoc from FOT_Location where LocID=" + main).Rows[0][0]);
+        }
+
+        [Fact]
         public void Locations_NewLocationShowsItsEmptyFlagsUntickedAndSavesTheOneTicked()
         {
             string c = Code();

@@ -421,7 +421,7 @@ namespace P005.Tests
         }
 
         [Fact]
-        public void ATemplateCodePickedInItsRowNamesThatRowWhenTheNextRowIsClicked()
+        public void ATemplateCodePickedInItsRowNamesThatRowWhenTheNextRowIsClickedOrAdded()
         {
             using (var s = new Sheet())
             {
@@ -432,10 +432,14 @@ namespace P005.Tests
                 var gc = Get<GridControl>(s.Tab<M030.F001C002>("c2"), "gc_Print");
                 gc.Focus(); s.Form.Add();
                 gc.Focus(); s.Form.Add();
-                ClickCell(gc, 0, "Code");
-                AllControls(Grid(gc)).OfType<DevExpress.XtraEditors.LookUpEdit>().Single(e => e.Visible).EditValue = "02";
+                void Pick(int row) { ClickCell(gc, row, "Code"); AllControls(Grid(gc)).OfType<DevExpress.XtraEditors.LookUpEdit>().Single(e => e.Visible).EditValue = "02"; }
+                IEnumerable<object> Names() => Enumerable.Range(0, Grid(gc).Rows.Count).Select(i => Grid(gc)[Col(Grid(gc), "Name"), i].FormattedValue);
+                Pick(0);
                 ClickCell(gc, 1, "Code");
-                Assert.Equal(new[] { "退货小票", "" }, Enumerable.Range(0, 2).Select(i => Grid(gc)[Col(Grid(gc), "Name"), i].FormattedValue));
+                Assert.Equal(new[] { "退货小票", "" }, Names());
+                Pick(1);
+                Tool(s.Form, "Add");
+                Assert.Equal(new[] { "退货小票", "退货小票", "" }, Names());
             }
         }
     }

@@ -228,6 +228,35 @@ namespace P005.Tests
             GridJob("P005.M090.F005", "BCT_ContractMonth", "MonthID", "MonthCode", (r, c) => { r["MonthCode"] = c.ToLower(); r["MonthName"] = "期间" + c; });
 
         [Fact]
+        public void F005_APeriodDeletedWhileItsCodeIsInEditLeavesTheNextPeriodAsSaved()
+        {
+            string c = Code();
+            var f = Open("P005.M090.F005");
+            foreach (string k in new[] { "1", "2" })
+            {
+                f.Add();
+                DataRow r = Last(f.ds.Tables["BCT_ContractMonth"]);
+                r["MonthCode"] = c + k; r["MonthName"] = "期间" + k;
+            }
+            Assert.True(f.Save());
+            Close(f);
+
+            f = Open("P005.M090.F005");
+            var gc = Get<DevExpress.XtraGrid.GridControl>(f, "gc_Month");
+            DataGridView g = TestUtil.Grid(gc);
+            int Row(string code) => g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(((DataRowView)r.DataBoundItem)["MonthCode"]) == code).Index;
+            TestUtil.ClickCell(gc, Row(c + "1"), "MonthCode");
+            TestUtil.ClickCell(gc, Row(c + "1"), "MonthCode");
+            Assert.True(g.IsCurrentCellInEditMode);
+            Answer(DialogResult.OK, () => TestUtil.Tool(f, "Delete"));
+            Assert.True(f.Save());
+            TestUtil.ClickCell(gc, Row(c + "2"), "MonthName");
+            TestUtil.Tool(f, "Search");
+            Close(f);
+            Assert.Equal(new object[] { c + "2|期间2" }, Load("select MonthCode || '|' || MonthName n from BCT_ContractMonth where MonthCode like '" + c + "%'").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
         public void F006_AddsSavesAndDeletesASaleType() =>
             GridJob("P005.M090.F006", "BD_SaleType", "ID", "Code", (r, c) => { r["Code"] = c.ToLower(); r["Name"] = "销售类型" + c; });
 
