@@ -280,8 +280,10 @@ namespace DevExpress.XtraGrid
             var ed = hosted;
             try
             {
-                if (post && hostRow < Rows.Count && !Equals(ed.EditValue, CellValue(hostRow, hostCol))) PostValue(hostRow, hostCol, ed.EditValue);
+                if (post && hostRow < Rows.Count && !Equals(ed.EditValue, CellValue(hostRow, hostCol))) { this[hostCol, hostRow].ErrorText = ""; PostValue(hostRow, hostCol, ed.EditValue); }
             }
+            // A value the column cannot take is not posted; the reason shows on the cell, as for the grid's own text box.
+            catch (ArgumentException ex) { this[hostCol, hostRow].ErrorText = ex.Message; }
             finally { hosted = null; closing = false; ed.Visible = false; }
             if (ed.ContainsFocus) Focus();
         }

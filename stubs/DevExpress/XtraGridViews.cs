@@ -119,6 +119,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 var cm = CM; if (cm == null || value < 0 || value >= cm.Count) return;
                 if (cm.Position != value) CloseEditor();   // the open editor is posted to its own row before the focus moves
                 cm.Position = value; CheckFocus();
+                // The grid's focused cell follows when the position stood on that row already (the first row of an empty list).
+                var g = Grid;
+                if (g != null && value < g.Rows.Count && g.Columns.Count > 0 && (g.CurrentCell == null || g.CurrentCell.RowIndex != value))
+                    try { g.CurrentCell = g[g.CurrentCell?.ColumnIndex ?? 0, value]; } catch (InvalidOperationException) { }
             }
         }
         public bool IsLastRow => FocusedRowHandle >= 0 && FocusedRowHandle == RowCount - 1;

@@ -431,6 +431,7 @@ namespace P005.Tests
                 s.Show("PF001C002");
                 var gc = Get<GridControl>(s.Tab<M030.F001C002>("c2"), "gc_Print");
                 gc.Focus(); s.Form.Add();
+                Assert.Equal(0, Grid(gc).CurrentCell?.RowIndex);   // the first row is focused as it comes
                 gc.Focus(); s.Form.Add();
                 void Pick(int row) { ClickCell(gc, row, "Code"); AllControls(Grid(gc)).OfType<DevExpress.XtraEditors.LookUpEdit>().Single(e => e.Visible).EditValue = "02"; }
                 IEnumerable<object> Names() => Enumerable.Range(0, Grid(gc).Rows.Count).Select(i => Grid(gc)[Col(Grid(gc), "Name"), i].FormattedValue);

@@ -355,6 +355,22 @@ namespace P005.Tests
         }
 
         [Fact]
+        public void CardTypeAPeriodTheColumnCannotTakeIsRefusedOnItsCellAndTheGridGoesOn()
+        {
+            using (var s = new Sheet())
+            {
+                s.Show("PF001C003");
+                var gc = Get<GridControl>(s.Tab<M070.F001C003>("c3"), "gc_CardType");
+                DataGridView g = Grid(gc);
+                int row = g.Rows.Cast<DataGridViewRow>().Single(r => Equals(((DataRowView)r.DataBoundItem)["ID"], 1)).Index;
+                TypeIn(gc, row, "PeriodDate", "ab");
+                ClickCell(gc, row, "Name");
+                Assert.NotEmpty(g[Col(g, "PeriodDate"), row].ErrorText);
+                Assert.Null(s.Table("FCD_CardType").GetChanges());
+            }
+        }
+
+        [Fact]
         public void CardTypeNoCardUsesIsDeletedWhileCardsAreLoadedAUsedOneIsRefused()
         {
             using (var s = new Sheet())
