@@ -142,9 +142,9 @@ namespace P005.Tests
         [Fact]
         public void DatePlusDaysComparesAsDates()
         {
-            string c = Code(), today = DateTime.Today.ToString("yyyy-MM-dd"), yesterday = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd");
-            da.ExecuteSQL(H, "insert into BCT_ContractMonth (MonthID,MonthCode,EndDate) values (" + da.GetTableID(H, "BCT_ContractMonth") + ",'" + c + "T','" + today + "');" +
-                             "insert into BCT_ContractMonth (MonthID,MonthCode,EndDate) values (" + da.GetTableID(H, "BCT_ContractMonth") + ",'" + c + "Y','" + yesterday + "')");
+            string c = Code().ToUpper(), today = DateTime.Today.ToString("yyyy-MM-dd"), yesterday = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd");
+            da.ExecuteSQL(H, "insert into BCT_ContractMonth (MonthID,MonthCode,MonthName,BeginDate,EndDate,IsDeleted) values (" + da.GetTableID(H, "BCT_ContractMonth") + ",'" + c + "T','" + c + "','" + today + "','" + today + "',0);" +
+                             "insert into BCT_ContractMonth (MonthID,MonthCode,MonthName,BeginDate,EndDate,IsDeleted) values (" + da.GetTableID(H, "BCT_ContractMonth") + ",'" + c + "Y','" + c + "','" + yesterday + "','" + yesterday + "',0)");
             Assert.Equal(c + "T", One("select MonthCode from BCT_ContractMonth where MonthCode like '" + c + "%' and EndDate +1>=GETDATE()"));
         }
 
