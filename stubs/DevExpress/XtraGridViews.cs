@@ -201,7 +201,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (h == lastHandle && Equals(row, lastRow)) return;
                 int p = lastHandle; lastHandle = h; lastRow = row;
                 // As on .NET, the controls bound to the list show the new row before the screen hears of the move.
-                if (CM != null) foreach (Binding b in CM.Bindings) b.ReadValue();
+                var cm = CM; if (cm != null) foreach (Binding b in cm.Bindings) b.ReadValue();
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(p, h));
             }
             finally { checking = false; }

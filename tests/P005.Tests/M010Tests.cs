@@ -329,9 +329,8 @@ namespace P005.Tests
             FocusOrg(Tab<F001C001>(f), org);
             var c3 = Tab<F001C003>(f);
             var gc = Find<GridControl>(c3, "gc_Loc");
-            int Row(int loc) => Grid(gc).Rows.Cast<DataGridViewRow>().Single(r => Equals(((DataRowView)r.DataBoundItem)["LocID"], loc)).Index;
             Assert.Equal(other, ((DataRowView)Get<BindingSource>(c3, "bsLoc").Current)["LocID"]);
-            Assert.Empty(Answer(DialogResult.OK, () => { foreach (int loc in new[] { main, other, main }) ClickCell(gc, Row(loc), "LocCode"); }));
+            Assert.Empty(Answer(DialogResult.OK, () => { foreach (int loc in new[] { main, other, main }) ClickCell(gc, RowOf(gc, "LocID", loc), "LocCode"); }));
             Assert.True(Find<CheckEdit>(c3, "ce_Main").Checked);
             Assert.Null(f.ds.Tables["FOT_Location"].GetChanges());
             Close(f);

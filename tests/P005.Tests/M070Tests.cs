@@ -362,7 +362,7 @@ namespace P005.Tests
                 s.Show("PF001C003");
                 var gc = Get<GridControl>(s.Tab<M070.F001C003>("c3"), "gc_CardType");
                 DataGridView g = Grid(gc);
-                int row = g.Rows.Cast<DataGridViewRow>().Single(r => Equals(((DataRowView)r.DataBoundItem)["ID"], 1)).Index;
+                int row = RowOf(gc, "ID", 1);
                 TypeIn(gc, row, "PeriodDate", "ab");
                 ClickCell(gc, row, "Name");
                 Assert.NotEmpty(g[Col(g, "PeriodDate"), row].ErrorText);

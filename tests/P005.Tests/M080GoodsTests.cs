@@ -248,10 +248,9 @@ namespace P005.Tests
             Get<DevExpress.XtraEditors.TextEdit>(c3, "textEditGoodsID").Text = fc;
             Tool(f, "Search");
             var gc = Get<DevExpress.XtraGrid.GridControl>(c3, "gc_Goods");
-            int Row(int goods) => Grid(gc).Rows.Cast<DataGridViewRow>().Single(r => Equals(((DataRowView)r.DataBoundItem)["GoodsID"], goods)).Index;
-            ClickCell(gc, Row(kept[1]), "IsSelect");
+            ClickCell(gc, RowOf(gc, "GoodsID", kept[1]), "IsSelect");
             Call(c3, "btnActive_Click", c3, EventArgs.Empty);
-            ClickCell(gc, Row(gone[1]), "IsSelect");
+            ClickCell(gc, RowOf(gc, "GoodsID", gone[1]), "IsSelect");
             Answer(DialogResult.OK, () => Tool(f, "Delete"));
             Close(f);
             Assert.Equal(false, Load("select IsDeleted from FGT_Goods where GoodsID=" + kept[1]).Rows[0][0]);

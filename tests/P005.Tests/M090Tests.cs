@@ -244,13 +244,12 @@ namespace P005.Tests
             f = Open("P005.M090.F005");
             var gc = Get<DevExpress.XtraGrid.GridControl>(f, "gc_Month");
             DataGridView g = TestUtil.Grid(gc);
-            int Row(string code) => g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(((DataRowView)r.DataBoundItem)["MonthCode"]) == code).Index;
-            TestUtil.ClickCell(gc, Row(c + "1"), "MonthCode");
-            TestUtil.ClickCell(gc, Row(c + "1"), "MonthCode");
+            TestUtil.ClickCell(gc, TestUtil.RowOf(gc, "MonthCode", c + "1"), "MonthCode");
+            TestUtil.ClickCell(gc, TestUtil.RowOf(gc, "MonthCode", c + "1"), "MonthCode");
             Assert.True(g.IsCurrentCellInEditMode);
             Answer(DialogResult.OK, () => TestUtil.Tool(f, "Delete"));
             Assert.True(f.Save());
-            TestUtil.ClickCell(gc, Row(c + "2"), "MonthName");
+            TestUtil.ClickCell(gc, TestUtil.RowOf(gc, "MonthCode", c + "2"), "MonthName");
             TestUtil.Tool(f, "Search");
             Close(f);
             Assert.Equal(new object[] { c + "2|期间2" }, Load("select MonthCode || '|' || MonthName n from BCT_ContractMonth where MonthCode like '" + c + "%'").Rows.Cast<DataRow>().Select(r => r[0]));

@@ -135,6 +135,10 @@ namespace P005.Tests
         /// <summary>The index of the grid's column showing field.</summary>
         internal static int Col(DataGridView g, string field) => g.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index;
 
+        /// <summary>The index of the grid's row whose field holds value.</summary>
+        internal static int RowOf(DevExpress.XtraGrid.GridControl gc, string field, object value) =>
+            Grid(gc).Rows.Cast<DataGridViewRow>().Single(r => Equals(((DataRowView)r.DataBoundItem)[field], value)).Index;
+
         /// <summary>A left click on the cell of row and field (focusing the grid first), as the mouse gives it.</summary>
         internal static void ClickCell(DevExpress.XtraGrid.GridControl gc, int row, string field)
         {
