@@ -105,7 +105,10 @@ namespace P005
 					permissionSetting.SetTable("UserID", new string[]{"UserID","UserCode", "UserName"}, new string[]{"UserID", "UserCode", "UserName"});
 
 				}
-				catch{}
+				catch(System.Exception ex)
+				{
+					MessageBox.Show(ex.Message);
+				}
 			}	
 			/// <summary>
 			/// 地点设置
