@@ -55,8 +55,9 @@ namespace P005.M010
                 permissionSetting.DRResult = ds.Tables["FOR_LocationStorage"].Select("LocID = '" + locid + "'");
                 permissionSetting.SetTable("StoID", new string[] { "StoID", "StoCode", "StoName" }, new string[] { "StoID", "StoCode", "StoName", "IsOperated" });
             }
-            catch
+            catch (System.Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
