@@ -239,10 +239,10 @@ namespace P005.M020
                 // suffix, or the check uses the wrong code.
                 page.PageVisible = ClientUtility.PermissionManage.Permission("5020" + page.Name.Substring(page.Name.Length - 3, 3), false);
             }
-            // This runs after the permission loop and overrides it. Zones and bins depend only on
-            // system options 1026 and 1027 being "y", compared without regard to case.
-            this.PF001C009.PageVisible = ClientUtility.SysOptionManage.GetStringOption("1026").ToLower() == "y";
-            this.PF001C010.PageVisible = ClientUtility.SysOptionManage.GetStringOption("1027").ToLower() == "y";
+            // This runs after the permission loop and narrows it. Zones and bins also need
+            // system options 1026 and 1027 to be "y", compared without regard to case.
+            this.PF001C009.PageVisible = this.PF001C009.PageVisible && ClientUtility.SysOptionManage.GetStringOption("1026").ToLower() == "y";
+            this.PF001C010.PageVisible = this.PF001C010.PageVisible && ClientUtility.SysOptionManage.GetStringOption("1027").ToLower() == "y";
             // The first page is selected and then loaded directly. Setting SelectedTabPage to the
             // page that is already selected may not raise SelectedPageChanged, so the explicit
             // SelectPage call is still needed.
@@ -272,7 +272,7 @@ namespace P005.M020
             }
             catch
             {
-                return true;
+                return false;
             }
         }
 
@@ -402,6 +402,8 @@ namespace P005.M020
                 }
                 // The current module's delete and dataset-change events are routed to the form. A
                 // delete triggers an immediate save through DeleteEvent.
+                this.mc.DeleteEvent -= new ModuleControl.DeleteOperator(this.DeleteEvent);
+                this.mc.DataSetChangeEvent -= new ModuleControl.DataSetChange(this.DataSetChangeEvent);
                 this.mc.DeleteEvent += new ModuleControl.DeleteOperator(this.DeleteEvent);
                 this.mc.DataSetChangeEvent += new ModuleControl.DataSetChange(this.DataSetChangeEvent);
                 // The page is shown before the toolbar is rebuilt, so the buttons always match the
