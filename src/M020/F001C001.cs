@@ -274,9 +274,9 @@ namespace P005.M020
             // before the checks read it.
             gv_Sto.CloseEditor();
             gv_Sto.Focus();
-            DataRowView drCurrent = (DataRowView)bsStorage.Current;
-            if (drCurrent != null)
+            foreach (DataRowView drCurrent in bsStorage)
             {
+                if (drCurrent.Row.RowState == DataRowState.Unchanged) continue;
                 if (drCurrent["StoCode"].ToString() == "")
                 {
                     MessageBox.Show("仓库代码为必选项，不能为空！");
@@ -433,8 +433,9 @@ namespace P005.M020
                     mydn.DispalyText(1);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -491,8 +492,9 @@ namespace P005.M020
                     ds.Merge(da.DataSetLoadByPage(User.HostName, "FOT_Storage", sqlStr, mydn.StartRow, mydn.MaxRows));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             // The table is returned even when loading was skipped or failed, so the navigator
             // always gets the current rows.
@@ -542,7 +544,7 @@ namespace P005.M020
             {
                 // Choosing a grade enables and ticks the limit box. Clearing the grade disables
                 // the box but leaves its value unchanged.
-                if (e.Value != "")
+                if (e.Value != null && e.Value.ToString() != "")
                 {
                     ce_IsGradeLimit.Enabled = true;
                     ce_IsGradeLimit.Checked = true;
