@@ -243,8 +243,9 @@ namespace P005.M020
                     ds.Merge(da.DataSetLoad(ClientSys.User.HostName, "FOD_StorageType", "select * from FOD_StorageType where IsDeleted = 0"));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
