@@ -56,7 +56,10 @@ namespace P005.M020
 
                 permissionSetting.SetTable("UserID", new string[] { "UserID", "UserCode", "UserName" }, new string[] { "UserID", "UserCode", "UserName", "IsOperated" });
             }
-            catch { }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         public void SetSto(int stoid, string stoname, string stocode)
