@@ -344,8 +344,9 @@ namespace P005.M020
                     ds.Merge(da.DataSetLoad(ClientSys.User.HostName, "BMD_MoveType", "select *,FAD_AccountingCourse.Name as CourseName from BMD_MoveType left join FAD_AccountingCourse on FAD_AccountingCourse.ID = BMD_MoveType.CourseID where BMD_MoveType.IsDeleted = 0"));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
