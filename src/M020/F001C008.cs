@@ -102,7 +102,10 @@ namespace P005.M020
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         public override void LoadControl()
