@@ -83,8 +83,9 @@ namespace P005.M020
                     ds.Merge(da.DataSetLoad(ClientSys.User.HostName, new string[] { "FOT_Domain" }, new string[] { "select * from FOT_Domain where IsDeleted=0 and StoID='" + stoid + "'" }));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         public override void LoadControl()
@@ -471,11 +472,11 @@ namespace P005.M020
             // before the checks run.
             tl_Domain.CloseEditor();
             tl_Domain.Focus();
-            DataRowView drv = (DataRowView)this.bs_Domain.Current;
-            // Only the current location is checked for empty Code, Name and HelpCode. When nothing
-            // is current, the method returns true.
-            if (drv != null)
+            // Every location added or changed is checked for empty Code, Name and HelpCode. When
+            // there is none, the method returns true.
+            foreach (DataRowView drv in this.bs_Domain.List)
             {//不允许出现为空的现象
+                if (drv.Row.RowState == DataRowState.Unchanged) continue;
                 if (drv["Code"].ToString() == "")
                 {
                     System.Windows.Forms.MessageBox.Show("货位代码为必选项，不能为空！");
