@@ -129,8 +129,10 @@ namespace P005.M020
 					ds.Merge(ds1);
 				}	
 			}
-			catch
-			{}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 
 		}
 		private void F001C010_ColumnChanged(object sender, DataColumnChangeEventArgs e)
@@ -194,11 +196,12 @@ namespace P005.M020
 						string wareid=wareID.ToString();
 						DataSet ds=da.DataSetLoad(User.HostName,"WarehouseGoodsGroup","select Warehouseid from WarehouseGoodsGroup where Warehouseid="+wareid);
 						// Only a location that no goods group refers to is deleted, straight in
-						// the database. The list is then reloaded from the server.
+						// the database. The row is then taken out of the list, and the other rows
+						// stay as they are.
 						if(ds.Tables["WarehouseGoodsGroup"].Rows.Count==0)
 						{
 							da.ExecuteSQL(User.HostName,"delete from FOD_Warehouse where id="+wareid);
-							SetSto(stoID, stoName, stoCode);
+							this.ds.Tables["FOD_Warehouse"].Rows.Remove(gv_Warehouse.GetDataRow(gv_Warehouse.FocusedRowHandle));
 						}
 						else
 							MessageBox.Show("当前库位已经使用不可删除！");
