@@ -293,8 +293,10 @@ namespace P005.M030
             }
 
             //处理模块默认删除事件，如销售单：删除商品，促销单：删除组等，其他模块可继续增加事件，如面部护理：删除品牌等
+            mc.DeleteEvent -= new HX.PublicModule.ModuleControl.DeleteOperator(DeleteEvent);
             mc.DeleteEvent += new HX.PublicModule.ModuleControl.DeleteOperator(DeleteEvent);
             //此事件发生在tabpage改变是，来保存需要联动保存的信息，如：选定POS设置，填写好相关信息，选择下table，再转换回去的时候没有保存，则利用数据集变化保存事件
+            mc.DataSetChangeEvent -= new HX.PublicModule.ModuleControl.DataSetChange(DataSetChangeEvent);
             mc.DataSetChangeEvent += new HX.PublicModule.ModuleControl.DataSetChange(DataSetChangeEvent);
             // The page is shown only after its delete and dataset-change events are wired.
             mc.ShowControl();
@@ -386,7 +388,7 @@ namespace P005.M030
                 {
 
                 }
-                return true;
+                return false;
         }
 
         /// <summary>
