@@ -203,8 +203,10 @@ namespace P005.M030
                 bsPosTeam.Filter = "PosID = '" + posid + "'";
                 bsPrint.Filter = "PosID = '" + posid + "'";
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "系统提示");
+            }
         }
 
         public void SetPos(int posid, string posname, string poscode)
