@@ -108,8 +108,9 @@ namespace P005.M030
                     ds.Merge(da.DataSetLoad(User.HostName, "FOD_PosType", "select * from FOD_PosType where IsDeleted = 0"));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("数据加载失败：" + ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
