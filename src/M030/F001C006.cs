@@ -116,8 +116,9 @@ namespace P005.M030
                     ds.Merge(da.DataSetLoad(User.HostName, "BRD_ModPriceReason", "select * from BRD_ModPriceReason where IsDeleted = 0"));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
