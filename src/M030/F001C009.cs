@@ -113,8 +113,9 @@ namespace P005.M030
                     this.ds.Merge(this.da.DataSetLoad(User.HostName, "FOD_PosType2", "select * from FOD_PosType2 where IsDeleted = 0"));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
