@@ -110,8 +110,9 @@ namespace P005.M030
                     this.ds.Merge(this.da.DataSetLoad(User.HostName, "FOD_PosType3", "select * from FOD_PosType3 where IsDeleted = 0"));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
