@@ -98,7 +98,8 @@ namespace P005.M030
                     {
                         // A till–user pair that is already linked is skipped, so saving the same
                         // ticks twice adds no duplicate rows.
-                        if (this.ds.Tables["PosUser"].Select("PosID='" + drPos["PosID"] + "' and UserID='" + drUser["UserID"] + "'").Length != 0)
+                        if (this.ds.Tables["PosUser"].Select("PosID='" + drPos["PosID"] + "' and UserID='" + drUser["UserID"] + "'").Length != 0
+                            || this.ds.Tables["FOR_PosUser"].Select("PosID='" + drPos["PosID"] + "' and UserID='" + drUser["UserID"] + "'").Length != 0)
                         {
                             continue;
                         }
