@@ -119,14 +119,15 @@ namespace P005.M030
         {
             gv_PosRegion.CloseEditor();
             gv_PosRegion.Focus();
-            // Only the current row is checked for a blank name. The method returns true even when
-            // it shows the warning, so the caller is not stopped.
-            DataRowView dr = (DataRowView)bsRegion.Current;
-            if (dr != null)
+            // Every added or changed row is checked for a blank name. The method returns false when it
+            // shows the warning, so the caller is stopped.
+            foreach (DataRowView dr in bsRegion)
             {
+                if (dr.Row.RowState == DataRowState.Unchanged) continue;
                 if (dr["Name"].ToString() == "")
                 {
                     MessageBox.Show("名称为必填，不能为空！");
+                    return false;
                 }
             }
             return true;
@@ -148,8 +149,9 @@ namespace P005.M030
                     ds.Merge(da.DataSetLoad(User.HostName, "FOT_PosRegion", string.Format(sql, posid)));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -169,11 +171,13 @@ namespace P005.M030
                 }
                 // The table is cleared before the merge so rows from an earlier search or another
                 // terminal do not remain.
+                DataSet loaded = da.DataSetLoad(User.HostName, "FOT_PosRegion", searchSql);
                 ds.Tables["FOT_PosRegion"].Clear();
-                ds.Merge(da.DataSetLoad(User.HostName, "FOT_PosRegion", searchSql));
+                ds.Merge(loaded);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
