@@ -80,7 +80,10 @@ namespace P005.M040
 				permissionSetting.SetTable("UserID",new string[]{"UserID","UserCode","UserName"},
 					new string[]{"UserID","UserCode","UserName"});
 			}
-			catch{}
+			catch(System.Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 		#endregion
 
