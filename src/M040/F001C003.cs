@@ -113,8 +113,10 @@ namespace P005.M040
                 // this table until Save writes it back.
                 ds.Tables["RoleFunction"].Merge(ds.Tables["FOR_RoleFunction"]);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -352,8 +354,8 @@ namespace P005.M040
                 RowMoveTableToTable(drv.Row, ds.Tables["TR"], ds.Tables["TL"], false);
 
                 // After a module is revoked, the group's own grant row is removed only when no
-                // RoleFunction row still has the group as its ParentID.
-                DataRow[] drsChild = ds.Tables["RoleFunction"].Select("ParentID='" + lueAppGroup.EditValue.ToString() + "'");//找出应用程序组下所有的功能点
+                // RoleFunction row of the role still has the group as its ParentID.
+                DataRow[] drsChild = ds.Tables["RoleFunction"].Select("RoleID = '" + RoleID + "' and ParentID='" + lueAppGroup.EditValue.ToString() + "'");//找出应用程序组下所有的功能点
                 if (drsChild.Length == 0)
                 {
                     DataRow[] drs = ds.Tables["RoleFunction"].Select("RoleID = '" + RoleID + "' and FuncID = '" + lueAppGroup.EditValue.ToString() + "'");
@@ -390,11 +392,11 @@ namespace P005.M040
                 RowsMoveTableToTable(drs, ds.Tables["TR"], ds.Tables["TL"], false);
 
                 // When the last module under the group goes, the group grant is dropped too.
-                DataRow[] drsChild = ds.Tables["RoleFunction"].Select("ParentID='" + lueAppGroup.EditValue.ToString() + "'");//找出应用程序组下所有的功能点
+                DataRow[] drsChild = ds.Tables["RoleFunction"].Select("RoleID = '" + RoleID + "' and ParentID='" + lueAppGroup.EditValue.ToString() + "'");//找出应用程序组下所有的功能点
                 if (drsChild.Length == 0)
                 {
                     DataRow[] drsRole = ds.Tables["RoleFunction"].Select("RoleID = '" + RoleID + "' and FuncID = '" + lueAppGroup.EditValue.ToString() + "'");
-                    drsRole[0].Delete();
+                    if (drsRole.Length > 0) drsRole[0].Delete();
                 }
             }
         }
@@ -452,7 +454,7 @@ namespace P005.M040
                 }
                 else
                 {
-                    DataRow[] drs1 = ds.Tables["RoleFunction"].Select("ParentID='" + dr["FuncID"].ToString() + "'");
+                    DataRow[] drs1 = ds.Tables["RoleFunction"].Select("RoleID = '" + RoleID + "' and ParentID='" + dr["FuncID"].ToString() + "'");
                     for (int i = 0; i < drs1.Length; i++)
                     {
                         drs1[i].Delete();
@@ -515,7 +517,7 @@ namespace P005.M040
                     }
                     else
                     {
-                        DataRow[] drs1 = ds.Tables["RoleFunction"].Select("ParentID='" + dr["FuncID"].ToString() + "'");
+                        DataRow[] drs1 = ds.Tables["RoleFunction"].Select("RoleID = '" + RoleID + "' and ParentID='" + dr["FuncID"].ToString() + "'");
                         for (int i = 0; i < drs1.Length; i++)
                         {
                             drs1[i].Delete();
