@@ -268,9 +268,9 @@ namespace P005.M050
             }
             catch
             {
-                // An exception during save is reported as success, so a failing save never blocks
-                // a tab change; only an explicit false or a nonzero Save(false) result cancels it.
-                return true;
+                // An exception during save is reported as failure, so it cancels a tab change like
+                // an explicit false or a nonzero Save(false) result.
+                return false;
             }
         }
 
@@ -409,10 +409,9 @@ namespace P005.M050
                     this.c11.SetUser(this.currUserID, this.currUserName, this.currUserCode);
                     this.mc = this.c11;
                 }
-                // Adds DeleteEvent to the child's delegate every time a page is shown, so a
-                // control that has been shown n times carries n copies and one delete triggers
-                // this.Save() n times.
-                this.mc.DeleteEvent = (ModuleControl.DeleteOperator)Delegate.Combine(this.mc.DeleteEvent, new ModuleControl.DeleteOperator(this.DeleteEvent));
+                // Ensures the child's delegate carries exactly one DeleteEvent, however often a
+                // page is shown, so one delete triggers this.Save() once.
+                this.mc.DeleteEvent = (ModuleControl.DeleteOperator)Delegate.Combine(Delegate.Remove(this.mc.DeleteEvent, new ModuleControl.DeleteOperator(this.DeleteEvent)), new ModuleControl.DeleteOperator(this.DeleteEvent));
                 this.mc.ShowControl();
                 this.SetBarTool();
             }
