@@ -271,8 +271,9 @@ namespace P005.M050
                     new[] { "StoID", "StoCode", "StoName" }, 
                     new[] { "StoID", "StoCode", "StoName", "IsOperated" });
             }
-            catch
+            catch (System.Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
