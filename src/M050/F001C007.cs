@@ -115,7 +115,8 @@ namespace P005.M050
 
         /// <summary>
         /// Reloads every grid for the current user from the server. Any exception ends the load
-        /// silently, leaving the tables already done with new data and the rest cleared or stale.
+        /// and is shown to the user, leaving the tables already done with new data and the rest
+        /// cleared or stale.
         /// </summary>
         public override void ShowControl()
         {
@@ -189,9 +190,9 @@ namespace P005.M050
                 bsLocUser.Filter = "UserID='" + userid + "'";
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
           
         }
