@@ -107,8 +107,8 @@ namespace P005.M050
             this.colPassword.Caption = "密码";
             this.colPassword.FieldName = "Password";
             this.colPassword.Name = "colPassword";
-            this.colPassword.Visible = true;
-            this.colPassword.VisibleIndex = 2;
+            this.colPassword.Visible = false;
+            this.colPassword.VisibleIndex = -1;
             this.colPassword.Width = 121;
             // 
             // colEmail
