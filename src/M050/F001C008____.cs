@@ -98,8 +98,9 @@ namespace P005.M050
                 // its IsDeleted flag is cleared.
                 bsUser.Filter = "IsDeleted = true";
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
