@@ -120,8 +120,9 @@ namespace P005.M050
                     ds.Merge(da.DataSetLoad(User.HostName, "FOT_Depart", sql));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -134,17 +135,17 @@ namespace P005.M050
             //刷新GRIDVIEW
             gv_Depart.CloseEditor();
             gv_Depart.Focus();
-            // Only the current row is validated. The code is checked before the name, so a row
+            // Every added or changed row is validated. The code is checked before the name, so a row
             // with both fields blank reports the code first.
-            DataRowView rowView = (DataRowView)bsDepart.Current;
-            if (rowView != null)
+            foreach (DataRow row in ds.Tables["FOT_Depart"].Rows)
             {
-                if (rowView["HelpCode"].ToString() == "")
+                if (row.RowState == DataRowState.Deleted || row.RowState == DataRowState.Unchanged) continue;
+                if (row["HelpCode"].ToString() == "")
                 {
                     MessageBox.Show("部门助记码为必填项，不能为空！");
                     return false;
                 }
-                if (rowView["DepartName"].ToString() == "")
+                if (row["DepartName"].ToString() == "")
                 {
                     MessageBox.Show("部门名称为必填项，不能为空！");
                     return false;
