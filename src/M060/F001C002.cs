@@ -142,7 +142,10 @@ namespace P005.M060
                 // hold rows merged for several partners.
                 this.bsAddress.Filter = "RelID = '" + relid + "'";
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         public void SetRel(int relid, string relname,string currRelCode)
@@ -159,11 +162,10 @@ namespace P005.M060
             // before it is checked.
             this.gv_Address.CloseEditor();
             this.gv_Address.Focus();
-            DataRowView current = (DataRowView)this.bsAddress.Current;
-            // Only the current row is checked; other rows with an empty code or name are not
-            // looked at here.
-            if (current != null)
+            // Every row shown in the grid that was added or changed is checked for an empty code or name.
+            foreach (DataRowView current in this.bsAddress)
             {
+                if (current.Row.RowState == DataRowState.Unchanged) continue;
                 if (current["AddressCode"].ToString() == "")
                 {
                     MessageBox.Show("地址代码为必选项，不能为空！");
