@@ -95,6 +95,9 @@ namespace P005.M060
         {
             try
             {
+                // Limits the grid to the chosen customer's contacts; other customers' rows stay in
+                // the DataSet.
+                bsContact.Filter = "RelID = '" + relid + "'";
                 // Contacts are fetched only the first time a customer has no rows in the shared
                 // DataSet, so edits already held there are not replaced by a reload.
                 DataRow[] rows = ds.Tables["FOT_RelatedUnitContact"].Select("RelID = '" + relid + "'");
@@ -102,14 +105,14 @@ namespace P005.M060
                 {
                     ds.Merge(da.DataSetLoad(ClientSys.User.HostName, "FOT_RelatedUnitContact", "Select * From FOT_RelatedUnitContact where FOT_RelatedUnitContact.RelID = '" + relid + "'"));
                 }
-                // Limits the grid to the chosen customer's contacts; other customers' rows stay in
-                // the DataSet.
-                bsContact.Filter = "RelID = '" + relid + "'";
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("加载联系人失败：" + ex.Message);
+            }
         }
         /// <summary>
-        /// Only the current row is checked for an empty code or name; returning false lets the host
+        /// Every added or changed row is checked for an empty code or name; returning false lets the host
         /// form keep the user on this tab.
         /// </summary>
         public override bool Save()
@@ -117,9 +120,9 @@ namespace P005.M060
             // Commits the open cell editor so the value being typed is part of the check.
             gv_Contact.CloseEditor();
             gv_Contact.Focus();
-            DataRowView rowView = (DataRowView)bsContact.Current;
-            if (rowView != null)
+            foreach (DataRowView rowView in bsContact)
             {
+                if (rowView.Row.RowState == DataRowState.Unchanged) continue;
                 if (rowView["ContactCode"].ToString() == "")
                 {
                     MessageBox.Show("代码为必填项，不能为空！");
