@@ -87,7 +87,10 @@ namespace P005.M060
                     ds.Merge(da.DataSetLoad(User.HostName, "FOD_UnitSubType", "select * from FOD_UnitSubType where IsDeleted = 0"));
                 }
             }
-            catch { }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         //增加功能
