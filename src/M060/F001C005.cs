@@ -85,7 +85,10 @@ namespace P005.M060
                     ds.Merge(da.DataSetLoad(User.HostName, "FOD_UnitType", "select * from FOD_UnitType where IsDeleted = 0"));
                 }
             }
-            catch { }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show("数据加载失败：" + ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         //增加功能
