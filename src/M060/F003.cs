@@ -177,6 +177,7 @@ namespace P005.M060
                 mc = c5;
             }
             // A delete on the page raises DeleteEvent, which saves straight away.
+            mc.DeleteEvent -= new ModuleControl.DeleteOperator(DeleteEvent);
             mc.DeleteEvent += new ModuleControl.DeleteOperator(DeleteEvent);
             mc.ShowControl();
 
