@@ -204,8 +204,9 @@ namespace P005.M070
                 }
                 sqlStr = "";
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             return ds.Tables["FCT_VIP"];
         }
@@ -285,8 +286,9 @@ namespace P005.M070
                 mydn.DispalyText(1);
                 sqlStr = "";
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -361,8 +363,9 @@ namespace P005.M070
                     ds.Merge(da.DataSetLoadByPage(User.HostName, "FCT_VIP", sql, 0, User.InitPageSize));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -468,9 +471,13 @@ namespace P005.M070
                 string sql = @"select * from FCT_Card where VIPID  ='" + Convert.ToInt32(dr["VIPID"].ToString()) + "'";
                 ds.Merge(da.DataSetLoad(User.HostName, new String[] { "FCT_Card" }, new String[] { sql }));
 
-                if (ds.Tables["FCT_Card"].Rows.Count > 0)
+                DataRow[] cards = ds.Tables["FCT_Card"].Select("VIPID = '" + dr["VIPID"].ToString() + "'");
+                if (cards.Length > 0)
                 {
-                    ds.Tables["FCT_Card"].Clear();
+                    foreach (DataRow card in cards)
+                    {
+                        ds.Tables["FCT_Card"].Rows.Remove(card);
+                    }
                     return false;
                 }
             }
@@ -803,6 +810,7 @@ namespace P005.M070
         /// </summary>
         private void sendCoupons_Click(object sender, EventArgs e)
         { 
+            if (bsVIP.Current == null) return;
             DataRowView dr = (DataRowView)bsVIP.Current;
             if (dr["Status"].ToString() == "1")
             {
