@@ -699,11 +699,12 @@ namespace P005.M070
         public override bool Save()
         {
             // Any card with an empty code or type name, cached for any member, triggers the
-            // warning. The method still returns true.
+            // warning. The method then returns false.
             DataRow[] rows = this.ds.Tables["FCT_Card"].Select("CardCode = '' or CardTypeName = '' ");
             if (rows.Length > 0)
             {
                 MessageBox.Show("会员卡号与卡类型不能为空！");
+                return false;
             }
             rows = this.ds.Tables["FCT_Card"].Select("CardStatusID=0");
             // When anything is pending, every unassigned card gets a fresh edit stamp, not only
