@@ -88,8 +88,8 @@ namespace P005.M070
         private void CardType_RowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             DataRowView drvCardType = (DataRowView)bsCardType.Current;
-            // The focused type's ID is passed to the parent form, so this handler assumes a
-            // current row exists whenever focus changes.
+            // The focused type's ID is passed to the parent form when a current row exists.
+            if (drvCardType == null) return;
             fp.currCardTypeID = Convert .ToInt32(drvCardType["id"]);
         }
 
@@ -168,8 +168,10 @@ namespace P005.M070
                     ds.Merge(da.DataSetLoad(ClientSys.User.HostName, "FCD_CardType", "select * from FCD_CardType where IsDeleted = 0 and ID >0"));
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "系统提示");
+            }
 
         }
 
