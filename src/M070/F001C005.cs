@@ -260,7 +260,7 @@ namespace P005.M070
             // way the most recently checked row is still sent, and Contains prevents it being
             // added twice.
             List<DataRow> drVip = new List<DataRow>(dtVipInfo.Select("chk=1"));
-            if(ldr.Count>0 && !drVip.Contains(ldr[0]))
+            if(ldr.Count>0 && ldr[0].Table == dtVipInfo && ldr[0].RowState != DataRowState.Detached && !drVip.Contains(ldr[0]))
                 drVip.Add(ldr[0]);
             
             string CouponsVal = "";
@@ -357,9 +357,8 @@ namespace P005.M070
                     // The WeChat batch call runs only after a successful Save. It uses the SheetID
                     // of the first row of VC_BatchCouponLog in ds.
                     ClientSys.Driver.wxInterface.BatchSendCoupon(ds.Tables["VC_BatchCouponLog"].Rows[0]["SheetID"].ToString());
+                    MessageBox.Show("本次批量赠券发送成功！");
                 }
-
-                MessageBox.Show("本次批量赠券发送成功！");
             }
         }
 
