@@ -391,7 +391,7 @@ namespace P005.M070
                 txt_CardCode.Focus();
                 return;
             }
-            else if (da.GetFieldValue(ClientSys.User.HostName, string.Format(sql_2, txt_VIPCode.Text.Trim().Replace("'", "''"))).ToString() == "0")
+            else if (ds.Tables["FCT_VIP"].Rows[0].RowState != DataRowState.Added || da.GetFieldValue(ClientSys.User.HostName, string.Format(sql_2, txt_VIPCode.Text.Trim().Replace("'", "''"))).ToString() == "0")
             {
                 if (da.GetFieldValue(ClientSys.User.HostName, string.Format(sql, txt_CardCode.Text.Trim().Replace("'", "''"))).ToString() == "0")
                 {
@@ -426,9 +426,13 @@ namespace P005.M070
             }
             else
             {
-                // The member row is dropped, so the next click builds a new member with a new
-                // VIPID from the edited fields.
+                // The member row and any card row built for it are dropped, so the next click
+                // builds a new member with a new VIPID from the edited fields.
                 ds.Tables["FCT_VIP"].Clear();
+                foreach (DataRow drAdded in ds.Tables["FCT_Card"].Select("", "", DataViewRowState.Added))
+                {
+                    ds.Tables["FCT_Card"].Rows.Remove(drAdded);
+                }
                 MessageBox.Show("代码或身份证号重复，请重新输入");
             }
         }
