@@ -187,10 +187,11 @@ namespace P005.M080
                 mc = c3;
             }
 
-            // The handlers are added every time a page is selected, including re-selection of a
-            // page whose control already exists, so one control can end up with the same handler
-            // attached more than once.
+            // The handlers are removed before they are added, so a page selected again keeps one
+            // of each.
+            mc.DeleteEvent -= new ModuleControl.DeleteOperator(this.DeleteEvent);
             mc.DeleteEvent += new ModuleControl.DeleteOperator(this.DeleteEvent);
+            mc.DataSetChangeEvent -= new ModuleControl.DataSetChange(this.DataSetChangeEvent);
             mc.DataSetChangeEvent += new ModuleControl.DataSetChange(this.DataSetChangeEvent); // 在直接点击按钮时被触发
             mc.ShowControl();
             this.SetBarTool();
@@ -262,9 +263,9 @@ namespace P005.M080
                 // pending changes collected for the event entry.
                 if (!mc.Save()) return false; //开始尝试保存。因为出现按下保存时出错，故主页面增加try catch语句。
 
-                // GetChanges returns null when nothing changed, which ends up in the catch below
-                // and returns true.
+                // GetChanges returns null when nothing changed, in which case true is returned.
                 DataSet changedDs = ds.GetChanges();
+                if (changedDs == null) return true;
                 string sqlDetail = "";
                 int sqlSign = -1;
                 foreach (DataTable dt in changedDs.Tables)
@@ -298,7 +299,7 @@ namespace P005.M080
                         }
                         // Each changed row adds "code:state,", for example
                         // "A01:Added,B02:Modified,", so the detail keeps a trailing comma.
-                        sqlDetail += String.Format("{0}:{1},", dr[code], dr.RowState);
+                        sqlDetail += String.Format("{0}:{1},", dr.RowState == DataRowState.Deleted ? dr[code, DataRowVersion.Original] : dr[code], dr.RowState);
                     }
                 }
                 this.AddEvent("5080", "商品档案", "0", "", sqlSign, sqlDetail);
@@ -311,9 +312,8 @@ namespace P005.M080
             }
             catch
             {
-                // Any exception counts as success, so a tab switch or other save caller goes on
-                // even though nothing was written.
-                return true; // 不保存
+                // Any exception counts as failure, so a tab switch or other save caller stops.
+                return false; // 不保存
             }
         }
 
