@@ -198,7 +198,11 @@ namespace P005.M080
                             }
 
                             this.bsGoods.Filter = "IsDeleted=0";
-                            this.ds.Tables["FGT_GoodsGroup"].AcceptChanges();
+                            foreach (DataRow delRow in rows1)
+                            {
+                                if (delRow.RowState == DataRowState.Deleted)
+                                    delRow.AcceptChanges();
+                            }
                         }
                     }
                 }
@@ -228,28 +232,35 @@ namespace P005.M080
             {
                 if (this.pcce_SearchBrand.Text != "*")
                 {
-                    this.sqlStr = this.sqlStr + " and FGD_Brand.ID=" + this.pcce_SearchBrand.ValueList["BrandID"];
+                    InsertWhereList = InsertWhereList + " and FGT_GoodsGroup.BrandID=" + this.pcce_SearchBrand.ValueList["BrandID"];
                 }
             }
             if (this.pcce_SearchBBType.Text != "")
             {
                 if (this.pcce_SearchBBType.Text != "*")
                 {
-                    this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BBTypeID=" + this.pcce_SearchBBType.ValueList["BBTypeID"];
+                    InsertWhereList = InsertWhereList + " and FGT_GoodsGroup.BBTypeID=" + this.pcce_SearchBBType.ValueList["BBTypeID"];
                 }
             }
             if (this.pceb_SearchBMType.Text != "")
             {
                 if (this.pceb_SearchBMType.Text != "*")
                 {
-                    this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BMTypeID=" + this.pceb_SearchBMType.ValueList["BMTypeID"];
+                    InsertWhereList = InsertWhereList + " and FGT_GoodsGroup.BMTypeID=" + this.pceb_SearchBMType.ValueList["BMTypeID"];
                 }
             }
             if (this.pceb_SearchBSType.Text != "")
             {
                 if (this.pceb_SearchBSType.Text != "*")
                 {
-                    this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BSTypeID=" + this.pceb_SearchBSType.ValueList["BSTypeID"];
+                    InsertWhereList = InsertWhereList + " and FGT_GoodsGroup.BSTypeID=" + this.pceb_SearchBSType.ValueList["BSTypeID"];
+                }
+            }
+            if (this.pceb_SearchGoodsProperty3.Text != "")
+            {
+                if (this.pceb_SearchGoodsProperty3.Text != "*")
+                {
+                    InsertWhereList = InsertWhereList + " and FGT_GoodsGroup.GoodsProperty3=" + this.pceb_SearchGoodsProperty3.ValueList["GoodsProperty3"];
                 }
             }
             return InsertWhereList;
@@ -336,6 +347,41 @@ namespace P005.M080
                 if (txtgoodsname.Text.Trim() != "")
                 {
                     this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.goodsGroupname like '%" + txtgoodsname.Text.Trim().Replace("'", "''") + "%' ";
+                }
+                if (this.pcce_SearchBrand.Text != "")
+                {
+                    if (this.pcce_SearchBrand.Text != "*")
+                    {
+                        this.sqlStr = this.sqlStr + " and FGD_Brand.ID=" + this.pcce_SearchBrand.ValueList["BrandID"];
+                    }
+                }
+                if (this.pcce_SearchBBType.Text != "")
+                {
+                    if (this.pcce_SearchBBType.Text != "*")
+                    {
+                        this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BBTypeID=" + this.pcce_SearchBBType.ValueList["BBTypeID"];
+                    }
+                }
+                if (this.pceb_SearchBMType.Text != "")
+                {
+                    if (this.pceb_SearchBMType.Text != "*")
+                    {
+                        this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BMTypeID=" + this.pceb_SearchBMType.ValueList["BMTypeID"];
+                    }
+                }
+                if (this.pceb_SearchBSType.Text != "")
+                {
+                    if (this.pceb_SearchBSType.Text != "*")
+                    {
+                        this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BSTypeID=" + this.pceb_SearchBSType.ValueList["BSTypeID"];
+                    }
+                }
+                if (this.pceb_SearchGoodsProperty3.Text != "")
+                {
+                    if (this.pceb_SearchGoodsProperty3.Text != "*")
+                    {
+                        this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.GoodsProperty3=" + this.pceb_SearchGoodsProperty3.ValueList["GoodsProperty3"];
+                    }
                 }
                 this.ds.Merge(this.da.DataSetLoadByPage(ClientSys.User.HostName, "FGT_GoodsGroup", this.sqlStr, this.mydn.StartRow, this.mydn.MaxRows));
                 this.sqlStr = "";
