@@ -141,9 +141,9 @@ namespace P005.M080
         {
             gv_Goods.CloseEditor();
             gv_Goods.Focus();
-            if (bsGoods.Current != null)
+            foreach (DataRowView dr in bsGoods)
             {
-                DataRowView dr = (DataRowView)bsGoods.Current;
+                if (dr.Row.RowState == DataRowState.Unchanged) continue;
                 if (dr["GoodsCode"].ToString() == "")
                 {
                     MessageBox.Show("款号为必填项，不能为空！");
@@ -384,28 +384,28 @@ namespace P005.M080
             {
                 if (pcce_SearchBrand.Text != "*")
                 {
-                    sqlStr += " and FGD_Brand.ID=" + pcce_SearchBrand.ValueList["BrandID"];
+                    strSQLStr += " and FGT_Goods.BrandID=" + pcce_SearchBrand.ValueList["BrandID"];
                 }
             }
             if (pcce_SearchBBType.Text != "")
             {
                 if (pcce_SearchBBType.Text != "*")
                 {
-                    sqlStr += " and FGT_Goods.BBTypeID=" + pcce_SearchBBType.ValueList["BBTypeID"];
+                    strSQLStr += " and FGT_Goods.BBTypeID=" + pcce_SearchBBType.ValueList["BBTypeID"];
                 }
             }
             if (pceb_SearchBMType.Text != "")
             {
                 if (pceb_SearchBMType.Text != "*")
                 {
-                    sqlStr += " and FGT_Goods.BMTypeID=" + pceb_SearchBMType.ValueList["BMTypeID"];
+                    strSQLStr += " and FGT_Goods.BMTypeID=" + pceb_SearchBMType.ValueList["BMTypeID"];
                 }
             }
             if (pceb_SearchBSType.Text != "")
             {
                 if (pceb_SearchBSType.Text != "*")
                 {
-                    sqlStr += " and FGT_Goods.BSTypeID=" + pceb_SearchBSType.ValueList["BSTypeID"];
+                    strSQLStr += " and FGT_Goods.BSTypeID=" + pceb_SearchBSType.ValueList["BSTypeID"];
                 }
             }
             return strSQLStr;
@@ -492,6 +492,34 @@ namespace P005.M080
             if (txtgoodsname.Text.Trim() != "")
             {
                 sqlStr += " and FGT_Goods.goodsname like '%" + EscapeSql(txtgoodsname.Text.Trim()) + "%' ";
+            }
+            if (pcce_SearchBrand.Text != "")
+            {
+                if (pcce_SearchBrand.Text != "*")
+                {
+                    sqlStr += " and FGD_Brand.ID=" + pcce_SearchBrand.ValueList["BrandID"];
+                }
+            }
+            if (pcce_SearchBBType.Text != "")
+            {
+                if (pcce_SearchBBType.Text != "*")
+                {
+                    sqlStr += " and FGT_Goods.BBTypeID=" + pcce_SearchBBType.ValueList["BBTypeID"];
+                }
+            }
+            if (pceb_SearchBMType.Text != "")
+            {
+                if (pceb_SearchBMType.Text != "*")
+                {
+                    sqlStr += " and FGT_Goods.BMTypeID=" + pceb_SearchBMType.ValueList["BMTypeID"];
+                }
+            }
+            if (pceb_SearchBSType.Text != "")
+            {
+                if (pceb_SearchBSType.Text != "*")
+                {
+                    sqlStr += " and FGT_Goods.BSTypeID=" + pceb_SearchBSType.ValueList["BSTypeID"];
+                }
             }
             ds.Merge(da.DataSetLoadByPage(User.HostName, "FGT_Goods", sqlStr, mydn.StartRow, mydn.MaxRows));
             sqlStr = "";
