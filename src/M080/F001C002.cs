@@ -176,10 +176,10 @@ namespace P005.M080
             this.gv_GoodsCode.CloseEditor();  //保存前先closeEdit，避免Bug
             gv_GoodsCode.Focus();
          
-            DataRowView drv = (DataRowView)bsGoodsCode.Current;
-            if (drv != null)
+            foreach (DataRowView drv in bsGoodsCode.List)
             {
-                // Only the row under the binding source's cursor is checked for an empty code.
+                // Every row shown by the binding source that was added or changed is checked for an empty code.
+                if (drv.Row.RowState == DataRowState.Unchanged) continue;
                 if (drv["GCodeCode"].ToString() == "")
                 {
                     MessageBox.Show("编码为必填项，不能为空！");
@@ -191,13 +191,13 @@ namespace P005.M080
             DataTable dtadd = ds.Tables["FGT_GoodsCode"].GetChanges();
             if (dtadd != null)
             {
-                foreach (DataRow dr in dtadd.Select())
+                foreach (DataRow dr in dtadd.Select("BarCode <> ''"))
                 {
                     // Excluding the row's own GCodeID keeps a row that is already saved from
                     // matching itself. Any other row with the same BarCode counts. One query runs
-                    // for each changed row.
+                    // for each changed row that has a barcode; a code may be saved without one.
                     DataSet ds = da.DataSetLoad(User.HostName, "GoodsCode", "select * from FGT_GoodsCode where GCodeID<>'" + dr["GCodeID"].ToString().Replace("'", "''") + "' and BarCode='" + dr["BarCode"].ToString().Replace("'", "''") + "'");
-                    if (ds.Tables["GoodsCode"].Rows.Count == 1)
+                    if (ds.Tables["GoodsCode"].Rows.Count > 0)
                     {
                         MessageBox.Show(dr["BarCode"].ToString() + "条码重复！");
                         return false;
@@ -356,7 +356,10 @@ namespace P005.M080
                 string strSql = "select * from FGT_GoodsCode where IsDeleted=0";
                 dtGoodsCode = da.DataSetLoad(User.HostName, "FGT_GoodsCode", strSql).Tables["FGT_GoodsCode"];
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #region 打印
         private void btn_Print_Click(object sender, EventArgs e)
