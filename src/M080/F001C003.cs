@@ -158,7 +158,10 @@ namespace P005.M080
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void 导出ExcelToolStripMenuItem_Click(object sender, EventArgs e)
