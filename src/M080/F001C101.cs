@@ -941,9 +941,9 @@ namespace P005.M080
                             for (int i = 0; i < delrows.Length; i++)
                             {
                                 delrows[i].Delete();
+                                delrows[i].AcceptChanges();
                             }
                             bsGoods.Filter = "IsDeleted=0";
-                            this.ds.Tables["FGT_GoodsGroup"].AcceptChanges();
                         }
                     }
                 }
@@ -1008,23 +1008,32 @@ namespace P005.M080
             if (txt_SearchBrand.Text != "")
             {
                 if (txt_SearchBrand.Text != "*")
-                    sqlStr += " and FGD_Brand.ID=" + txt_SearchBrand.ValueList["BrandID"];
+                    sql += " and FGT_GoodsGroup.BrandID=" + txt_SearchBrand.ValueList["BrandID"];
             }
             if (txt_SearchBBType.Text != "")
             {
                 if (txt_SearchBBType.Text != "*")
-                    sqlStr += " and FGT_GoodsGroup.BBTypeID=" + txt_SearchBBType.ValueList["BBTypeID"];
+                    sql += " and FGT_GoodsGroup.BBTypeID=" + txt_SearchBBType.ValueList["BBTypeID"];
             }
             if (txt_SearchBMType.Text != "")
             {
                 if (txt_SearchBMType.Text != "*")
-                    sqlStr += " and FGT_GoodsGroup.BMTypeID=" + txt_SearchBMType.ValueList["BMTypeID"];
+                    sql += " and FGT_GoodsGroup.BMTypeID=" + txt_SearchBMType.ValueList["BMTypeID"];
             }
             if (txt_SearchBSType.Text != "")
             {
                 if (txt_SearchBSType.Text != "*")
-                    sqlStr += " and FGT_GoodsGroup.BSTypeID=" + txt_SearchBSType.ValueList["BSTypeID"];
+                    sql += " and FGT_GoodsGroup.BSTypeID=" + txt_SearchBSType.ValueList["BSTypeID"];
             }
+            if (txt_SearchGoodsProperty3.Text != "")
+            {
+                if (txt_SearchGoodsProperty3.Text != "*")
+                    sql += " and FGT_GoodsGroup.GoodsProperty3=" + txt_SearchGoodsProperty3.ValueList["GoodsProperty3"];
+            }
+            if (this.SheetCode == "5180")
+                sql += " and FGT_GoodsGroup.LocID is null";
+            else
+                sql += " and FGT_GoodsGroup.LocID=" + ClientSys.User.LocationID;
             return sql;
         }
         /// <summary>
@@ -1098,6 +1107,31 @@ namespace P005.M080
                 if (txtgoodsname.Text.Trim() != "")
                 {
                     sqlStr += " and FGT_GoodsGroup.goodsGroupname like '%" + txtgoodsname.Text.Trim().Replace("'", "''") + "%' ";
+                }
+                if (txt_SearchBrand.Text != "")
+                {
+                    if (txt_SearchBrand.Text != "*")
+                        sqlStr += " and FGD_Brand.ID=" + txt_SearchBrand.ValueList["BrandID"];
+                }
+                if (txt_SearchBBType.Text != "")
+                {
+                    if (txt_SearchBBType.Text != "*")
+                        sqlStr += " and FGT_GoodsGroup.BBTypeID=" + txt_SearchBBType.ValueList["BBTypeID"];
+                }
+                if (txt_SearchBMType.Text != "")
+                {
+                    if (txt_SearchBMType.Text != "*")
+                        sqlStr += " and FGT_GoodsGroup.BMTypeID=" + txt_SearchBMType.ValueList["BMTypeID"];
+                }
+                if (txt_SearchBSType.Text != "")
+                {
+                    if (txt_SearchBSType.Text != "*")
+                        sqlStr += " and FGT_GoodsGroup.BSTypeID=" + txt_SearchBSType.ValueList["BSTypeID"];
+                }
+                if (txt_SearchGoodsProperty3.Text != "")
+                {
+                    if (txt_SearchGoodsProperty3.Text != "*")
+                        sqlStr += " and FGT_GoodsGroup.GoodsProperty3=" + txt_SearchGoodsProperty3.ValueList["GoodsProperty3"];
                 }
                 ds.Merge(da.DataSetLoadByPage(ClientSys.User.HostName, "FGT_GoodsGroup", sqlStr, this.mydn.StartRow, this.mydn.MaxRows));
                 sqlStr = "";
