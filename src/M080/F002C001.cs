@@ -472,6 +472,7 @@ namespace P005.M080
                         // The procedure runs only when at least one saved item code was found. If
                         // none were found, only the current row is removed from the binding
                         // source.
+                        bool removedOnServer = false;
                         if (strGoodsIDs != "")
                         {
                             bool blRst = da.ExecuteSP(ClientSys.User.HostName, "FGT_Goods_DELSECOND", "@GoodsID", new object[] { strGoodsIDs });
@@ -485,16 +486,18 @@ namespace P005.M080
                                     drss[i].Delete();
                                 }
                                 bsGoods.Filter = "IsDeleted=0";
-                                // AcceptChanges runs on FGT_Goods after the server delete, so the
-                                // removed rows are not sent again on a later save. The filter
+                                // AcceptChanges runs on the removed goods row after the server
+                                // delete, so it is not sent again on a later save. The filter
                                 // keeps rows flagged IsDeleted out of the list.
-                                this.ds.Tables["FGT_Goods"].AcceptChanges();
+                                removedOnServer = true;
                             }
                         }
 
                         // Runs whenever the user confirmed and a current row exists, whether or
                         // not the stored procedure was called or succeeded.
                         bsGoods.RemoveCurrent();
+                        if (removedOnServer && dataRow.Row.RowState == DataRowState.Deleted)
+                            dataRow.Row.AcceptChanges();
                     }
                 }
             }
