@@ -234,6 +234,7 @@ namespace P005.M080
             }
 
             // Deleting a row in the active control triggers an immediate save through DeleteEvent.
+            mc.DeleteEvent -= new HX.PublicModule.ModuleControl.DeleteOperator(DeleteEvent);
             mc.DeleteEvent += new HX.PublicModule.ModuleControl.DeleteOperator(DeleteEvent);
             // Lets the control load its own table the first time it is shown.
             mc.ShowControl();
@@ -275,6 +276,7 @@ namespace P005.M080
         /// </summary>
         public override bool Save()
         {
+            if (mc == null) return true;
             try
             {
                 // On the size tab, pending changes need confirmation because saved sizes can no
@@ -307,10 +309,11 @@ namespace P005.M080
                     return false;
                 }
             }
-            catch 
+            catch (Exception ex)
             {
-                // An exception counts as success, so it does not keep the user on the current tab.
-                return true;
+                // An exception counts as failure, so the user stays on the current tab.
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
         }
         /// <summary>
