@@ -75,11 +75,10 @@ namespace P005.M080
             // Commits the cell being edited, so the check below sees the value just typed.
             gv_Brand.CloseEditor();
             gv_Brand.Focus();
-            // Only the current row is checked. Other new rows with empty fields are not checked
-            // here.
-            DataRowView drvBrand = (DataRowView)bsBrand.Current;
-            if (drvBrand != null)
+            // Every added or changed row is checked.
+            foreach (DataRowView drvBrand in bsBrand)
             {
+                if (drvBrand.Row.RowState == DataRowState.Unchanged) continue;
                 // Add sets both fields to "", so an added row that was never filled in fails here.
                 if (drvBrand["HelpCode"].ToString() == "")
                 {
@@ -102,7 +101,7 @@ namespace P005.M080
         public override void ShowControl()
         {
             // Loads only while the table is empty, so an empty brand list is queried again on
-            // every show. Any failure leaves the grid empty with no message.
+            // every show. Any failure shows its message and leaves the grid empty.
             try
             {
                 // 数据没有加载过
@@ -112,7 +111,10 @@ namespace P005.M080
                     ds.Merge(da.DataSetLoad(ClientSys.User.HostName, "FGD_Brand", sql));
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("品牌档案加载失败：" + ex.Message);
+            }
         }
 
         /// <summary>
@@ -205,9 +207,9 @@ namespace P005.M080
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
-                    // Enter on the Name cell of the last row keeps focus on Name. Enter anywhere
-                    // else appends a row and puts focus on its Name cell.
-                    if (gv_Brand.FocusedColumn.FieldName == "Name" && gv_Brand.IsLastRow)
+                    // Enter on the Name cell of the last row appends a row and puts focus on its
+                    // Name cell. Enter anywhere else moves focus to Name in the same row.
+                    if (!(gv_Brand.FocusedColumn.FieldName == "Name" && gv_Brand.IsLastRow))
                     {
                         gv_Brand.FocusedColumn = gv_Brand.Columns["Name"];
                     }
