@@ -95,7 +95,7 @@ namespace P005.M080
                 if (e.KeyCode == Keys.Return)
                 {
                    //获得当前焦点行，列
-                    if (gv_BrandBigType.FocusedColumn.FieldName == "Name" && gv_BrandBigType.IsLastRow)
+                    if (!(gv_BrandBigType.FocusedColumn.FieldName == "Name" && gv_BrandBigType.IsLastRow))
                     {
                         gv_BrandBigType.FocusedColumn = gv_BrandBigType.Columns["Name"];
                     }
@@ -125,8 +125,10 @@ namespace P005.M080
                     ds.Merge(da.DataSetLoad(ClientSys.User.HostName, "FGD_BrandBigType", sql));
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
 
@@ -137,11 +139,11 @@ namespace P005.M080
             gv_BrandBigType.CloseEditor();
             gv_BrandBigType.Focus();
             
-            // Only the focused row is checked. HelpCode is checked before Name, so a row missing
+            // Every added or changed row is checked. HelpCode is checked before Name, so a row missing
             // both reports the HelpCode message.
-            DataRowView drv = (DataRowView)bsBrandBigType.Current;
-            if (drv != null)
+            foreach (DataRowView drv in bsBrandBigType)
             {
+                if (drv.Row.RowState == DataRowState.Unchanged) continue;
                 if (drv["HelpCode"].ToString() == "")
                 {
                     MessageBox.Show("大类助记码为必填项，不能为空！");
