@@ -17,6 +17,7 @@ namespace P005.M080
             DSFAttr.Add(this, "FGD_BrandSmallType", "ID:i", "BMTypeID:i", "Code", "Name", "HelpCode", "IsDeleted:b", "BMTypeName", "BMTypeHelpCode");
             DSFAttr.Add(this, "FGD_GoodsSizeGroup", "ID:i", "Code", "Name", "HelpCode", "IsDeleted:b");
             DSFAttr.Add(this, "FGR_GoodsGroupSize", "SizeID:i", "GroupID:i", "SizeCode", "SizeName", "ShowOrder:i", "IsDeleted:b");
+            Tables["FGR_GoodsGroupSize"].PrimaryKey = new[] { Tables["FGR_GoodsGroupSize"].Columns["SizeID"] };
             DSFAttr.Add(this, "FGD_GoodsColor", "ID:i", "Code", "Name", "HelpCode", "IsDeleted:b");
             DSFAttr.Add(this, "FGT_GoodsGroup");
         }

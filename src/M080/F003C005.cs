@@ -72,12 +72,20 @@ namespace P005.M080
         {
             if (bsGoodsSizeGroup.Current != null)
             {
-                ds.Tables["FGR_GoodsGroupSize"].Clear();
+                DataTable dtSize = ds.Tables["FGR_GoodsGroupSize"];
+                for (int i = dtSize.Rows.Count - 1; i >= 0; i--)
+                {
+                    if (dtSize.Rows[i].RowState == DataRowState.Unchanged)
+                    {
+                        dtSize.Rows.RemoveAt(i);
+                    }
+                }
                 DataRowView drvSub = bsGoodsSizeGroup.Current as DataRowView;
+                bsGoodsGroupSize.Filter = "GroupID=" + drvSub["ID"];
                 string sql = @"select * from FGR_GoodsGroupSize
                         where FGR_GoodsGroupSize.GroupID=" + drvSub["ID"];
                 DataSet result = da.DataSetLoad(User.HostName, "FGR_GoodsGroupSize", sql);
-                this.ds.Merge(da.DataSetLoad(User.HostName, "FGR_GoodsGroupSize", sql));
+                this.ds.Merge(da.DataSetLoad(User.HostName, "FGR_GoodsGroupSize", sql), true);
 
                 //该尺码组已使用，不能编辑
                 object  count = da.GetFieldValue(User.HostName, "select goodsgroupid from FGT_GoodsGroup where GSizeGID=" + drvSub["ID"].ToString()); 
@@ -255,7 +263,10 @@ namespace P005.M080
                 string[] selectString = new string[] { "select * from FGD_GoodsSizeGroup where IsDeleted = 0" };
                 ds.Merge(da.DataSetLoad(User.HostName, tableName, selectString));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
         #region 添加
@@ -354,14 +365,18 @@ namespace P005.M080
                     {
                         if (bsGoodsGroupSize.Current != null && CheckDeleteData())
                         {
-                            object SizeID = gridView6.GetDataRow(gridView6.FocusedRowHandle)["SizeID"];
+                            DataRow drSize = gridView6.GetDataRow(gridView6.FocusedRowHandle);
+                            object SizeID = drSize["SizeID"];
                             // Unlike a group, a size is deleted on the server at once.
-                            // AcceptChanges then stops that deletion from being sent a second
-                            // time, and it also commits every other pending change in the data
-                            // set. The size list is then reloaded for the current group.
+                            // AcceptChanges on that row then stops the deletion from being sent a
+                            // second time, and other pending changes are kept. The size list is
+                            // then reloaded for the current group.
                             da.ExecuteSQL(User.HostName, "delete from FGR_GoodsGroupSize where SizeID=" + SizeID);
                             bsGoodsGroupSize.RemoveCurrent();
-                            ds.AcceptChanges();
+                            if (drSize.RowState == DataRowState.Deleted)
+                            {
+                                drSize.AcceptChanges();
+                            }
                             bsGoodsSizeGroup_PositionChanged(null, null);
                         }
                     }
