@@ -155,9 +155,9 @@ namespace P005.M080
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Enter on the Name cell of the last row keeps focus there. Enter anywhere
-                    // else appends a new row and puts the cursor in its Name cell.
-                    if ((this.gv_Color.FocusedColumn.FieldName == "Name") && this.gv_Color.IsLastRow)
+                    // Enter on the Name cell of the last row appends a new row and puts the cursor
+                    // in its Name cell. Enter anywhere else moves the cursor to Name in the same row.
+                    if (!((this.gv_Color.FocusedColumn.FieldName == "Name") && this.gv_Color.IsLastRow))
                     {
                         this.gv_Color.FocusedColumn = this.gv_Color.Columns["Name"];
                     }
@@ -265,10 +265,13 @@ namespace P005.M080
             // its value.
             this.gv_Color.CloseEditor();
             this.gv_Color.Focus();
-            DataRowView current = (DataRowView) this.bsColor.Current;
-            if (current != null)
+            foreach (DataRow current in base.ds.Tables["FGD_GoodsColor"].Rows)
             {
-                // Only the current row is validated. HelpCode is checked before Name, so a row
+                if ((current.RowState != DataRowState.Added) && (current.RowState != DataRowState.Modified))
+                {
+                    continue;
+                }
+                // Every added or changed row is validated. HelpCode is checked before Name, so a row
                 // with an empty name reports the missing mnemonic first, because that mnemonic is
                 // derived from the name.
                 if (current["HelpCode"].ToString() == "")
@@ -296,8 +299,9 @@ namespace P005.M080
                     base.ds.Merge(this.da.DataSetLoad(ClientSys.User.HostName, "FGD_GoodsColor", this.sql));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }
