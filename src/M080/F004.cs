@@ -102,7 +102,7 @@ namespace P005.M080
         /// </summary>
         private void xtraTabControl_SelectedPageChanging(object sender, DevExpress.XtraTab.TabPageChangingEventArgs e)
         {
-            if (!Save())
+            if (mc != null && !Save())
             {
                 e.Cancel = true;
             }
@@ -382,9 +382,9 @@ namespace P005.M080
 
             }
 
-            // This subscribes again on every tab visit, so a control that has been visited several
-            // times holds several copies of the handler. Each copy fires DeleteEvent, and each
-            // runs a save.
+            // The handler is removed before it is added, so a control that has been visited several
+            // times holds one copy of it and a delete runs one save.
+            mc.DeleteEvent -= new HX.PublicModule.ModuleControl.DeleteOperator(DeleteEvent);
             mc.DeleteEvent += new HX.PublicModule.ModuleControl.DeleteOperator(DeleteEvent);
 
             // ShowControl loads the tab's table only when that table is empty, so coming back to a
