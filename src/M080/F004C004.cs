@@ -117,8 +117,9 @@ namespace P005.M080
                     ds.Merge(da.DataSetLoad(User.HostName,"FGD_SeasonType", "select * from FGD_SeasonType where IsDeleted = 0"));
                 }
             }
-            catch
+            catch (Exception ex)
             { 
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
