@@ -133,8 +133,9 @@ namespace P005.M080
                     ds.Merge(da.DataSetLoad(User.HostName, "FGD_GenderType", "select * from FGD_GenderType where IsDeleted = 0"));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
