@@ -249,17 +249,27 @@ namespace P005.M080
             #region ExcelToDS转换路径
             string connectionString = "";
             string Ex = System.IO.Path.GetExtension(filePath);
-            // .xls and .csv files go to the Jet 4.0 provider and every other extension goes to ACE
-            // 12.0. HDR=YES takes the first sheet row as column names, and IMEX=1 reads mixed-type
-            // columns as text.
-            if (Ex == ".xls" || Ex == ".csv")
+            // .xls and .csv files go to the Jet 4.0 provider (.csv through its text driver) and every
+            // other extension goes to ACE 12.0. HDR=YES takes the first row as column names, and
+            // IMEX=1 reads mixed-type columns as text.
+            if (Ex == ".xls")
                 connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + ";;Extended Properties='Excel 8.0;HDR=YES;IMEX=1'";
+            else if (Ex == ".csv")
+                connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + System.IO.Path.GetDirectoryName(filePath) + ";Extended Properties='text;HDR=YES;FMT=Delimited;IMEX=1'";
             else
                 connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + filePath + ";;Extended Properties='Excel 12.0;HDR=YES;IMEX=1'";
             #endregion
 
             OleDbConnection conn = new OleDbConnection(connectionString);
-            conn.Open();
+            try
+            {
+                conn.Open();
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show("载人Excel文件失败！错误：" + err.Message);
+                return;
+            }
             
             // The grid is emptied and saved before the file is read, so each load replaces the
             // saved temp table instead of adding to it.
@@ -272,13 +282,22 @@ namespace P005.M080
             #region 
 
             DataSet ds = null;
-            // Only the sheet named Sheet1 is read. Its header row must hold the Chinese column
-            // names used below.
-            string strExcel = "select * from [Sheet1$]";
+            // Only the sheet named Sheet1 is read, or the whole file for .csv. Its header row must
+            // hold the Chinese column names used below.
+            string strExcel = Ex == ".csv" ? "select * from [" + System.IO.Path.GetFileName(filePath) + "]" : "select * from [Sheet1$]";
             OleDbDataAdapter myCommand = new OleDbDataAdapter(strExcel, connectionString);
 
             ds = new DataSet();
-            myCommand.Fill(ds, "table1");
+            try
+            {
+                myCommand.Fill(ds, "table1");
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show("载人Excel文件失败！错误：" + err.Message);
+                conn.Close();
+                return;
+            }
             DataRow[] drs = ds.Tables[0].Select();
 
             try
