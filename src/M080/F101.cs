@@ -256,9 +256,11 @@ namespace P005.M080
 
             }
 			
-			// Handlers are added on every tab switch without being removed, so a control that is
-			// shown again raises its events more than once.
+			// Handlers are removed before they are added, so a control that is shown again raises
+			// its events once.
+			mc.DeleteEvent-=new ModuleControl.DeleteOperator(DeleteEvent);
 			mc.DeleteEvent+=new ModuleControl.DeleteOperator(DeleteEvent);
+			mc.DataSetChangeEvent-=new ModuleControl.DataSetChange(DataSetChangeEvent);
 			mc.DataSetChangeEvent+=new ModuleControl.DataSetChange(DataSetChangeEvent);
 			mc.ShowControl();
 			SetBarTool();
@@ -330,6 +332,7 @@ namespace P005.M080
 				// pending changes turned into audit rows and then written.
 				if(!mc.Save()) return false;
 				DataSet dsc=ds.GetChanges();
+				if (dsc == null) return true;
 				string key="";
 				int evt=-1;
 				string colname = "";
@@ -354,13 +357,10 @@ namespace P005.M080
 					if (colname == "") continue;
 				foreach (DataRow dr in dt.Rows) 
 					{
-						if(evt != -1)
-						{
-							if (dr.RowState == DataRowState.Added) evt=0;
-							else evt =1;
-						}
+						if (dr.RowState == DataRowState.Added) evt=0;
+						else evt =1;
 						// The remark holds the code and row state, e.g. "A01:Added,".
-						key=string.Format("{0}:{1},",dr[colname],dr.RowState);
+						key=string.Format("{0}:{1},",dr.RowState == DataRowState.Deleted ? dr[colname, DataRowVersion.Original] : dr[colname],dr.RowState);
 				DataRow newrow=dsEvent.Tables["BP_SheetEvent"].NewRow();
 				newrow["LocID"]=ClientSys.User.LocationID;
 				// Audit rows are always filed under sheet type 5180, even when the screen runs as
@@ -386,7 +386,7 @@ namespace P005.M080
 			}
 			catch
 			{
-				return true;
+				return false;
 			}
 		}
 
