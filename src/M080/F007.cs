@@ -101,8 +101,9 @@ namespace P005.M080
 
         private void xtraTabControl_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            // This handler is attached again on every tab change, so a control visited several
-            // times holds several subscriptions and DeleteEvent can run Save more than once.
+            // The handler is removed before it is added, so a control visited several times holds
+            // one subscription and DeleteEvent runs Save once.
+            mc.DeleteEvent -= new ModuleControl.DeleteOperator(DeleteEvent);
             mc.DeleteEvent += new ModuleControl.DeleteOperator(DeleteEvent);
             // ShowControl loads the attribute's rows from the database only the first time, when
             // none are cached yet.
@@ -354,8 +355,9 @@ namespace P005.M080
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
