@@ -228,9 +228,18 @@ namespace P005.M090
         /// </summary>
         private void SaveDataAfter()
         {
-            // This assumes a newly added row appears as the last node. Focus moves there and
+            // The newly added row is the last row of the table. Focus moves to its node and
             // switches to Code for immediate entry.
-            tl_AC.MoveLast();
+            DataTable dtAC = ds.Tables["FAD_AccountingCourse"];
+            TreeListNode newNode = tl_AC.FindNodeByKeyID(dtAC.Rows[dtAC.Rows.Count - 1]["ID"]);
+            if (newNode != null)
+            {
+                tl_AC.SetFocusedNode(newNode);
+            }
+            else
+            {
+                tl_AC.MoveLast();
+            }
             tl_AC.FocusedNode.ExpandAll();
             tl_AC.FocusedColumn = tl_AC.Columns["Code"];
         }
