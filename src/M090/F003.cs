@@ -112,6 +112,7 @@ namespace P005.M090
                 mc = c1;
             }
             // A delete in the child control triggers an immediate save.
+            mc.DeleteEvent -= new ModuleControl.DeleteOperator(DeleteEvent);
             mc.DeleteEvent += new ModuleControl.DeleteOperator(DeleteEvent);
             mc.ShowControl();
             SetBarTool();
