@@ -147,16 +147,22 @@ namespace P005.M090
                 dr["MonthCode"] = "";
                 dr["MonthName"] = "";
                 int iRow = ds.Tables["BCT_ContractMonth"].Rows.Count;
-                if (iRow == 0)
+                // The previous period is the last table row that is not marked Deleted.
+                DataRow dr1 = null;
+                for (int i = iRow - 1; i >= 0 && dr1 == null; i--)
+                {
+                    if (ds.Tables["BCT_ContractMonth"].Rows[i].RowState != DataRowState.Deleted)
+                        dr1 = ds.Tables["BCT_ContractMonth"].Rows[i];
+                }
+                if (dr1 == null)
                 {
                     dr["BeginDate"] = ClientSys.User.DDate;
                     dr["EndDate"] = ClientSys.User.DDate;
                 }
                 else
                 {
-                    // The previous period is read through the grid view at index count-1, not from
-                    // the table directly.
-                    DataRow dr1 = this.gv_Month.GetDataRow(iRow - 1);
+                    // The previous period is read from the table directly, not through the grid
+                    // view.
                     // Dates go through ToString, Parse and ToShortDateString, so they depend on
                     // the current culture's date format.
                     dr["BeginDate"] = DateTime.Parse(dr1["EndDate"].ToString()).AddDays(1.0).ToShortDateString();
