@@ -98,7 +98,10 @@ namespace P005.M090
                 ds.Tables["OrderSheet"].Clear();
                 ds.Merge(da.LoadDS(User.HostName, "[P005M090_F007C001]", paraNames, paraValues));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
 
         }
         #endregion
