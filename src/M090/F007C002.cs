@@ -120,8 +120,8 @@ namespace P005.M090
 
         public override void Search()
         {
-            // Any failure while loading is swallowed and the grid keeps whatever the table holds
-            // at that point.
+            // Any failure while loading is shown to the user and the grid keeps whatever the table
+            // holds at that point.
             try
             {
                 //参数列表
@@ -149,8 +149,9 @@ namespace P005.M090
                 ds.Tables["MoveSheet"].Clear();
                 ds.Merge(da.LoadDS(User.HostName, "[P005M090_F007C002]", parms, Data));
             }
-            catch
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
                 return;
             }
         }
