@@ -91,8 +91,9 @@ namespace P005.M090
                 ds.Tables["SaleSheet"].Clear();
                 ds.Merge(da.LoadDS(ClientSys.User.HostName, "[P005M090_F007C003]", p, p1));
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         private void 导出ExcelToolStripMenuItem_Click(object sender, EventArgs e)
