@@ -149,11 +149,14 @@ namespace P005.M090
 
                 // The table is cleared before the merge so rows from the previous search do not
                 // remain; without it, Merge would combine old and new results by key.
+                DataSet dsResult = da.LoadDS(ClientSys.User.HostName, "[P005M090_F007C005]", al, al1);
                 ds.Tables["PosSheet"].Clear();
-                ds.Merge(da.LoadDS(ClientSys.User.HostName, "[P005M090_F007C005]", al, al1));
+                ds.Merge(dsResult);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void 导出ExcelToolStripMenuItem_Click(object sender, EventArgs e)
