@@ -207,7 +207,7 @@ namespace P005.M010
             }
             catch
             {
-                return true;
+                return false;
             }
         }
 

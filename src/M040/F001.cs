@@ -186,7 +186,7 @@ namespace P005.M040
             }
             catch
             {
-                return true;
+                return false;
             }
         }
 

@@ -180,7 +180,7 @@ namespace P005.M070
             }
             catch
             {
-                return true;
+                return false;
             }
         }
 
