@@ -146,8 +146,9 @@ namespace P005.M060
                 }
                 mc = c4;
             }
-            // The handler is added on every visit without being removed, so a control shown n
-            // times raises DeleteEvent n times per delete.
+            // The handler is removed before it is added, so a control shown n times raises
+            // DeleteEvent once per delete.
+            mc.DeleteEvent -= new ModuleControl.DeleteOperator(DeleteEvent);
             mc.DeleteEvent += new ModuleControl.DeleteOperator(DeleteEvent);
             mc.ShowControl();
             SetBarTool();

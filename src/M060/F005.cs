@@ -188,6 +188,7 @@ namespace P005.M060
                 }
                 this.mc = c4;
             }
+            mc.DeleteEvent -= new ModuleControl.DeleteOperator(DeleteEvent);
             mc.DeleteEvent += new ModuleControl.DeleteOperator(DeleteEvent);
             mc.ShowControl();
 
