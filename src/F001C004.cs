@@ -135,7 +135,10 @@ namespace P005
 						ds.Merge(da.DataSetLoad(ClientSys.User.HostName, "FOD_LocationType","select * from FOD_LocationType where IsDeleted = 0"));
 					}
 				}
-				catch{}
+				catch (Exception ex)
+				{
+					MessageBox.Show(ex.Message);
+				}
 			}
 			// <summary>
 			//添加记录

@@ -335,7 +335,10 @@ namespace P005.M010
                 ds.Merge(da.DataSetLoad(User.HostName, "FOT_Organization", sql));
                 bsOrg.Position = 0;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         //跳到父节点的下一个节点

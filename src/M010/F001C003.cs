@@ -322,8 +322,9 @@ namespace P005.M010
                 }
                 sqlStr = "";
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             return ds.Tables["FOT_Location"];
 
@@ -355,9 +356,9 @@ namespace P005.M010
                 mydn.DispalyText(1);//导航控件 页数
                 sqlStr = "";
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
 
 

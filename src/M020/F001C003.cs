@@ -269,8 +269,9 @@ namespace P005.M020
                     new[] { "LocID", "LocCode", "LocName" }, 
                     new[] { "LocID", "LocCode", "LocName", "IsOperated" });
             }
-            catch
+            catch (System.Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 

@@ -227,7 +227,10 @@ namespace P005.M020
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
         #region 自定义方法

@@ -503,8 +503,9 @@ namespace P005.M030
                     mydn.DispalyText(1);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -538,8 +539,9 @@ namespace P005.M030
                     ds.Merge(da.DataSetLoadByPage(User.HostName, "FOT_Pos", sqlStr, mydn.StartRow, mydn.MaxRows));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             return ds.Tables["FOT_Pos"];
         }

@@ -176,8 +176,10 @@ namespace P005.M030
 				// limits the grid to the chosen one.
 				bsPosPayment.Filter="PosID = '"+ posid +"'";
 			}
-			catch
-			{}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 
 		public void SetPos(int posid,string posname,string poscode)

@@ -140,7 +140,10 @@ namespace P005.M030
 				// are swallowed and the table is returned as it stands.
 				ds.Merge(da.DataSetLoadByPage(ClientSys.User.HostName, "FOR_PosUser", string.Format(sql, posid), mydn.StartRow, mydn.MaxRows));
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 			return ds.Tables["FOR_PosUser"];
 		}
         public void SetPos(int posid, string posname,string poscode)
@@ -160,7 +163,10 @@ namespace P005.M030
                 // below, so the first page and following pages can differ in size.
                 ds.Merge(da.DataSetLoadByPage(ClientSys.User.HostName, "FOR_PosUser", string.Format(sql, posid), 0, ClientSys.User.InitPageSize));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
 
 
             // The row count comes from a separate query on the same PosID filter, so the

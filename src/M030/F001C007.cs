@@ -115,8 +115,9 @@ namespace P005.M030
                     ds.Merge(da.DataSetLoad(User.HostName, "BRD_Weather", "select * from BRD_Weather where IsDeleted = 0"));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

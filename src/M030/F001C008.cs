@@ -133,8 +133,9 @@ namespace P005.M030
                 }
                 bsGuide.Filter = "PosID='" + posid + "'";
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -154,8 +155,9 @@ namespace P005.M030
                 }
                 bsGuide.Filter = filter;
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -125,8 +125,9 @@ namespace P005.M030
                 }
                 bsGather.Filter = "PosID='" + posid + "'";
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -140,8 +141,9 @@ namespace P005.M030
                 ds.Tables["FOT_PosGatherProject"].Clear();
                 ds.Merge(da.DataSetLoad(User.HostName, "FOT_PosGatherProject", string.Format(sql, posid)));
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

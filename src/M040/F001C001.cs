@@ -159,7 +159,10 @@ namespace P005.M040
 					ds.Merge(da.DataSetLoad(User.HostName,"FOT_Role","select * from FOT_Role where IsDeleted = 0"));	
 				}
 			}
-			catch{}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 		#endregion
 

@@ -96,7 +96,10 @@ namespace P005.M050
                 }
                 ds.Tables["UserFunction"].Merge(ds.Tables["FOR_UserFunction"]);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

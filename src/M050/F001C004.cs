@@ -89,7 +89,10 @@ namespace P005.M050
 				// key that pairs rows across the two lists.
 				permissionSetting.SetTable("LocID",new string[]{"LocID","LocCode","LocName"},new string[]{"LocID","LocCode","LocName"}) ;
 			}
-			catch{}
+			catch (System.Exception ex)
+			{
+				System.Windows.Forms.MessageBox.Show(ex.Message);
+			}
 		}
 		/// <summary> 
 		/// 设计器支持所需的方法 - 不要使用代码编辑器 

@@ -73,8 +73,10 @@ namespace P005.M050
 
                 permissionSetting.SetTable("BraID", new string[] { "BraID", "BraHelpCode", "BraName" }, new string[] { "BraID", "BraHelpCode", "BraName" });
             }
-            catch
-            { }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         /// <summary>
         /// 设置要进行权限设置的用户

@@ -71,8 +71,9 @@ namespace P005.M050
                     ds.Merge(da.DataSetLoad(User.HostName, "FOT_UserPosition", sql));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -77,7 +77,10 @@ namespace P005.M050
 
 				permissionSetting.SetTable("RelID",new string[]{"RelID","RelCode","RelName"},new string[]{"RelID","RelCode","RelName"}) ;
 			}
-			catch{}
+			catch (System.Exception ex)
+			{
+				System.Windows.Forms.MessageBox.Show(ex.Message);
+			}
 		}
 		/// <summary> 
 		/// 设计器支持所需的方法 - 不要使用代码编辑器 

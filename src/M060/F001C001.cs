@@ -258,9 +258,9 @@ namespace P005.M060
                 // sqlStr is shared with Search, so it is reset after each use.
                 this.sqlStr = "";
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
             return this.ds.Tables["FOT_RelatedUnit"];
         }
@@ -316,8 +316,9 @@ namespace P005.M060
                 this.mydn.DispalyText(1);
                 this.sqlStr = "";
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         
         }
@@ -396,8 +397,9 @@ namespace P005.M060
                 // additions.
                 this.ds.AcceptChanges();
             }
-            catch (Exception)
-            { 
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -142,8 +142,9 @@ namespace P005.M060
                     ds.Merge(da.DataSetLoad(User.HostName, "FGD_Brand", "select ID,Code,Name from FGD_Brand where IsDeleted=0"));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -174,8 +175,9 @@ namespace P005.M060
                 where IsDeleted=0 and FOR_UserBrand.BraID=" + braID;
                 ds.Merge(da.DataSetLoad(User.HostName, "FOR_UserBrand", sql));
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -160,7 +160,10 @@ namespace P005.M060
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
 
         }
         /// <summary>
@@ -195,7 +198,10 @@ namespace P005.M060
                                                 cmdTxt));
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         private void lue_Brand_EditValueChanged(object sender, EventArgs e)
         {

@@ -177,8 +177,10 @@ namespace P005.M080
                     ds.Merge(da.DataSetLoad(ClientSys.User.HostName, "FGD_BrandMidType", sql));
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
 

@@ -169,7 +169,10 @@ namespace P005.M080
                     ds.Merge(da.DataSetLoad(User.HostName, "FGD_BrandSmallType", sql));
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
 

@@ -136,7 +136,10 @@ namespace P005.M080
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         public override void Add()
         {

@@ -132,8 +132,9 @@ namespace P005.M080
                     ds.Merge(da.DataSetLoad(User.HostName, "FGD_DivisionType", "select * from FGD_DivisionType where IsDeleted = 0"));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -127,8 +127,10 @@ namespace P005.M080
                         ));
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         // 增加

@@ -141,7 +141,10 @@ namespace P005.M080
                     ds.Merge(da.DataSetLoad(ClientSys.User.HostName, "FGD_GoodsProperty1", "select * from FGD_GoodsProperty1 where IsDeleted = 0"));
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         public override void Add()

@@ -132,8 +132,9 @@ namespace P005.M080
                     ds.Merge(da.DataSetLoad(ClientSys.User.HostName, "FGD_GoodsProperty2", "select * from FGD_GoodsProperty2 where IsDeleted = 0"));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             
         }

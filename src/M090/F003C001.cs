@@ -105,7 +105,10 @@ namespace P005.M090
 
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         public override void Add()
         {

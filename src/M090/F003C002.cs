@@ -123,7 +123,10 @@ namespace P005.M090
                     ds.Merge(da.DataSetLoad(ClientSys.User.HostName, "FOD_Region", "select * from FOD_Region where IsDeleted = 0"));
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

@@ -168,7 +168,10 @@ namespace P005.M090
 
                 sqlStr = "";
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             // Any exception is swallowed, so a failed page load still returns the table as it was
             // before.
             return this.ds.Tables["FOD_Company"];
@@ -234,7 +237,10 @@ namespace P005.M090
 
                 sqlStr = ""; //查询完成之后，即清空查询条件语句
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         /// <summary>
         /// 键盘自动增行
@@ -274,7 +280,10 @@ namespace P005.M090
                     this.ds.Merge(this.da.DataSetLoadByPage(User.HostName, "FOD_Company", sql, 0, User.InitPageSize));
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         /// <summary>
         /// 新增
