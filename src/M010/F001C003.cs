@@ -451,10 +451,10 @@ namespace P005.M010
             // Commits a pending cell edit first, so that the checks below see the edited value.
             this.gv_OrgType.CloseEditor();
             this.gv_OrgType.Focus();
-            // Only the current row is validated. With no current row Save returns true.
-            DataRowView drv = (DataRowView)bsLoc.Current;//数据行集
-            if (drv != null)
+            // Every row added or changed is validated. With none Save returns true.
+            foreach (DataRowView drv in bsLoc)
             {
+                if (drv.Row.RowState == DataRowState.Unchanged) continue;
                 if (drv["LocCode"].ToString() == "")
                 {
                     MessageBox.Show("地点代码为必选项，不能为空！");

@@ -305,7 +305,7 @@ namespace P005.M030
         }
 
         /// <summary>
-        /// Checks only the current row, in a fixed order, and reports the first missing field. Text
+        /// Checks every added or changed row, in a fixed order, and reports the first missing field. Text
         /// fields must be non-empty, and ID fields must not be -1, the value Add puts in for "not
         /// chosen".
         /// </summary>
@@ -315,9 +315,9 @@ namespace P005.M030
             // validated too.
             gv_POS.CloseEditor();
             gv_POS.Focus();
-            DataRowView drv = (DataRowView)this.bsPos.Current;
-            if (drv != null)
+            foreach (DataRowView drv in this.bsPos)
             {
+                if (drv.Row.RowState == DataRowState.Unchanged) continue;
                 if (drv["PosCode"].ToString() == "")
                 {
                     System.Windows.Forms.MessageBox.Show("门店代码为必填项，不能为空！");

@@ -100,9 +100,9 @@ namespace P005.M030
         {
             gv_PosGuide.CloseEditor();
             gv_PosGuide.Focus();
-            DataRowView dr = (DataRowView)bsGuide.Current;
-            if (dr != null)
+            foreach (DataRowView dr in bsGuide)
             {
+                if (dr.Row.RowState == DataRowState.Unchanged) continue;
                 if (dr["Code"].ToString() == "")
                 {
                     MessageBox.Show("导购代码为必填项，不能为空！");

@@ -93,9 +93,9 @@ namespace P005.M030
         {
             gv_Gather.CloseEditor();
             gv_Gather.Focus();
-            DataRowView dr = (DataRowView)bsGather.Current;
-            if (dr != null)
+            foreach (DataRowView dr in bsGather)
             {
+                if (dr.Row.RowState == DataRowState.Unchanged) continue;
                 if (dr["Code"].ToString() == "")
                 {
                     MessageBox.Show("项目代码为必填项，不能为空！");

@@ -225,9 +225,9 @@ namespace P005.M050
         {
             gv_User.CloseEditor();
             bsUser.EndEdit();
-            DataRowView drCurrent = (DataRowView)bsUser.Current;
-            if (drCurrent != null)
+            foreach (DataRowView drCurrent in bsUser)
             {
+                if (drCurrent.Row.RowState == DataRowState.Unchanged) continue;
                 if (drCurrent["UserCode"].ToString() == "")
                 {
                     MessageBox.Show("用户代码为必填项，不能为空！");

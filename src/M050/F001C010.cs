@@ -95,9 +95,9 @@ namespace P005.M050
         public override bool Save()
         {
             gv_Position.CloseEditor();
-            DataRowView rowView = (DataRowView)bsPosition.Current;
-            if (rowView != null)
+            foreach (DataRowView rowView in bsPosition)
             {
+                if (rowView.Row.RowState == DataRowState.Unchanged) continue;
                 if (rowView["Code"].ToString() == "")
                 {
                     MessageBox.Show("职位代码为必填项，不能为空！");

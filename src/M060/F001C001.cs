@@ -404,16 +404,16 @@ namespace P005.M060
         }
 
         /// <summary>
-        /// Validates only the current row. Returning false keeps the row in place after a message
+        /// Validates every added or changed row. Returning false keeps the rows in place after a message
         /// is shown.
         /// </summary>
         public override bool Save()
         {
             this.gv_Rel.CloseEditor();
             this.gv_Rel.Focus();
-            DataRowView current = (DataRowView)this.bsRel.Current;
-            if (current != null)
+            foreach (DataRowView current in this.bsRel)
             {
+                if (current.Row.RowState == DataRowState.Unchanged) continue;
                 if (current["RelName"].ToString() == "")
                 {
                     MessageBox.Show("单位名称为必填项，不能为空！");
