@@ -172,6 +172,37 @@ namespace P005.Tests
         }
 
         [Fact]
+        public void TakingAFunctionBackFromOneRoleLeavesTheRoleViewedBeforeItsRights()
+        {
+            int first, second;
+            using (var s = new Sheet())
+            {
+                first = s.NewRole("a" + Code()); second = s.NewRole("b" + Code());
+                foreach (int role in new[] { first, second })
+                {
+                    s.Pick(role);
+                    s.Grant(50, 5020, 5020001);
+                    Assert.True(s.Form.Save());
+                }
+            }
+            using (var s = new Sheet())
+            {
+                foreach (int role in new[] { first, second })
+                {
+                    s.Pick(role);
+                    s.Show("PF001C003");
+                }
+                var c3 = s.Tab<M040.F001C003>("c3");
+                Get<DevExpress.XtraEditors.LookUpEdit>(c3, "lueAppGroup").EditValue = 50;
+                s.Table("TR").Select("FuncID=5020")[0]["IsSelected"] = true;
+                Click(Get<Control>(c3, "sbMultipleToLeftTop"));
+                Assert.True(s.Form.Save());
+            }
+            Assert.Empty(Funcs(second));
+            Assert.Equal(new[] { 50, 5020, 5020001 }, Funcs(first));
+        }
+
+        [Fact]
         public void RightsAreCopiedToAnotherRole()
         {
             using (var s = new Sheet())

@@ -159,6 +159,8 @@ namespace P005.Tests
                 InsertCard(carded, 1, 0);
                 s.Pick(carded);
                 Assert.Equal(new[] { "只有“未分配”会员并且名下没有会员卡的才可以删除！！！" }, Answer(DialogResult.OK, s.Form.Delete));
+                s.Show("PF001C002");
+                Assert.NotEmpty(s.Table("FCT_Card").Select("VIPID=" + carded));
                 s.Pick(bare);
                 Assert.Equal(new[] { "您确定删除吗？" }, Answer(DialogResult.OK, s.Form.Delete));
                 Assert.True(s.Form.Save());
@@ -215,6 +217,23 @@ namespace P005.Tests
             Assert.Equal(1, c["CardTypeID"]);
             Assert.Equal(1, c["CardStatusID"]);
             Assert.Equal(card, got["CardCode"]);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void MemberInfoGivesAMemberWithoutCardsPickedInItsPopupACard()
+        {
+            int vipId;
+            using (var s = new Sheet()) vipId = s.NewMember("n" + Code());
+            var f = (M070.F002)Session.Open("5071、会员信息");
+            var member = Get<P001.M010.PopupContainerEditBase>(f, "pceb_VIPCode");
+            member.Pick(member.QueryList("").Table.Select("VIPID=" + vipId)[0]);
+            string second = "K" + Code().ToUpper();
+            Get<TextEdit>(f, "txt_CardCode").Text = second;
+            var type = Get<P001.M010.PopupContainerEditBase>(f, "pceb_CardTypeName");
+            type.Pick(type.QueryList("").Table.Select("ID=1")[0]);
+            Assert.Empty(Answer(DialogResult.OK, () => Click(Get<Control>(f, "btn_OK"))));
+            Assert.Equal(vipId, Read("FCT_Card", "select VIPID from FCT_Card where CardCode='" + second + "'").Rows.Cast<DataRow>().Single()["VIPID"]);
             f.Dispose();
         }
 

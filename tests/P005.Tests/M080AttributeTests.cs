@@ -185,6 +185,40 @@ namespace P005.Tests
         }
 
         [Fact]
+        public void ASizeNotYetSavedStaysWithItsGroupWhileAnotherGroupIsViewed()
+        {
+            FormBase f = Open("5082、商品主要属性");
+            try
+            {
+                string c = Code();
+                Tab(f, "PF003C005");
+                object c5 = Get<object>(f, "c5");
+                var groups = Get<BindingSource>(c5, "bsGoodsSizeGroup");
+                Get<GridControl>(c5, "gc_Group").Focus();
+                Application.DoEvents();
+                f.Add();
+                f.Add();
+                var added = f.ds.Tables["FGD_GoodsSizeGroup"].Rows.Cast<DataRow>().Skip(f.ds.Tables["FGD_GoodsSizeGroup"].Rows.Count - 2).ToArray();
+                added[0]["Name"] = "尺码组" + c; added[1]["Name"] = "尺码组二" + c;
+                Answer(DialogResult.OK, () => Assert.True(f.Save()));
+                int first = groups.Find("ID", added[0]["ID"]), second = groups.Find("ID", added[1]["ID"]);
+                groups.Position = first;
+                Get<GridControl>(c5, "gc_GroupSize").Focus();
+                Application.DoEvents();
+                f.Add();
+                DataRow size = Last(f.ds.Tables["FGR_GoodsGroupSize"]);
+                size["SizeCode"] = "s" + c; size["SizeName"] = "小码";
+                groups.Position = second;
+                groups.Position = first;
+                Assert.Equal(DataRowState.Added, size.RowState);
+                Answer(DialogResult.OK, () => Assert.True(f.Save()));
+                Assert.Single(f.ds.Tables["FGR_GoodsGroupSize"].Select("GroupID=" + added[0]["ID"]));
+                Assert.Equal("S" + c, Read("select SizeCode from FGR_GoodsGroupSize where GroupID=" + added[0]["ID"]).Rows.Cast<DataRow>().Single()[0]);
+            }
+            finally { Close(f); }
+        }
+
+        [Fact]
         public void ColourIsSavedAndOneUsedByAStyleCannotBeDeleted()
         {
             FormBase f = Open("5082、商品主要属性");
