@@ -1,4 +1,4 @@
-// The rest of the typed DataSet DSF001, whose three files (DSF001.cs, DSF001.Designer.cs, DSF001.2.Designer.cs)
+// The rest of the typed DataSet DSF001, whose three files (DSF001.cs, DSF001.Designer.cs, DSF001.GoodsGroup.Designer.cs)
 // hold only parts of its tables: the DataSet body with the tables F001 and F101 name, the row classes, the column
 // members and the row events those parts use.
 namespace P005.M080 {
