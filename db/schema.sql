@@ -1268,5 +1268,5 @@ ALTER TABLE VC_BatchCouponLog ADD LocID int;
 ALTER TABLE VC_BatchCouponLog ADD MakerID int;
 ALTER TABLE VC_BatchCouponLog ADD CreateDate datetime;
 ALTER TABLE VC_BatchCouponLog ADD Remark varchar(200) COLLATE NOCASE;
--- M080 商品附加属性 (5085, issue 11): the style's column of the seeded extended property 工艺 (FGD_GoodsExtendProperty.DBName).
+-- M080 商品附加属性 (5085): the style's column of the seeded extended property 工艺 (FGD_GoodsExtendProperty.DBName).
 ALTER TABLE FGT_GoodsGroup ADD ExtProperty1 int;

@@ -263,7 +263,7 @@ INSERT INTO VC_Welfare (WelfareID, WelfareCode, WelfareName, BeginDate, EndDate,
 INSERT INTO VC_WelfareCoupons (WelfareID, CouponsID, Value) VALUES (1, 1, 2);
 INSERT INTO BRR_CardTypeWelfare (WelfareID, TypeID) VALUES (1, 1);
 INSERT INTO BD_SheetType (ID, Name) VALUES (50010, '零售单');
--- M080 商品附加属性 (5085, issue 11): one extended property edited as a list (EditType 1), so 5085 has its tab 工艺 and 5180
+-- M080 商品附加属性 (5085): one extended property edited as a list (EditType 1), so 5085 has its tab 工艺 and 5180
 -- its column; with its rights (tab 5085001, edit 50851999) under 5085.
 INSERT INTO FGD_GoodsExtendProperty (ID, DBName, Caption, EditType) VALUES (1, 'ExtProperty1', '工艺', 1);
 INSERT INTO FOT_Function (FuncID, FuncCode, FuncName, FuncGrade, ParentID, IsDeleted) VALUES
@@ -272,5 +272,5 @@ INSERT INTO FOT_Function (FuncID, FuncCode, FuncName, FuncGrade, ParentID, IsDel
 -- The operate types a style and a supplier are given (BD_Dict 5080002): the code compares their IDs with 0 and 1.
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (0, '5080002', '0', '经销', 'JX', 0);
 INSERT INTO BD_Dict (ID, TypeCode, Code, Name, HelpCode, IsDeleted) VALUES (1, '5080002', '1', '代销', 'DX', 0);
--- M080 商品档案 5180/5280 (issue 13): option 1021 'y' limits the style list of a non-system user to the suppliers given him in FOR_UserRelatedUnit.
+-- M080 商品档案 5180/5280: option 1021 'y' limits the style list of a non-system user to the suppliers given him in FOR_UserRelatedUnit.
 INSERT INTO SYS_Option (OptionCode, OptionName, OptionValue) VALUES ('1021', '商品档案按用户供应商过滤', 'n');

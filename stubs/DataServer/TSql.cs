@@ -1,5 +1,5 @@
 // Stand-in for SQL Server's dialect: rewrites the T-SQL the client sends into SQL that SQLite runs with SQL Server's answer
-// (gaps/dialect.md A and B): dbo., STUFF(... FOR XML PATH('')), (SELECT ..) UNION (SELECT ..), TOP n, CONVERT, isnull, getdate(), string +, date +/- n,
+// dbo., STUFF(... FOR XML PATH('')), (SELECT ..) UNION (SELECT ..), TOP n, CONVERT, isnull, getdate(), string +, date +/- n,
 // bit = 'true'/'false', int column = '', and the leading-zero number compared with TypeCode.
 using System;
 using System.Collections.Generic;
