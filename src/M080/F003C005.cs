@@ -84,7 +84,6 @@ namespace P005.M080
                 bsGoodsGroupSize.Filter = "GroupID=" + drvSub["ID"];
                 string sql = @"select * from FGR_GoodsGroupSize
                         where FGR_GoodsGroupSize.GroupID=" + drvSub["ID"];
-                DataSet result = da.DataSetLoad(User.HostName, "FGR_GoodsGroupSize", sql);
                 this.ds.Merge(da.DataSetLoad(User.HostName, "FGR_GoodsGroupSize", sql), true);
 
                 //该尺码组已使用，不能编辑
