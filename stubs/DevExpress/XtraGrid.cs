@@ -228,6 +228,8 @@ namespace DevExpress.XtraGrid
         internal abstract bool EnterMovesNext { get; }
         /// <summary>Keeps the focused row on the row of the current cell (rows above it were removed).</summary>
         internal virtual void KeepRow(int row) { }
+        /// <summary>A click anywhere in the grid focuses it, also below its last row (Mono's grid focuses only on a cell).</summary>
+        protected override void OnMouseDown(MouseEventArgs e) { if (!ContainsFocus) Focus(); base.OnMouseDown(e); }
 
         internal BaseEdit Hosted => hosted;
         internal bool Editing => hosted != null || IsCurrentCellInEditMode;
