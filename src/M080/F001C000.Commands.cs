@@ -286,46 +286,52 @@ namespace P005.M080
                 {
                     this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.goodsGroupname like '%" + txtgoodsname.Text.Trim().Replace("'", "''") + "%' ";
                 }
-                if (this.pcce_SearchBrand.Text != "")
-                {
-                    if (this.pcce_SearchBrand.Text != "*")
-                    {
-                        this.sqlStr = this.sqlStr + " and FGD_Brand.ID=" + this.pcce_SearchBrand.ValueList["BrandID"];
-                    }
-                }
-                if (this.pcce_SearchBBType.Text != "")
-                {
-                    if (this.pcce_SearchBBType.Text != "*")
-                    {
-                        this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BBTypeID=" + this.pcce_SearchBBType.ValueList["BBTypeID"];
-                    }
-                }
-                if (this.pceb_SearchBMType.Text != "")
-                {
-                    if (this.pceb_SearchBMType.Text != "*")
-                    {
-                        this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BMTypeID=" + this.pceb_SearchBMType.ValueList["BMTypeID"];
-                    }
-                }
-                if (this.pceb_SearchBSType.Text != "")
-                {
-                    if (this.pceb_SearchBSType.Text != "*")
-                    {
-                        this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BSTypeID=" + this.pceb_SearchBSType.ValueList["BSTypeID"];
-                    }
-                }
-                if (this.pceb_SearchGoodsProperty3.Text != "")
-                {
-                    if (this.pceb_SearchGoodsProperty3.Text != "*")
-                    {
-                        this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.GoodsProperty3=" + this.pceb_SearchGoodsProperty3.ValueList["GoodsProperty3"];
-                    }
-                }
+                this.AddCategoryFilters();
                 this.ds.Tables["FGT_GoodsGroup"].Clear();
                 this.ds.Merge(this.da.DataSetLoadByPage(ClientSys.User.HostName, "FGT_GoodsGroup", this.sqlStr, 0, ClientSys.User.InitPageSize));
                 this.mydn.TotalRows = Convert.ToInt32(this.da.GetFieldValue(ClientSys.User.HostName, GetTotal()));
                 this.mydn.DispalyText(1);
                 this.sqlStr = "";
+            }
+        }
+
+        /// <summary>Adds the brand, category and property picked in the search boxes to sqlStr; Search and the pager use the same filters.</summary>
+        private void AddCategoryFilters()
+        {
+            if (this.pcce_SearchBrand.Text != "")
+            {
+                if (this.pcce_SearchBrand.Text != "*")
+                {
+                    this.sqlStr = this.sqlStr + " and FGD_Brand.ID=" + this.pcce_SearchBrand.ValueList["BrandID"];
+                }
+            }
+            if (this.pcce_SearchBBType.Text != "")
+            {
+                if (this.pcce_SearchBBType.Text != "*")
+                {
+                    this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BBTypeID=" + this.pcce_SearchBBType.ValueList["BBTypeID"];
+                }
+            }
+            if (this.pceb_SearchBMType.Text != "")
+            {
+                if (this.pceb_SearchBMType.Text != "*")
+                {
+                    this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BMTypeID=" + this.pceb_SearchBMType.ValueList["BMTypeID"];
+                }
+            }
+            if (this.pceb_SearchBSType.Text != "")
+            {
+                if (this.pceb_SearchBSType.Text != "*")
+                {
+                    this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BSTypeID=" + this.pceb_SearchBSType.ValueList["BSTypeID"];
+                }
+            }
+            if (this.pceb_SearchGoodsProperty3.Text != "")
+            {
+                if (this.pceb_SearchGoodsProperty3.Text != "*")
+                {
+                    this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.GoodsProperty3=" + this.pceb_SearchGoodsProperty3.ValueList["GoodsProperty3"];
+                }
             }
         }
 
@@ -348,41 +354,7 @@ namespace P005.M080
                 {
                     this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.goodsGroupname like '%" + txtgoodsname.Text.Trim().Replace("'", "''") + "%' ";
                 }
-                if (this.pcce_SearchBrand.Text != "")
-                {
-                    if (this.pcce_SearchBrand.Text != "*")
-                    {
-                        this.sqlStr = this.sqlStr + " and FGD_Brand.ID=" + this.pcce_SearchBrand.ValueList["BrandID"];
-                    }
-                }
-                if (this.pcce_SearchBBType.Text != "")
-                {
-                    if (this.pcce_SearchBBType.Text != "*")
-                    {
-                        this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BBTypeID=" + this.pcce_SearchBBType.ValueList["BBTypeID"];
-                    }
-                }
-                if (this.pceb_SearchBMType.Text != "")
-                {
-                    if (this.pceb_SearchBMType.Text != "*")
-                    {
-                        this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BMTypeID=" + this.pceb_SearchBMType.ValueList["BMTypeID"];
-                    }
-                }
-                if (this.pceb_SearchBSType.Text != "")
-                {
-                    if (this.pceb_SearchBSType.Text != "*")
-                    {
-                        this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.BSTypeID=" + this.pceb_SearchBSType.ValueList["BSTypeID"];
-                    }
-                }
-                if (this.pceb_SearchGoodsProperty3.Text != "")
-                {
-                    if (this.pceb_SearchGoodsProperty3.Text != "*")
-                    {
-                        this.sqlStr = this.sqlStr + " and FGT_GoodsGroup.GoodsProperty3=" + this.pceb_SearchGoodsProperty3.ValueList["GoodsProperty3"];
-                    }
-                }
+                this.AddCategoryFilters();
                 this.ds.Merge(this.da.DataSetLoadByPage(ClientSys.User.HostName, "FGT_GoodsGroup", this.sqlStr, this.mydn.StartRow, this.mydn.MaxRows));
                 this.sqlStr = "";
             }

@@ -436,6 +436,17 @@ namespace P005.M080
             {
                 sqlStr += " and FGT_Goods.goodsname like '%" + EscapeSql(txtgoodsname.Text.Trim()) + "%' ";
             }
+            AddCategoryFilters();
+            ds.Clear();
+            ds.Merge(da.DataSetLoadByPage(User.HostName, "FGT_Goods", sqlStr,0, User.InitPageSize));
+            mydn.TotalRows = Convert.ToInt32(da.GetFieldValue(User.HostName,GetTotal()));
+            mydn.DispalyText(1);
+            sqlStr = "";
+        }
+
+        /// <summary>Adds the brand, category picked in the search boxes to sqlStr; Search and the pager use the same filters.</summary>
+        private void AddCategoryFilters()
+        {
             if (pcce_SearchBrand.Text != "")
             {
                 if (pcce_SearchBrand.Text != "*")
@@ -464,11 +475,6 @@ namespace P005.M080
                     sqlStr += " and FGT_Goods.BSTypeID=" + pceb_SearchBSType.ValueList["BSTypeID"];
                 }
             }
-            ds.Clear();
-            ds.Merge(da.DataSetLoadByPage(User.HostName, "FGT_Goods", sqlStr,0, User.InitPageSize));
-            mydn.TotalRows = Convert.ToInt32(da.GetFieldValue(User.HostName,GetTotal()));
-            mydn.DispalyText(1);
-            sqlStr = "";
         }
 
         //分页
@@ -493,34 +499,7 @@ namespace P005.M080
             {
                 sqlStr += " and FGT_Goods.goodsname like '%" + EscapeSql(txtgoodsname.Text.Trim()) + "%' ";
             }
-            if (pcce_SearchBrand.Text != "")
-            {
-                if (pcce_SearchBrand.Text != "*")
-                {
-                    sqlStr += " and FGD_Brand.ID=" + pcce_SearchBrand.ValueList["BrandID"];
-                }
-            }
-            if (pcce_SearchBBType.Text != "")
-            {
-                if (pcce_SearchBBType.Text != "*")
-                {
-                    sqlStr += " and FGT_Goods.BBTypeID=" + pcce_SearchBBType.ValueList["BBTypeID"];
-                }
-            }
-            if (pceb_SearchBMType.Text != "")
-            {
-                if (pceb_SearchBMType.Text != "*")
-                {
-                    sqlStr += " and FGT_Goods.BMTypeID=" + pceb_SearchBMType.ValueList["BMTypeID"];
-                }
-            }
-            if (pceb_SearchBSType.Text != "")
-            {
-                if (pceb_SearchBSType.Text != "*")
-                {
-                    sqlStr += " and FGT_Goods.BSTypeID=" + pceb_SearchBSType.ValueList["BSTypeID"];
-                }
-            }
+            AddCategoryFilters();
             ds.Merge(da.DataSetLoadByPage(User.HostName, "FGT_Goods", sqlStr, mydn.StartRow, mydn.MaxRows));
             sqlStr = "";
             return ds.Tables["FGT_Goods"];

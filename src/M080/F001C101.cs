@@ -1057,36 +1057,42 @@ namespace P005.M080
                 {
                     sqlStr += " and FGT_GoodsGroup.goodsGroupname like '%" + txtgoodsname.Text.Trim().Replace("'", "''") + "%' ";
                 }
-                if (txt_SearchBrand.Text != "")
-                {
-                    if (txt_SearchBrand.Text != "*")
-                        sqlStr += " and FGD_Brand.ID=" + txt_SearchBrand.ValueList["BrandID"];
-                }
-                if (txt_SearchBBType.Text != "")
-                {
-                    if (txt_SearchBBType.Text != "*")
-                        sqlStr += " and FGT_GoodsGroup.BBTypeID=" + txt_SearchBBType.ValueList["BBTypeID"];
-                }
-                if (txt_SearchBMType.Text != "")
-                {
-                    if (txt_SearchBMType.Text != "*")
-                        sqlStr += " and FGT_GoodsGroup.BMTypeID=" + txt_SearchBMType.ValueList["BMTypeID"];
-                }
-                if (txt_SearchBSType.Text != "")
-                {
-                    if (txt_SearchBSType.Text != "*")
-                        sqlStr += " and FGT_GoodsGroup.BSTypeID=" + txt_SearchBSType.ValueList["BSTypeID"];
-                }
-                if (txt_SearchGoodsProperty3.Text != "")
-                {
-                    if (txt_SearchGoodsProperty3.Text != "*")
-                        sqlStr += " and FGT_GoodsGroup.GoodsProperty3=" + txt_SearchGoodsProperty3.ValueList["GoodsProperty3"];
-                }
+                AddCategoryFilters();
                 ds.Tables["FGT_GoodsGroup"].Clear();
                 ds.Merge(da.DataSetLoadByPage(ClientSys.User.HostName, "FGT_GoodsGroup", sqlStr, 0, ClientSys.User.InitPageSize));
                 mydn.TotalRows = Convert.ToInt32(da.GetFieldValue(ClientSys.User.HostName, GetTotal()));
                 mydn.DispalyText(1);
                 sqlStr = "";
+            }
+        }
+
+        /// <summary>Adds the brand, category and property picked in the search boxes to sqlStr; Search and the pager use the same filters.</summary>
+        private void AddCategoryFilters()
+        {
+            if (txt_SearchBrand.Text != "")
+            {
+                if (txt_SearchBrand.Text != "*")
+                    sqlStr += " and FGD_Brand.ID=" + txt_SearchBrand.ValueList["BrandID"];
+            }
+            if (txt_SearchBBType.Text != "")
+            {
+                if (txt_SearchBBType.Text != "*")
+                    sqlStr += " and FGT_GoodsGroup.BBTypeID=" + txt_SearchBBType.ValueList["BBTypeID"];
+            }
+            if (txt_SearchBMType.Text != "")
+            {
+                if (txt_SearchBMType.Text != "*")
+                    sqlStr += " and FGT_GoodsGroup.BMTypeID=" + txt_SearchBMType.ValueList["BMTypeID"];
+            }
+            if (txt_SearchBSType.Text != "")
+            {
+                if (txt_SearchBSType.Text != "*")
+                    sqlStr += " and FGT_GoodsGroup.BSTypeID=" + txt_SearchBSType.ValueList["BSTypeID"];
+            }
+            if (txt_SearchGoodsProperty3.Text != "")
+            {
+                if (txt_SearchGoodsProperty3.Text != "*")
+                    sqlStr += " and FGT_GoodsGroup.GoodsProperty3=" + txt_SearchGoodsProperty3.ValueList["GoodsProperty3"];
             }
         }
 
@@ -1108,31 +1114,7 @@ namespace P005.M080
                 {
                     sqlStr += " and FGT_GoodsGroup.goodsGroupname like '%" + txtgoodsname.Text.Trim().Replace("'", "''") + "%' ";
                 }
-                if (txt_SearchBrand.Text != "")
-                {
-                    if (txt_SearchBrand.Text != "*")
-                        sqlStr += " and FGD_Brand.ID=" + txt_SearchBrand.ValueList["BrandID"];
-                }
-                if (txt_SearchBBType.Text != "")
-                {
-                    if (txt_SearchBBType.Text != "*")
-                        sqlStr += " and FGT_GoodsGroup.BBTypeID=" + txt_SearchBBType.ValueList["BBTypeID"];
-                }
-                if (txt_SearchBMType.Text != "")
-                {
-                    if (txt_SearchBMType.Text != "*")
-                        sqlStr += " and FGT_GoodsGroup.BMTypeID=" + txt_SearchBMType.ValueList["BMTypeID"];
-                }
-                if (txt_SearchBSType.Text != "")
-                {
-                    if (txt_SearchBSType.Text != "*")
-                        sqlStr += " and FGT_GoodsGroup.BSTypeID=" + txt_SearchBSType.ValueList["BSTypeID"];
-                }
-                if (txt_SearchGoodsProperty3.Text != "")
-                {
-                    if (txt_SearchGoodsProperty3.Text != "*")
-                        sqlStr += " and FGT_GoodsGroup.GoodsProperty3=" + txt_SearchGoodsProperty3.ValueList["GoodsProperty3"];
-                }
+                AddCategoryFilters();
                 ds.Merge(da.DataSetLoadByPage(ClientSys.User.HostName, "FGT_GoodsGroup", sqlStr, this.mydn.StartRow, this.mydn.MaxRows));
                 sqlStr = "";
             }
