@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Data;
@@ -196,22 +196,12 @@ namespace P005.M010
                             MessageBox.Show("该组织被地点主数据引用，请先删除地点主数据！", "系统提示");
                             return;
                         }
-                        // The check for child rows only runs for top-level rows (ParentID "-1").
-                        // Lower-level rows skip it and are removed directly.
-                        if (drv["ParentID"].ToString() == "-1")
+                        //查询是否有下级组织
+                        DataRow[] rows = ds.Tables["FOT_Organization"].Select("ParentID='" + drv["OrgID"] + "'");
+                        if (rows.Length != 0)
                         {
-                            //查询是否有下级组织
-                            DataRow[] rows = ds.Tables["FOT_Organization"].Select("ParentID='" + drv["OrgID"] + "'");
-                            if (rows.Length != 0)
-                            {
-                                MessageBox.Show("该组织下存在下级组织,请先删除下级组织！", "系统提示");
-                                return;
-                            }
-                            else
-                            {
-                                bsOrg.RemoveCurrent();
-                                return;
-                            }
+                            MessageBox.Show("该组织下存在下级组织,请先删除下级组织！", "系统提示");
+                            return;
                         }
                         bsOrg.RemoveCurrent();
                     }

@@ -245,20 +245,12 @@ namespace P005.M020
             this.txt_Sto.Text = stocode == "" ? "" : stocode + "－" + stoname;
         }
         /// <summary>
-        /// Next local ID for FOR_StoPartBSType, taken from rows already in the DataSet. Compute
-        /// returns DBNull on an empty table, whose text is empty, so the first row gets 1; with IDs
-        /// 4 and 9 loaded the next is 10. Rows of other locations that were never loaded are not
-        /// counted.
+        /// Next ID, handed out by the server, so it repeats no row that another client saved or
+        /// that is not loaded here.
         /// </summary>
         private int GetMaxID()
         {
-            int id = 0;
-            object obj = ds.Tables["FOR_StoPartBSType"].Compute("max(ID)", "");
-            if (obj.ToString() != "")
-            {
-                id = int.Parse(obj.ToString());
-            }
-            return id + 1;
+            return Convert.ToInt32(da.GetTableID(ClientSys.User.HostName, "FOR_StoPartBSType"));
         }
         /// <summary>
         /// Adds a row to whichever grid holds focus. A location is added only after SetSto has
@@ -343,7 +335,7 @@ namespace P005.M020
         }
         /// <summary>
         /// Copies the popup rows matching cond into the current location's subcategories. Each row
-        /// gets its own ID because GetMaxID sees the row added just before. CloseEditor comes first
+        /// gets its own ID from the server through GetMaxID. CloseEditor comes first
         /// so a tick still being edited is included in the IsSelect filter.
         /// </summary>
         private void GetChooseBS(string cond)

@@ -115,20 +115,12 @@ namespace P005.M030
         }
 
         /// <summary>
-        /// Returns one more than the largest ID in the local table, or 1 when it is empty; for IDs
-        /// 3 and 7 this gives 8. Only rows already in the table are counted.
+        /// Next ID, handed out by the server, so it repeats no row that another client saved or
+        /// that is not loaded here.
         /// </summary>
         private int GetMaxID()
         {
-            int num = 0;
-            // Compute returns DBNull on an empty table, whose string form is empty, so num stays
-            // 0.
-            object maxid = ds.Tables["FOD_PosType"].Compute("max(ID)", "");
-            if (maxid.ToString() != "")
-            {
-                num = Convert.ToInt32(maxid);
-            }
-            return num + 1;
+            return Convert.ToInt32(da.GetTableID(User.HostName, "FOD_PosType"));
         }
 
         public override void Add()

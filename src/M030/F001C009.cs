@@ -120,18 +120,12 @@ namespace P005.M030
         }
 
         /// <summary>
-        /// Next ID is the local maximum plus one, for example 1 to 7 gives 8; Compute returns
-        /// DBNull on an empty table, which prints as "", so the first ID is 1.
+        /// Next ID, handed out by the server, so it repeats no row that another client saved or
+        /// that is not loaded here.
         /// </summary>
         private int GetMaxID()
         {
-            int num = 0;
-            object obj2 = this.ds.Tables["FOD_PosType2"].Compute("max(ID)", "");
-            if (obj2.ToString() != "")
-            {
-                num = Convert.ToInt32(obj2);
-            }
-            return (num + 1);
+            return Convert.ToInt32(this.da.GetTableID(User.HostName, "FOD_PosType2"));
         }
 
         /// <summary>

@@ -162,13 +162,17 @@ namespace P005.Tests
         public void Organisations_WithChildrenOrLocationsAreNotDeleted()
         {
             string c = Code();
-            int parent = Org(c, -1), child = Org(c + "01", parent), used = Org(c + "02", -1);
+            int parent = Org(c, -1), child = Org(c + "01", parent), used = Org(c + "02", -1), grandchild = Org(c + "0101", child);
             Loc(c, used);
             var f = Open();
             var c1 = Tab<F001C001>(f);
 
             FocusOrg(c1, parent);
             Assert.Contains("该组织下存在下级组织,请先删除下级组织！", Answer(DialogResult.OK, c1.Delete));
+            FocusOrg(c1, child);
+            Assert.Contains("该组织下存在下级组织,请先删除下级组织！", Answer(DialogResult.OK, c1.Delete));
+            FocusOrg(c1, grandchild);
+            Answer(DialogResult.OK, c1.Delete);
             FocusOrg(c1, used);
             Assert.Contains("该组织被地点主数据引用，请先删除地点主数据！", Answer(DialogResult.OK, c1.Delete));
             FocusOrg(c1, child);

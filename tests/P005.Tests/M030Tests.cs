@@ -229,8 +229,14 @@ namespace P005.Tests
             using (var s = new Sheet())
             {
                 s.Show(page);
+                // Another client saves a row after this one loaded; the row added here must not take its ID.
+                object max = s.Table(table).Compute("max(ID)", "");
+                int other = (max is DBNull ? 0 : Convert.ToInt32(max)) + 1;
+                string disc = table.StartsWith("FOD") ? ",IsDisc" : "", no = table.StartsWith("FOD") ? ",0" : "";
+                Da().ExecuteSQL("test", $"insert into {table} (ID,Code,Name,IsDeleted{disc}) values ({other},'O{other}','名称O{other}',0{no})");
                 s.Form.Add();
                 DataRow r = s.Table(table).Rows.Cast<DataRow>().Last();
+                Assert.NotEqual(other, Convert.ToInt32(r["ID"]));
                 string code = "t" + Code();
                 r["Code"] = code; r["Name"] = "名称" + code;
                 Assert.True(s.Form.Save());
